@@ -1,0 +1,15 @@
+namespace ClientLibrary;
+
+/// <summary>
+/// Positional record: callers must pass arguments in exactly this declaration order.
+/// </summary>
+public record ProfitabilityAndTrades(
+    int Id,
+    decimal ReturnPercent,
+    decimal MaxDrawdown,
+    decimal RealisedPl,
+    decimal UnrealisedPl,
+    int TwelveMonthsTotal,
+    int MinPm,
+    int MaxPm
+);

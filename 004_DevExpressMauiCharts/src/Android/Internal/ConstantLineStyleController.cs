@@ -1,0 +1,36 @@
+using System.Linq;
+using Android.Content;
+using DevExpress.Android.Charts;
+using Microsoft.Maui.Platform;
+using System.ComponentModel;
+
+namespace DevExpress.Maui.Charts.Android.Internal {
+	/// <summary>
+	/// Maps constant line stroke, thickness and dash pattern, with sizes in pixels.
+	/// </summary>
+	class ConstantLineStyleController : StyleBaseController {
+		public new ConstantLineStyle Element { get { return (ConstantLineStyle)base.Element; } }
+		public new DevExpress.Android.Charts.ConstantLineStyle NativeElement { get { return (DevExpress.Android.Charts.ConstantLineStyle)base.NativeElement; } }
+		public ConstantLineStyleController(Context context)
+			: base(context) {
+		}
+		protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
+			base.ElementPropertyChanged(sender, e);
+			switch (e.PropertyName) {
+				case "Stroke":
+					NativeElement.Stroke = Element.Stroke.ToNative();
+					break;
+				case "Thickness":
+					NativeElement.Thickness = Context.ToPixels(Element.Thickness).ToNative();
+					break;
+				case "Dashes":
+					// Dashes are cast to float per element after converting to pixels.
+					NativeElement.SetDashes(Element.Dashes.Select(x => (float)Context.ToPixels(x)).ToArray());
+					break;
+			}
+		}
+		protected override ChartElement CreateNativeElement() {
+			return new DevExpress.Android.Charts.ConstantLineStyle();
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using DevExpress.Android.Charts;
+
+namespace DevExpress.Maui.Charts.Android.Internal{
+    /// <summary>
+    /// Supplies a native IFillColorizer and must be disposed like other controllers.
+    /// </summary>
+    interface IFillColorizerController : IDisposable{
+        IFillColorizer GetNativeColorizer();
+    }
+}

@@ -1,0 +1,58 @@
+using System.ComponentModel;
+using Android.Content;
+
+namespace DevExpress.Maui.Charts.Android.Internal
+{
+    /// <summary>
+    /// Pie label controller; the style controller is stored in a field named labelController.
+    /// </summary>
+    internal class PieSeriesLabelController : SeriesLabelController
+    {
+        readonly PieSeriesLabelStyleController labelController;
+        public new PieSeriesLabel Element => (PieSeriesLabel)base.Element;
+        public new DevExpress.Android.Charts.PieSeriesLabel NativeElement => (DevExpress.Android.Charts.PieSeriesLabel)base.NativeElement;
+        public PieSeriesLabelController(Context context) : base(context)
+        {
+            labelController = new PieSeriesLabelStyleController(context);
+        }
+        /// <summary>
+        /// Any value other than TwoColumns maps to Inside.
+        /// </summary>
+        public DevExpress.Android.Charts.PieSeriesLabelPosition GetPieSeriesLabelPosition()
+        {
+            switch (Element.Position)
+            {
+                case PieSeriesLabelPosition.TwoColumns:
+                    return DevExpress.Android.Charts.PieSeriesLabelPosition.TwoColumns;
+                case PieSeriesLabelPosition.Inside:
+                    default:
+                    return DevExpress.Android.Charts.PieSeriesLabelPosition.Inside;
+            }
+        }
+        protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.ElementPropertyChanged(sender, e);
+            switch (e.PropertyName)
+            {
+                case "Style":
+                    // A style that is not a PieSeriesLabelStyle becomes null on the native label.
+                    NativeElement.Style = labelController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.PieSeriesLabelStyle;
+                    break;
+                case "Position":
+                    NativeElement.Position = GetPieSeriesLabelPosition();
+                    break;
+            }
+        }
+        protected override DevExpress.Android.Charts.ChartElement CreateNativeElement()
+        {
+            return new DevExpress.Android.Charts.PieSeriesLabel();
+        }
+        public override void Dispose()
+        {
+            // The guard lets Dispose be repeated safely.
+            if (!labelController.IsDisposed)
+                labelController.Dispose();
+            base.Dispose();
+        }
+    }
+}

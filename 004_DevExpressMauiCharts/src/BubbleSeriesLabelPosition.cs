@@ -1,0 +1,9 @@
+namespace DevExpress.Maui.Charts {
+    /// <summary>
+    /// Center is 0, so an unset field means centered labels.
+    /// </summary>
+    public enum BubbleSeriesLabelPosition {
+        Center,
+        Outside
+    }
+}

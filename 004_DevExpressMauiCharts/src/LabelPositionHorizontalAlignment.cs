@@ -1,0 +1,10 @@
+namespace DevExpress.Maui.Charts {
+    /// <summary>
+    /// Center is 0, so an unset field means centered alignment.
+    /// </summary>
+    public enum LabelPositionHorizontalAlignment {
+        Center,
+        Left,
+        Right
+    }
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.Maui.Charts {
+    /// <summary>
+    /// Adds no members; it gives pie series their own options type.
+    /// </summary>
+    public class PieSeriesHintOptions : SeriesHintOptionsBase {
+    }
+}

@@ -1,0 +1,7 @@
+namespace DevExpress.Maui.Charts {
+    /// <summary>
+    /// Shared base for SeriesLabel and PieCenterLabel. It declares no members.
+    /// </summary>
+    public class StyledElement : ChartElement {
+    }
+}

@@ -1,0 +1,13 @@
+using DravoLia.VIewModels.Profile;
+
+namespace DravoLia.Views.Profile;
+
+public partial class MyProfilePage : ContentPage
+{
+	public MyProfilePage(MyProfileViewModel viewModel)
+	{
+		InitializeComponent();
+        // Must follow InitializeComponent, which creates view; binds only view, not the page.
+        view.BindingContext = viewModel;
+    }
+}
