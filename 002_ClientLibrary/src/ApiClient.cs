@@ -6,7 +6,6 @@ using System.Text.Json;
 using Microsoft.IdentityModel.Tokens;
 using Shared;
 using Shared.Marketing;
-using MarvelAPI.Controllers;
 using System.Web;
 using ClientLibrary.ViewModels.Common;
 
@@ -682,6 +681,7 @@ public class ApiClient : IClient
             LocalFileStore.Delete(LocalFileStore.Files.Tokens, LocalFileStore.Files.AccessToken + _separator);
             LocalFileStore.Delete(LocalFileStore.Files.Tokens, LocalFileStore.Files.RefreshToken + _separator);
             _accessToken = null;
+            _httpClient.DefaultRequestHeaders.Authorization = null;
             return Task.FromResult(ResponseViewModel.SuccessResponse());
         }
         catch (Exception e)
@@ -1006,6 +1006,41 @@ public class ApiClient : IClient
     public async Task<ResponseViewModel<List<SubscribedStrategy>>> GetSubscribedStrategies()
     {
         return await GetSubscribedStrategiesPrivate();
+    }
+
+    /// <summary>
+    /// Built from /Strategies/SubscribedStrategies: a Follow subscription for each followed strategy
+    /// and an AutoCopy one for each auto-copied strategy. The server lists current subscriptions only,
+    /// so includeInactive adds nothing; start dates are not sent (MinValue) and EndAt is MaxValue, as
+    /// for an active subscription in MockClient.
+    /// </summary>
+    public async Task<ResponseViewModel<List<StrategySubscription>>> GetStrategySubscriptions(bool includeInactive)
+    {
+        try
+        {
+            CheckAccessToken();
+            var response = await _httpClient.GetAsync("/Strategies/SubscribedStrategies");
+            var subscribedStrategyDtos = await response.ProcessResponseAndExtractData<List<SubscribedStrategyDto>>() ?? throw new NullDataException();
+            var subscriptions = new List<StrategySubscription>();
+            foreach (var s in subscribedStrategyDtos)
+            {
+                var strategy = new StrategyCore(s.Id, s.Name, s.ProviderName, s.ImageUrl, s.PerformanceFee);
+                var state = Enum.Parse<Strategy.States>(s.State);
+                if (s.FollowedByMe)
+                {
+                    subscriptions.Add(new StrategySubscription(subscriptions.Count + 1, strategy, DateTimeOffset.MinValue, DateTimeOffset.MaxValue, StrategySubscription.SubscriptionTypes.Follow, state, []));
+                }
+                if (s.AutocopiedByMe.Count > 0)
+                {
+                    subscriptions.Add(new StrategySubscription(subscriptions.Count + 1, strategy, DateTimeOffset.MinValue, DateTimeOffset.MaxValue, StrategySubscription.SubscriptionTypes.AutoCopy, state, s.AutocopiedByMe.Select(AutocopyDetailDtoToAutocopyDetail).ToList()));
+                }
+            }
+            return ResponseViewModel<List<StrategySubscription>>.SuccessResponse(subscriptions);
+        }
+        catch (Exception e)
+        {
+            return ResponseViewModel<List<StrategySubscription>>.FailureResponse(e);
+        }
     }
 
     public async Task<ResponseViewModel<Strategy>> StartAutocopy(int strategyId, bool roundUp, CopyExistingTypes copyExistingType, TradeSizeTypes tradeSizeType, decimal fixedSizeOrProportion, bool legalsAccepted, Guid copierAccountId)
@@ -1334,14 +1369,17 @@ public class ApiClient : IClient
                                                            .GetAwaiter().GetResult() ?? throw new NullDataException();
                     // This stores both new tokens, replaces the in-memory access token and sets
                     // UserName. It returns early without storing anything when the response is not
-                    // Valid.
+                    // Valid; a refusal then falls through to NoTokenException.
                     HandleRefreshTokenResponseContent(confirmOtpResponseDto);
                     // ConsumeAccessToken validates the fresh token again through ExtractClaims. If
                     // the device clock is far enough off that a just-issued token counts as
                     // expired or not yet valid, the Local catch below turns that into the
                     // device-time message.
-                    ConsumeAccessToken(confirmOtpResponseDto.AccessToken.Token);
-                    return;
+                    if (confirmOtpResponseDto.Valid)
+                    {
+                        ConsumeAccessToken(confirmOtpResponseDto.AccessToken.Token);
+                        return;
+                    }
                 }
             }
             catch (AppException e) when (e.AppExceptionType == AppException.AppExceptionTypes.Local)
@@ -1353,8 +1391,8 @@ public class ApiClient : IClient
                 // pass
             }
 
-            // This is reached when there is no stored refresh token or the stored one has expired.
-            // Callers must then start a new sign-in.
+            // This is reached when there is no stored refresh token, the stored one has expired or the
+            // server refused the refresh. Callers must then start a new sign-in.
             throw new NoTokenException();
         }
     }
@@ -1365,7 +1403,7 @@ public class ApiClient : IClient
         {
             CheckAccessToken();
             // The filter is URL-encoded. The trader type is sent as its enum member name.
-            var response = await _httpClient.GetAsync($"/Strategies?filterText={HttpUtility.UrlEncode(filterText)}&traderType={traderType}&skip={skip}&take={take}{(subscribedOnly ? "/SubscribedStrategies" : "")}");
+            var response = await _httpClient.GetAsync($"/Strategies{(subscribedOnly ? "/SubscribedStrategies" : "")}?filterText={HttpUtility.UrlEncode(filterText)}&traderType={traderType}&skip={skip}&take={take}");
             var strategyDtos = await response.ProcessResponseAndExtractData<List<StrategyDto>>() ?? throw new NullDataException();
             return ResponseViewModel<List<Strategy>>.SuccessResponse(strategyDtos.Select(StrategyDtoToStrategy).ToList());
         }

@@ -82,13 +82,13 @@ public interface IClient
     Task<ResponseViewModel<List<FeedCard>>> ClosedPositions(int skip, int take, int strategyId = 0);
     Task<ResponseViewModel<List<FeedCard>>> GetPendingOrders(int skip, int take, int strategyId = 0);
     /// <summary>
-    /// By default the filter text is empty and the trader type is MT5.
+    /// By default the filter text is empty and the trader type is IXFeatured.
     /// </summary>
     Task<ResponseViewModel<List<Strategy>>> GetStrategies(
         int skip,
         int take,
         string filterText = "",
-        CopyTraderTypes traderType = CopyTraderTypes.MT5);
+        CopyTraderTypes traderType = CopyTraderTypes.IXFeatured);
     Task<ResponseViewModel<List<string>>> GetProviderTypes();
     Task<ResponseViewModel<List<Strategy>>> GetStrategiesByProviderType(string providerType, int skip, int take);
     Task<ResponseViewModel<List<Strategy>>> SearchStrategies(string searchString, int skip, int take);

@@ -4,7 +4,6 @@ using Shared;
 
 using CopierAccountList = System.Collections.Generic.List<ClientLibrary.CopierAccount>;
 using FeedCardList = System.Collections.Generic.List<ClientLibrary.FeedCard>;
-using TradeSettingsEntryList = System.Collections.Generic.List<Shared.TradeSettingsEntry>;
 
 namespace ClientLibrary;
 
@@ -34,7 +33,11 @@ public record Comment(
     string CommentText,
     DateTimeOffset At,
     Guid UserId
-);
+)
+{
+    // MockClient fills its stored comments by object initializer.
+    public Comment() : this(default, default, default!, default!, default!, default, default) { }
+}
 
 public record DrawdownSettings(
     decimal WarningLevel,

@@ -34,11 +34,7 @@ namespace ClientLibrary
 
             public static readonly string StrategyAccounts = "StrategyAccounts";
 
-            /// <summary>
-            /// Holds the same value as StrategyAccounts, so both names read and write one file and
-            /// overwrite each other.
-            /// </summary>
-            public static readonly string CopierAccounts = "StrategyAccounts";
+            public static readonly string CopierAccounts = "CopierAccounts";
 
             public static readonly string ValidatedStrategyBase = "ValidatedStrategyBase";
 

@@ -5,7 +5,6 @@ using System.Net;
 using System.Web;
 using Shared;
 using ClientLibrary.ViewModels.Common;
-using ClientLibrary.Strategies.GetModels;
 using ClientLibrary;
 using System.Threading.Tasks;
 using System.Security.Claims;
@@ -75,11 +74,11 @@ namespace ClientLibrary
                                                     "Mr",
                                                     new PhoneNumberHelper(new int[] { 4, 4 }, new int[] { 9, 9, 9, 9, 1, 2, 3, 4, 5, 6 }));
 
-                return Task.FromResult(ResponseViewModel<ExistingUserCheck>.SuccessResponse(new(IsRegistered: true, IsExternallyRegistered: true, existingUser)));
+                return Task.FromResult(ResponseViewModel<ExistingUserCheck>.SuccessResponse(new(ValidOtp: true, Found: true, existingUser)));
             }
             else
             {
-                return Task.FromResult(ResponseViewModel<ExistingUserCheck>.SuccessResponse(new(IsRegistered: true, IsExternallyRegistered: false, null)));
+                return Task.FromResult(ResponseViewModel<ExistingUserCheck>.SuccessResponse(new(ValidOtp: true, Found: false, null)));
             }
         }
 
@@ -87,7 +86,7 @@ namespace ClientLibrary
         {
             try
             {
-                LocalFileStore.Store(phoneNumber.PhoneNumber,
+                LocalFileStore.Store(msRegisteredEmailAddress,
                                      LocalFileStore.Files.RequestOtpDto,
                                      new RegisterNewUserDto
                                      {
@@ -110,10 +109,9 @@ namespace ClientLibrary
                 // "Ann B".
                 var userProfile = new UserProfile($"{firstName} {lastName[0]}", firstName, lastName, bio, language, country, CONST_ACTIVEUSERPROFILEPICURL, "https://websiteaddress1.com", "https://websiteaddress2.com",
                     Guid.NewGuid(), msRegisteredEmailAddress, phoneNumber.PhoneNumber);
-                // The phone number is the store key for this user's files. The token issued above
-                // is keyed by the e-mail, so the two only line up if CheckAccessToken derives the
-                // same key.
-                SetupLocalFileStore(phoneNumber.PhoneNumber, userProfile.DisplayName, userProfile.FirstName, userProfile.LastName, userProfile.Biography, userProfile.Language, userProfile.Country, msRegisteredEmailAddress);
+                // The e-mail is the store key for this user's files, as for the token issued above
+                // and the RequestOtp look-up.
+                SetupLocalFileStore(msRegisteredEmailAddress, userProfile.DisplayName, userProfile.FirstName, userProfile.LastName, userProfile.Biography, userProfile.Language, userProfile.Country, phoneNumber.PhoneNumber);
 
                 return Task.FromResult(ResponseViewModel<UserProfile>.SuccessResponse(userProfile));
             }
@@ -126,7 +124,7 @@ namespace ClientLibrary
         public Task<ResponseViewModel<UserProfile>> RegisterExistingUser(PhoneNumberHelper phoneNumber, SupportedLanguages language, SupportedCountries country)
         {
             // NOTE: This is not really accurate, assumes the client stashed the right user details earlier.
-            LocalFileStore.Store(phoneNumber.PhoneNumber,
+            LocalFileStore.Store(msRegisteredEmailAddress,
                      LocalFileStore.Files.RequestOtpDto,
                      new RegisterNewUserDto
                      {
@@ -142,11 +140,10 @@ namespace ClientLibrary
             // As in RegisterNewUser, this depends on an address set earlier by
             // RequestOtpForRegistration.
             ConfirmOtp(msRegisteredEmailAddress, "<anything>");
-            this.UserName = phoneNumber.PhoneNumber;
-            SetupLocalFileStore(this.UserName, "Existing L", "Existing", "Last", "A bio", language, country, msRegisteredEmailAddress);
+            this.UserName = msRegisteredEmailAddress;
+            SetupLocalFileStore(this.UserName, "Existing L", "Existing", "Last", "A bio", language, country, phoneNumber.PhoneNumber);
 
-            // NOTE: This is not used and not implemented in mock client yet
-            throw new Exception("WIP");
+            return Task.FromResult(ResponseViewModel<UserProfile>.SuccessResponse(LocalFileStore.Load<UserProfile>(UserName, LocalFileStore.Files.UserProfile)));
         }
 
         public Task<ResponseViewModel<bool>> ConfirmOtp(string email, string otp)
@@ -592,14 +589,13 @@ namespace ClientLibrary
                 }
                 if (language != null)
                 {
-                    // The value round-trips through its name. If the parse fails, English (GB) is
-                    // used.
-                    profile = profile with { Language = Enum.TryParse<SupportedLanguages>(language.ToString(), out var supportedLanguage) ? supportedLanguage : SupportedLanguages.EnGb };
+                    // The value round-trips through its name. If the parse fails, English is used.
+                    profile = profile with { Language = Enum.TryParse<SupportedLanguages>(language.ToString(), out var supportedLanguage) ? supportedLanguage : SupportedLanguages.English };
                 }
                 if (country != null)
                 {
-                    // If the parse fails, the country becomes Unknown.
-                    profile = profile with { Country = Enum.TryParse<SupportedCountries>(country.ToString(), out var selectedCountry) ? selectedCountry : SupportedCountries.Unknown };
+                    // If the parse fails, the country becomes GBR.
+                    profile = profile with { Country = Enum.TryParse<SupportedCountries>(country.ToString(), out var selectedCountry) ? selectedCountry : SupportedCountries.GBR };
                 }
                 if (website1 != null)
                 {
@@ -630,11 +626,11 @@ namespace ClientLibrary
                 var listOfFeedCards = new List<FeedCard>
                 {
                     new FeedCard(Id: 1, "You", ImageUrl: null, Instrument: "GBPJPY", PnL: -20.85M, Stake: "Sell 0.01", EntryPrice: 144.503M, ExitPrice: 147.58M, StopLoss: null, Limit: null, 
-                                 TradeStatus: "Closed", At: DateTimeOffset.UtcNow, IsLiked: false, IsCommentedBySelf: false, NoOfLikes: 0, NoOfComments: 0, CurrencySymbol: "$", StrategyName: "Strategy 1",
-                                 CopierAccount: null, UserId: "1001"),
+                                 TradeStatus: "Closed", At: DateTimeOffset.UtcNow, IsLiked: false, IsCommented: false, Likes: 0, Comments: 0, CurrencySymbol: "$", StrategyName: "Strategy 1",
+                                 CopierAccount: null, MasterTradeIdentifier: "1001"),
                     new FeedCard(Id: 2, "You", ImageUrl: null, Instrument: "NZCAD", PnL: 44M/100, Stake: "Sell 0.01", EntryPrice: .91545M, ExitPrice: .91505M, StopLoss: null, Limit: null, 
-                                 TradeStatus: "Closed", At: DateTimeOffset.UtcNow, IsLiked: true, IsCommentedBySelf: true, NoOfLikes: 1, NoOfComments: 1, CurrencySymbol: "$", StrategyName: "Strategy 2",
-                                 CopierAccount: null, UserId: "1002"),
+                                 TradeStatus: "Closed", At: DateTimeOffset.UtcNow, IsLiked: true, IsCommented: true, Likes: 1, Comments: 1, CurrencySymbol: "$", StrategyName: "Strategy 2",
+                                 CopierAccount: null, MasterTradeIdentifier: "1002"),
                 };
 
                 // Skip and take apply to this fixed two-card list. A skip of 2 or more gives an
@@ -678,13 +674,13 @@ namespace ClientLibrary
                                                     TradeStatus: "Open",
                                                     At: DateTime.Today.AddDays(-1).AddHours(9).AddMinutes(i).AddSeconds(i * 2),
                                                     IsLiked: false,
-                                                    IsCommentedBySelf: false,
-                                                    NoOfLikes: 0,
-                                                    NoOfComments: 0,
+                                                    IsCommented: false,
+                                                    Likes: 0,
+                                                    Comments: 0,
                                                     CurrencySymbol: currencySymbols[random.Next(currencySymbols.Length)],
                                                     StrategyName: "Strategy 1",
                                                     CopierAccount: DummyCopierAccount,
-                                                    UserId: "1001"));
+                                                    MasterTradeIdentifier: "1001"));
             return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData));
         }
 
@@ -717,13 +713,13 @@ namespace ClientLibrary
                                                     TradeStatus: "Closed",
                                                     At: new DateTime(2022, 10, 4, 9, i % 60, (i + 2) % 60),
                                                     IsLiked: false,
-                                                    IsCommentedBySelf: false,
-                                                    NoOfLikes: 0,
-                                                    NoOfComments: 0,
+                                                    IsCommented: false,
+                                                    Likes: 0,
+                                                    Comments: 0,
                                                     CurrencySymbol: currencySymbols[random.Next(currencySymbols.Length)],
                                                     StrategyName: "Strategy 1",
                                                     CopierAccount: DummyCopierAccount,
-                                                    UserId: "1001"));
+                                                    MasterTradeIdentifier: "1001"));
             return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData));
         }
 
@@ -755,13 +751,13 @@ namespace ClientLibrary
                                                     TradeStatus: "Pending",
                                                     At: DateTime.Today.AddMinutes(540 + i),
                                                     IsLiked: false,
-                                                    IsCommentedBySelf: false,
-                                                    NoOfLikes: 0,
-                                                    NoOfComments: 0,
+                                                    IsCommented: false,
+                                                    Likes: 0,
+                                                    Comments: 0,
                                                     CurrencySymbol: currencySymbols[random.Next(currencySymbols.Length)],
                                                     StrategyName: "Strategy 1",
                                                     CopierAccount: DummyCopierAccount,
-                                                    UserId: "1002"));
+                                                    MasterTradeIdentifier: "1002"));
             return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData));
         }
 
@@ -1032,7 +1028,7 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.StrategyDetailDtos, createFolder: true));
+                File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.StrategyDetailDtos, forWrite: true));
                 var strategies = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
                 var index = strategies.FindIndex(s => s.Id == strategyId);
                 if (index == -1)
@@ -1077,7 +1073,7 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.StrategyDetailDtos, createFolder: true));
+                File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.StrategyDetailDtos, forWrite: true));
                 var strategies = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
                 // Whatever the deep link says, this overload always resolves strategy 1. A missing
                 // strategy 1 gives a failure response.
@@ -1123,13 +1119,13 @@ namespace ClientLibrary
 
                 // Sample data is written only when no file exists. The stored Ids are 100 to 103,
                 // so other strategy ids give a failure.
-                if (!File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.ProfitabilityAndTrades, createFolder: true)))
+                if (!File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.ProfitabilityAndTrades, forWrite: true)))
                 {
                     var newData = GetProfitabilityAndTradesData();
                     LocalFileStore.Store(UserName, LocalFileStore.Files.ProfitabilityAndTrades, newData);
                 }
 
-                var data = LocalFileStore.Load<List<ProfitabilityAndTradesDto>>(UserName, LocalFileStore.Files.ProfitabilityAndTrades);
+                var data = LocalFileStore.Load<List<ProfitabilityAndTrades>>(UserName, LocalFileStore.Files.ProfitabilityAndTrades);
                 var index = data.FindIndex(p => p.Id == strategyId);
                 if (index == -1)
                 {
@@ -1195,14 +1191,14 @@ namespace ClientLibrary
             }
         }
 
-        public List<CommentDto> LoadAllCommentDtos(int feedIdIfCreatingData)
+        public List<Comment> LoadAllCommentDtos(int feedIdIfCreatingData)
         {
             CheckAccessToken();
 
             // The seed is created for the feed id given. It is returned but not stored, and the
             // caller has to store it.
-            var data = File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.Comments, createFolder: true))
-                            ? LocalFileStore.Load<List<CommentDto>>(UserName, LocalFileStore.Files.Comments)
+            var data = File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.Comments, forWrite: true))
+                            ? LocalFileStore.Load<List<Comment>>(UserName, LocalFileStore.Files.Comments)
                             : GetCommentsData(feedIdIfCreatingData);
 
             return data;
@@ -1218,7 +1214,7 @@ namespace ClientLibrary
                 var commentsList = LoadAllCommentDtos(feedId);
                 // New comments get no Id or UserId, so those keep their defaults in the mapped
                 // Comment.
-                var newComment = new CommentDto()
+                var newComment = new Comment()
                 {
                     At = DateTimeOffset.Now,
                     FeedId = feedId,
@@ -1270,7 +1266,7 @@ namespace ClientLibrary
                     }
                     else // Like doesn't exist, but we need to add one for the current app user
                     {
-                        var feedLike = new LikeDto() { At = DateTimeOffset.Now, FeedId = feedId, ImageUrl = CONST_ACTIVEUSERPROFILEPICURL, UserName = CONST_ACTIVEUSERNAME };
+                        var feedLike = new Like() { At = DateTimeOffset.Now, FeedId = feedId, ImageUrl = CONST_ACTIVEUSERPROFILEPICURL, UserName = CONST_ACTIVEUSERNAME };
                         data.Add(feedLike);
                     }
                 }
@@ -1346,7 +1342,7 @@ namespace ClientLibrary
                 DrawdownSettings drawdownSettings;
                 // The first read stores zeroed defaults. The settings are not keyed by copier
                 // account, so every account shares one record.
-                if (!File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.CopierDrawdown, createFolder: true)))
+                if (!File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.CopierDrawdown, forWrite: true)))
                 {
                     drawdownSettings = new(WarningLevel: 0.00M,
                                           SoftStopLevel: 0.00M,
@@ -1410,11 +1406,10 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                // This reads the detail DTO file as Strategy records. providerType does not affect
-                // the result.
-                var list = LocalFileStore.Load<List<Strategy>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
+                // providerType does not affect the result.
+                var list = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
 
-                var strategies = list.Skip(skip).Take(take).ToList();
+                var strategies = list.Skip(skip).Take(take).Select(StrategyFromStrategyDetailDto).ToList();
 
                 return Task.FromResult(new ResponseViewModel<List<Strategy>>
                 {
@@ -1434,10 +1429,11 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                var strategies = LocalFileStore.Load<List<Strategy>>(UserName, LocalFileStore.Files.StrategyDetailDtos)
+                var strategies = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos)
                                           .Where(e => e.Name.Contains(searchString))
                                           .Skip(skip)
                                           .Take(take)
+                                          .Select(StrategyFromStrategyDetailDto)
                                           .ToList();
 
                 return Task.FromResult(new ResponseViewModel<List<Strategy>>
@@ -1499,7 +1495,7 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                var getStrategiesResponse = await GetStrategies(0, 50, "", CopyTraderTypes.FeaturedByUs);
+                var getStrategiesResponse = await GetStrategies(0, 50, "", CopyTraderTypes.IXFeatured);
                 if (!getStrategiesResponse.Success)
                 {
                     // Only the first error is carried forward into the AppException.
@@ -1566,10 +1562,10 @@ namespace ClientLibrary
         private string msRegisteredEmailAddress = "";
 
         /// <summary>
-        /// Each file is seeded only when absent. Registering again for the same phone number keeps
+        /// Each file is seeded only when absent. Registering again for the same e-mail keeps
         /// existing strategies, subscriptions and profile.
         /// </summary>
-        private static void SetupLocalFileStore(string username, string DisplayName, string FirstName, string LastName, string Biography, SupportedLanguages language, SupportedCountries country, string emailAddress)
+        private static void SetupLocalFileStore(string username, string DisplayName, string FirstName, string LastName, string Biography, SupportedLanguages language, SupportedCountries country, string phoneNumber)
         {
             var path = LocalFileStore.Files.StrategyDetailDtos;
             if (!LocalFileStore.Exists(username, path))
@@ -1591,7 +1587,7 @@ namespace ClientLibrary
                 // The profile is seeded only on first setup. Later edits go through SetUserProfile
                 // and are not overwritten here.
                 var userProfile = new UserProfile(DisplayName, FirstName, LastName, Biography, language, country, "https://icons.veryicon.com/png/Movie%20%26%20TV/Danger%20Mouse/Danger%20Mouse%20In%20A%20Pickle.png",
-                                                 null, null, Guid.NewGuid(), username, emailAddress);
+                                                 null, null, Guid.NewGuid(), username, phoneNumber);
                 LocalFileStore.Store(username, path, userProfile);
             }
 
@@ -1627,7 +1623,7 @@ namespace ClientLibrary
                 s.Followers, autocopiedByMe, s.FollowedByMe, Enum.Parse<Strategy.States>(s.State), s.IxFeatured);
         }
 
-        private static List<Comment> CommentsFromDtos(List<CommentDto> c)
+        private static List<Comment> CommentsFromDtos(List<Comment> c)
         {
             var comments = new List<Comment>();
             foreach (var i in c)
@@ -1638,7 +1634,7 @@ namespace ClientLibrary
             return comments;
         }
 
-        private static List<Like> LikesFromDtos(List<LikeDto> c)
+        private static List<Like> LikesFromDtos(List<Like> c)
         {
             var likes = new List<Like>();
             foreach (var i in c)
@@ -1653,11 +1649,11 @@ namespace ClientLibrary
             var autocopiedByMe = new List<AutocopyDetail>() { };
 
             var percentageRiskLevel = GetDrawdownDisplay(s.MaxDrawdownPercent);
-            return new StrategyDetail(s.Id, s.Name, s.ProviderName, s.ImageUrl, s.ReturnAllTimePercent, s.PerformanceFee,
+            return new StrategyDetail(s.Id, s.Name, s.ProviderName, s.ImageUrl, s.PerformanceFee, s.ReturnAllTimePercent,
                 s.Followers, s.AutoCopiers, s.Website, s.SecondaryWebsite, autocopiedByMe, s.FollowedByMe, s.CountryCode, s.Country,
                 s.AccountStatus, s.JoinDate, s.FirstTradeDate, s.UsdEquityGuide, Enum.Parse<Strategy.States>(s.State),
                 ApiClient.MonthlyReturnsFromDto(s), ApiClient.MarketsTradedFromDto(s), s.MaxDrawdownPercent,
-                s.MaxDrawdownRiskLevel, s.TwelveMonthsTradesTotal, s.MinTradesPerMonth, s.MaxTradesPerMonth, s.IxFeatured, s.UserGuid, s.Description);
+                percentageRiskLevel, s.TwelveMonthsTradesTotal, s.MinTradesPerMonth, s.MaxTradesPerMonth, s.IxFeatured, s.UserGuid, s.Description);
         }
 
         private static MaxDrawdownRiskLevel GetDrawdownDisplay(decimal maxDrawdownPercent)
@@ -1689,23 +1685,23 @@ namespace ClientLibrary
             }
         }
 
-        private static ProfitabilityAndTrades ProfitabilityAndTradesFromDto(ProfitabilityAndTradesDto p)
+        private static ProfitabilityAndTrades ProfitabilityAndTradesFromDto(ProfitabilityAndTrades p)
         {
             return new ProfitabilityAndTrades(p.Id, p.ReturnPercent, p.MaxDrawdown, p.RealisedPl, p.UnrealisedPl, p.TwelveMonthsTotal, p.MinPm, p.MaxPm);
         }
 
-        public List<LikeDto> LoadAllLikeDtos(int feedIdIfCreatingData)
+        public List<Like> LoadAllLikeDtos(int feedIdIfCreatingData)
         {
             CheckAccessToken();
 
             // Unlike comments, a missing likes file gives an empty list, and the argument is not
             // used.
-            return File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.Likes, createFolder: true))
-                            ? LocalFileStore.Load<List<LikeDto>>(UserName, LocalFileStore.Files.Likes)
+            return File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.Likes, forWrite: true))
+                            ? LocalFileStore.Load<List<Like>>(UserName, LocalFileStore.Files.Likes)
                             : new();
         }
 
-        private static List<CommentDto> GetCommentsData(int feedId)
+        private static List<Comment> GetCommentsData(int feedId)
         {
             return new()
             {
@@ -1784,7 +1780,7 @@ namespace ClientLibrary
             }
         }
 
-        private static List<LikeDto> GetLikesData(int feedId)
+        private static List<Like> GetLikesData(int feedId)
         {
             return new()
             {
@@ -1886,7 +1882,9 @@ namespace ClientLibrary
 
         private string ExtractCurrentUsername(TokenWithExpiry accessToken)
         {
-            return accessToken.Token.Split(".")[0];
+            // Only the role suffix that ConfirmOtp appends is cut; the e-mail keeps its own dots.
+            var token = accessToken.Token;
+            return token.EndsWith(".lead") || token.EndsWith(".provider") ? token[..token.LastIndexOf('.')] : token;
         }
 
         private static List<StrategySubscription> SeedStrategySubscriptionData()
@@ -1906,14 +1904,14 @@ namespace ClientLibrary
                                          EndAt: DateTimeOffset.MaxValue,
                                          SubscriptionType: StrategySubscription.SubscriptionTypes.Follow,
                                          State: Strategy.States.Live,
-                                         AutocopyList: new List<AutocopyDetail>() { }),
+                                         AutocopyDetails: new List<AutocopyDetail>() { }),
                 new StrategySubscription(Id: 2,
                                          Strategy: strategyList[1],
                                          StartAt: DateTimeOffset.UtcNow.AddDays(-14),
                                          EndAt: DateTimeOffset.MaxValue,
                                          SubscriptionType: StrategySubscription.SubscriptionTypes.AutoCopy,
                                          State: Strategy.States.Live,
-                                         AutocopyList: autocopiedByMe),
+                                         AutocopyDetails: autocopiedByMe),
             };
         }
 
@@ -2146,9 +2144,9 @@ namespace ClientLibrary
             }).ToList();
         }
 
-        private static IList<ProfitabilityAndTradesDto> GetProfitabilityAndTradesData()
+        private static IList<ProfitabilityAndTrades> GetProfitabilityAndTradesData()
         {
-            return new List<ProfitabilityAndTradesDto>
+            return new List<ProfitabilityAndTrades>
             {
                 new ()
                 {
@@ -2242,13 +2240,13 @@ namespace ClientLibrary
                                  TradeStatus: feedCard.TradeStatus,
                                  At: feedCard.At,
                                  IsLiked: likeSummary != null ? likeSummary.IsLiked : false,
-                                 IsCommentedBySelf: commentSummary != null ? commentSummary.IsCommentedBySelf : false,
-                                 NoOfLikes: likeSummary != null ? likeSummary.Count : 0,
-                                 NoOfComments: commentSummary != null ? commentSummary.Count : 0,
+                                 IsCommented: commentSummary != null ? commentSummary.IsCommentedBySelf : false,
+                                 Likes: likeSummary != null ? likeSummary.Count : 0,
+                                 Comments: commentSummary != null ? commentSummary.Count : 0,
                                  CurrencySymbol: feedCard.CurrencySymbol,
                                  StrategyName: feedCard.StrategyName,
                                  CopierAccount: DummyCopierAccount,
-                                 UserId: "1002");
+                                 MasterTradeIdentifier: "1002");
                 }).ToList();
         }
         #endregion Mock data

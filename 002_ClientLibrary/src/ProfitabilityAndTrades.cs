@@ -12,4 +12,8 @@ public record ProfitabilityAndTrades(
     int TwelveMonthsTotal,
     int MinPm,
     int MaxPm
-);
+)
+{
+    // MockClient seeds its figures by object initializer.
+    public ProfitabilityAndTrades() : this(default, default, default, default, default, default, default, default) { }
+}

@@ -14,11 +14,11 @@ public record Strategy(
     int Followers,
     IList<AutocopyDetail>? AutoCopiedByMe,
     bool FollowedByMe,
-    States State , 
+    Strategy.States State , 
     bool IxFeatured,
-    decimal? ReturnDaily,
-    decimal? ReturnWeekly,
-    decimal? ReturnMonth)
+    decimal? ReturnDaily = null,
+    decimal? ReturnWeekly = null,
+    decimal? ReturnMonth = null)
     : StrategyCore(Id, Name, ProviderName, ImageUrl, PerformanceFee) 
 {
     /// <summary>

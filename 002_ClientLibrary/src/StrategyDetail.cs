@@ -54,7 +54,7 @@ public record StrategyDetail(
     /// </summary>
     DateTimeOffset? FirstTradeDate,
     int UsdEquityGuide,
-    States State,
+    Strategy.States State,
     /// <summary>
     /// Monthly returns
     /// </summary>
@@ -87,7 +87,9 @@ public record StrategyDetail(
     ImageUrl,
     PerformanceFee,
     ReturnAllTimePercent,
-    Followers,
     AutoCopiers,
+    Followers,
     AutoCopiedByMe,
-    FollowedByMe);
+    FollowedByMe,
+    State,
+    IxFeatured);

@@ -316,17 +316,17 @@ namespace Shared
         /// </remarks>
         private static readonly Dictionary<SupportedLanguages, string> LanguageCodeToLanguage = new()
         {
-            { SupportedLanguages.EN, "English" },
-            { SupportedLanguages.PT, "Portuguese" },
-            { SupportedLanguages.ES, "Spanish" },
-            { SupportedLanguages.AR, "Arabic" },
-            { SupportedLanguages.TH, "Thai" },
-            { SupportedLanguages.KO, "Korean" },
-            { SupportedLanguages.MS, "Malaysian" },
-            { SupportedLanguages.VI, "Vietnamese" },
-            { SupportedLanguages.ID, "Indonesian" },
-            { SupportedLanguages.CNS, "Simplified Chinese" },
-            { SupportedLanguages.CNT, "Traditional Chinese" }
+            { SupportedLanguages.English, "English" },
+            { SupportedLanguages.Portuguese, "Portuguese" },
+            { SupportedLanguages.Spanish, "Spanish" },
+            { SupportedLanguages.Arabic, "Arabic" },
+            { SupportedLanguages.Thai, "Thai" },
+            { SupportedLanguages.Korean, "Korean" },
+            { SupportedLanguages.Malay, "Malaysian" },
+            { SupportedLanguages.Vietnamese, "Vietnamese" },
+            { SupportedLanguages.Indonesian, "Indonesian" },
+            { SupportedLanguages.ChineseSimplified, "Simplified Chinese" },
+            { SupportedLanguages.ChineseTraditional, "Traditional Chinese" }
         };
     }
 }
