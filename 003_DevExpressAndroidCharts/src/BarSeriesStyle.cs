@@ -121,7 +121,7 @@ namespace DevExpress.Android.Charts {
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The constructor chain will end up in this type again.")]
 		[Register (".ctor", "()V", "")]
-		public BarSeriesStyle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BarSeriesStyle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass constructor path may already have set the handle; creating a second Java
 			// instance would orphan it.

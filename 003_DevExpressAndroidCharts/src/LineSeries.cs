@@ -64,7 +64,7 @@ namespace DevExpress.Android.Charts {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='LineSeries']/constructor[@name='LineSeries' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LineSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LineSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived class's constructor chain may already have bound a Java peer before this
 			// body runs; creating a second Java instance here would replace that handle.

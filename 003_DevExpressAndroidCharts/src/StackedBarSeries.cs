@@ -56,7 +56,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public StackedBarSeries() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe StackedBarSeries() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// A handle may already be set when a Java-side construction is being mirrored into
 			// managed code; creating a second Java object then would orphan the first.
 			if (Handle != IntPtr.Zero)

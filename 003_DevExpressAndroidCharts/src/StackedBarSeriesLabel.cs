@@ -41,7 +41,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public StackedBarSeriesLabel() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe StackedBarSeriesLabel() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			if (Handle != IntPtr.Zero)
 				return;
 			var reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);

@@ -63,7 +63,7 @@ namespace DevExpress.Android.Charts {
 		/// The value is computed entirely on the Java side, and this getter only forwards the
 		/// double unchanged.
 		/// </summary>
-		public virtual double ValueInPercent {
+		public virtual unsafe double ValueInPercent {
 			[Register("getValueInPercent", "()D", "GetGetValueInPercentHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualDoubleMethod("getValueInPercent.()D", this, null);

@@ -43,7 +43,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public StackedValueBandPointColorizer() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe StackedValueBandPointColorizer() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			if (Handle != IntPtr.Zero)
 				return;
 			var reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);

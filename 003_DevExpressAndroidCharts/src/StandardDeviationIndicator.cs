@@ -50,7 +50,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public StandardDeviationIndicator() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe StandardDeviationIndicator() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			if (Handle != IntPtr.Zero)
 				return;
 			var reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
