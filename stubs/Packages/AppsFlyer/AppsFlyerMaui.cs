@@ -1,0 +1,128 @@
+// Stand-in for AppsFlyer's MAUI SDK: UseAppsFlyer and the SDK's IAppsFlyer implementation (the interface is
+// 001_AppsFlyer). An attribution service, so plain: the launcher activity's OnCreate starts it (Initialized,
+// then Started); it resolves no deep link by itself and gives no attribution. What AppsFlyer's servers would
+// send - a resolved deep link, conversion data - a test or the phone stand-in can hand in with
+// SendDeepLink / SendConversionData. Invite links are built locally on the app's OneLink template.
+using AppsFlyer.DeepLinks;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
+using Microsoft.Maui.Hosting;
+using Microsoft.Maui.LifecycleEvents;
+
+namespace AppsFlyer
+{
+	public sealed class AppsFlyerOptions
+	{
+		public string DeveloperKey { get; set; } = string.Empty;
+		public string AppleApplicationId { get; set; } = string.Empty;
+		public string AppInviteOneLinkId { get; set; } = string.Empty;
+		public bool PerformOnDeepLinking { get; set; }
+	}
+
+	public static class AppsFlyerMauiAppBuilderExtensions
+	{
+		public static MauiAppBuilder UseAppsFlyer (this MauiAppBuilder builder, Action<AppsFlyerOptions> configure)
+		{
+			var options = new AppsFlyerOptions ();
+			configure (options);
+			builder.Services.AddSingleton (options);
+			builder.Services.AddSingleton<AppsFlyerImplementation> ();
+			builder.Services.AddSingleton<IAppsFlyer> (services => services.GetRequiredService<AppsFlyerImplementation> ());
+			builder.ConfigureLifecycleEvents (events => events.AddAndroid (android => android.OnCreate ((_, _) =>
+				IPlatformApplication.Current?.Services.GetService<IAppsFlyer> ()?.Start ())));
+			return builder;
+		}
+	}
+
+	public sealed class AppsFlyerImplementation (AppsFlyerOptions options) : IAppsFlyer
+	{
+		/// <summary>The host of the app's OneLink (brand) domain, set in the AppsFlyer dashboard: the one
+		/// the app checks its invite links against.</summary>
+		const string OneLinkHost = "invite-links.example";
+
+		bool initialized, started;
+
+		public event EventHandler? Initialized;
+		public event EventHandler? Started;
+		public event EventHandler? AppTrackingTransparencyDenied;
+		public event EventHandler? AppTrackingTransparencyNotDetermined;
+		public event EventHandler? AppTrackingTransparencyRestricted;
+		public event EventHandler? AppTrackingTransparencyAuthorized;
+		public event EventHandler? Stopped;
+		public event EventHandler<DeepLinkResult>? DeepLinkResolved;
+		public event EventHandler<IDictionary<string, string>>? AppOpenAttribution;
+		public event EventHandler<string>? AttributionFailure;
+		public event EventHandler<string>? ConversionDataFail;
+		public event EventHandler<IDictionary<string, string>>? ConversionDataSuccess;
+		public event EventHandler<string>? DebugEventOccurred;
+		public event EventHandler<Exception>? ExceptionOccurred;
+
+		/// <summary>AppsFlyer's id of this install: creation time in ms, a dash, a random number.</summary>
+		public string UniqueDeviceId { get; } = $"{DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ()}-{Random.Shared.NextInt64 ():D19}";
+
+		/// <summary>No advertising id is shared on this phone (limit ad tracking).</summary>
+		public string AdvertisingIdentifier => Guid.Empty.ToString ();
+
+		void IAppsFlyer.Initialize () => Initialize ();
+
+		void Initialize ()
+		{
+			if (initialized)
+				return;
+			initialized = true;
+			Initialized?.Invoke (this, EventArgs.Empty);
+		}
+
+		public void Start ()
+		{
+			Initialize ();
+			if (started)
+				return;
+			started = true;
+			Started?.Invoke (this, EventArgs.Empty);
+		}
+
+		/// <summary>AppsFlyer's servers would resolve the link; none answer here, so nothing follows.</summary>
+		public void PerformOnAppAttribution (Uri uri) {}
+
+		public Task<IReadOnlyDictionary<string, string>> GetAttributionDataFromServerAsync (CancellationToken cancellationToken = default)
+			=> Task.FromResult<IReadOnlyDictionary<string, string>> (new Dictionary<string, string> ());
+
+		/// <summary>https://&lt;OneLink host&gt;/&lt;OneLink id&gt;?pid=af_app_invites, the campaign and the parameters.</summary>
+		public Task<Uri> CreateInviteLinkAsync (Action<ILinkGenerator> linkGeneratorAction, CancellationToken cancellationToken = default)
+		{
+			var generator = new LinkGenerator ();
+			linkGeneratorAction (generator);
+			var query = new List<KeyValuePair<string, string>> { new ("pid", "af_app_invites") };
+			if (generator.Campaign is not null)
+				query.Add (new ("c", generator.Campaign));
+			query.AddRange (generator.Parameters);
+			var text = string.Join ("&", query.Select (p => $"{Uri.EscapeDataString (p.Key)}={Uri.EscapeDataString (p.Value)}"));
+			return Task.FromResult (new Uri ($"https://{OneLinkHost}/{options.AppInviteOneLinkId}?{text}"));
+		}
+
+		/// <summary>Delivers a deep link as AppsFlyer's servers would resolve it.</summary>
+		public void SendDeepLink (DeepLinkResult result) => DeepLinkResolved?.Invoke (this, result);
+
+		/// <summary>Delivers install conversion data as AppsFlyer's servers would send it.</summary>
+		public void SendConversionData (IDictionary<string, string> data) => ConversionDataSuccess?.Invoke (this, data);
+
+		sealed class LinkGenerator : ILinkGenerator
+		{
+			public readonly List<KeyValuePair<string, string>> Parameters = new ();
+			public string? Campaign;
+
+			public ILinkGenerator AddParameter (string name, string value)
+			{
+				Parameters.Add (new (name, value));
+				return this;
+			}
+
+			public ILinkGenerator SetCampaign (string campaign)
+			{
+				Campaign = campaign;
+				return this;
+			}
+		}
+	}
+}
