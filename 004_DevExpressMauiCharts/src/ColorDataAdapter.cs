@@ -92,7 +92,7 @@ namespace DevExpress.Maui.Charts {
                 }
                 Color color = DXColor.Transparent;
                 if (!string.IsNullOrEmpty(ColorDataMember)) {
-                    object value = DataSourceHolder.GetRowValue(i, ColorDataMember);
+                    object value = ColorDataMember == "." ? DataSourceHolder.GetRow(i) : DataSourceHolder.GetRowValue(i, ColorDataMember);
                     Color c;
                     if (value != null && (c = value as Color) != null) color = c;
                 }

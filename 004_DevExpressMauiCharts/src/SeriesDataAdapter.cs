@@ -77,6 +77,15 @@ namespace DevExpress.Maui.Charts {
             return TypeDetectHelper.GetSeriesType(availableValueTypes, dataSourceType);
         }
         /// <summary>
+        /// The value types are those the ValueDataMembers name.
+        /// </summary>
+        SeriesDataType IXYSeriesData.GetDataType() {
+            ValueType valueTypes = 0;
+            foreach (ValueDataMember member in ValueDataMembers)
+                valueTypes |= member.Type;
+            return GetSeriesType(valueTypes);
+        }
+        /// <summary>
         /// Zero points while the argument type is unknown or there is no holder, so the chart never
         /// reads arguments it cannot convert.
         /// </summary>

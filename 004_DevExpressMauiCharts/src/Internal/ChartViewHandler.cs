@@ -17,7 +17,7 @@ namespace DevExpress.Maui.Charts.Internal {
         protected override DevExpress.Android.Charts.Chart CreatePlatformView() {
             // The controller is created and bound to VirtualView before its native element is
             // returned as the platform view.
-            controller = new ChartController(Context);
+            controller = new ChartController(this.Context);
             controller.UpdateElement(VirtualView);
             return controller.NativeElement;
         }

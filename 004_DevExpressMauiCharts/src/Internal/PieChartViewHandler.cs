@@ -16,7 +16,7 @@ namespace DevExpress.Maui.Charts.Internal {
         protected override DevExpress.Android.Charts.PieChart CreatePlatformView() {
             // The native PieChart is the controller's element, created after the controller is
             // bound to VirtualView.
-            controller = new PieChartController(Context);
+            controller = new PieChartController(this.Context);
             controller.UpdateElement(VirtualView);
             return controller.NativeElement;
         }

@@ -10,13 +10,13 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 	/// formatter.
 	/// </summary>
 	class AxisLabelTextFormatter : Java.Lang.Object, DevExpress.Android.Charts.IAxisLabelTextFormatter, IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable {
-		readonly DevExpress.Maui.Charts.Android.IAxisLabelTextFormatter formsFormatter;
+		readonly DevExpress.Maui.Charts.IAxisLabelTextFormatter formsFormatter;
 		/// <summary>
 		/// Handle constructor lets the Java runtime rebuild the peer; a peer made this way has no
 		/// app formatter.
 		/// </summary>
 		protected AxisLabelTextFormatter(nint handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-		public AxisLabelTextFormatter(DevExpress.Maui.Charts.Android.IAxisLabelTextFormatter formsFormatter) {
+		public AxisLabelTextFormatter(DevExpress.Maui.Charts.IAxisLabelTextFormatter formsFormatter) {
 			this.formsFormatter = formsFormatter;
 		}
 		string DevExpress.Android.Charts.IAxisLabelTextFormatter.Format(Java.Lang.Object value) {

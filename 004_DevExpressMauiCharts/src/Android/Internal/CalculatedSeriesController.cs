@@ -121,7 +121,7 @@ namespace DevExpress.Maui.Charts.Android.Internal;
         /// current subscription untouched. The old adapter is unsubscribed first so a replaced
         /// adapter never triggers a rebuild.
         /// </summary>
-        void UpdateCalculatedChartDataAdapter(Charts.Internal.ICalculatedSeriesData data)
+        void UpdateCalculatedChartDataAdapter(Charts.ICalculatedSeriesData data)
         {
             var adapter = data as DevExpress.Maui.Charts.CalculatedSeriesDataAdapter;
             if (adapter == null)
@@ -148,7 +148,7 @@ namespace DevExpress.Maui.Charts.Android.Internal;
         /// object is live. Null data or data without a source series yields null, which clears the
         /// native series data.
         /// </summary>
-        DevExpress.Android.Charts.ICalculatedSeriesData CreateCalculativeSeriesDataAdapter(Charts.Internal.ICalculatedSeriesData data)
+        DevExpress.Android.Charts.ICalculatedSeriesData CreateCalculativeSeriesDataAdapter(Charts.ICalculatedSeriesData data)
         {
             if (calculatedSeriesData != null)
                 calculatedSeriesData.Dispose();
@@ -166,7 +166,7 @@ namespace DevExpress.Maui.Charts.Android.Internal;
         /// <summary>
         /// Subscribes first so the adapter is tracked even when the data built from it is null.
         /// </summary>
-        protected DevExpress.Android.Charts.ICalculatedSeriesData CreateCalculatedNativeData(Charts.Internal.ICalculatedSeriesData data)
+        protected DevExpress.Android.Charts.ICalculatedSeriesData CreateCalculatedNativeData(Charts.ICalculatedSeriesData data)
         {
             UpdateCalculatedChartDataAdapter(data);
             return CreateCalculativeSeriesDataAdapter(data);

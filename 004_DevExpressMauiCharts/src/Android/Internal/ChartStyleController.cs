@@ -9,7 +9,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 		public ChartStyleController(Context context)
 			: base(context) {
 		}
-		protected override ChartElement CreateNativeElement() {
+		protected override DevExpress.Android.Charts.ChartElement CreateNativeElement() {
 			return new DevExpress.Android.Charts.ChartStyle();
 		}
 	}

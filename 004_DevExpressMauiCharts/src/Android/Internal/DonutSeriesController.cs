@@ -24,7 +24,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 					break;
 			}
 		}
-		protected override ChartElement CreateNativeElement() {
+		protected override DevExpress.Android.Charts.ChartElement CreateNativeElement() {
 			return new DevExpress.Android.Charts.DonutSeries();
 		}
 	}

@@ -6,6 +6,6 @@ namespace DevExpress.Maui.Charts.Android.Internal{
     /// Supplies a native IFillColorizer and must be disposed like other controllers.
     /// </summary>
     interface IFillColorizerController : IDisposable{
-        IFillColorizer GetNativeColorizer();
+        DevExpress.Android.Charts.IFillColorizer GetNativeColorizer();
     }
 }

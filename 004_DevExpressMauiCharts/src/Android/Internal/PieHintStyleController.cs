@@ -11,7 +11,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 		public PieHintStyleController(Context context)
 			: base(context) {
 		}
-		protected override ChartElement CreateNativeElement() {
+		protected override DevExpress.Android.Charts.ChartElement CreateNativeElement() {
 			return new DevExpress.Android.Charts.PieHintStyle();
 		}
 	}

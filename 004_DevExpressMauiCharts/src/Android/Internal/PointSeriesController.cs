@@ -54,7 +54,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 			else
 				return PointCustomColorizerHelper.Create(Element.PointColorizer);
 		}
-		protected override ChartElement CreateNativeElement() {
+		protected override DevExpress.Android.Charts.ChartElement CreateNativeElement() {
 			return new DevExpress.Android.Charts.PointSeries();
 		}
 		void DisposeColorizerController() {

@@ -12,10 +12,10 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 	/// argument keys.
 	/// </summary>
 	class PointTextProvider : Java.Lang.Object, DevExpress.Android.Charts.IPointTextProvider, IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable {
-		readonly DevExpress.Maui.Charts.Android.IPointTextProvider formsProvider;
+		readonly DevExpress.Maui.Charts.IPointTextProvider formsProvider;
 		readonly SeriesBase series;
 		protected PointTextProvider(nint handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-		public PointTextProvider(DevExpress.Maui.Charts.Android.IPointTextProvider formsProvider, SeriesBase series) {
+		public PointTextProvider(DevExpress.Maui.Charts.IPointTextProvider formsProvider, SeriesBase series) {
 			this.formsProvider = formsProvider;
 			this.series = series;
 		}

@@ -10,9 +10,9 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 	/// text.
 	/// </summary>
 	class SeriesLabelTextProvider : Java.Lang.Object, DevExpress.Android.Charts.ISeriesLabelTextProvider, IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable {
-		readonly DevExpress.Maui.Charts.Android.ISeriesLabelTextProvider formsProvider;
+		readonly DevExpress.Maui.Charts.ISeriesLabelTextProvider formsProvider;
 		protected SeriesLabelTextProvider(nint handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-		public SeriesLabelTextProvider(DevExpress.Maui.Charts.Android.ISeriesLabelTextProvider formsProvider) {
+		public SeriesLabelTextProvider(DevExpress.Maui.Charts.ISeriesLabelTextProvider formsProvider) {
 			this.formsProvider = formsProvider;
 		}
 		SeriesLabelValuesBase CreatePlatformValues(DevExpress.Android.Charts.SeriesLabelValues values) {
