@@ -48,5 +48,49 @@ namespace DevExpress.Android.Charts {
 			}
 		}
 
+		public virtual unsafe bool LabelVisible {
+			[global::Android.Runtime.Register ("isLabelVisible", "()Z", "")]
+			get {
+				const string __id = "isLabelVisible.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLabelVisible", "(Z)V", "")]
+			set {
+				const string __id = "setLabelVisible.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe bool LineVisible {
+			[global::Android.Runtime.Register ("isLineVisible", "()Z", "")]
+			get {
+				const string __id = "isLineVisible.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLineVisible", "(Z)V", "")]
+			set {
+				const string __id = "setLineVisible.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
 	}
 }

@@ -32,5 +32,50 @@ namespace DevExpress.Android.Charts {
 
 		protected AxisLabelBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe global::DevExpress.Android.Charts.AxisLabelStyle? Style {
+			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/dxcharts/AxisLabelStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/dxcharts/AxisLabelStyle;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.AxisLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/dxcharts/AxisLabelStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/dxcharts/AxisLabelStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe bool Visible {
+			[global::Android.Runtime.Register ("isVisible", "()Z", "")]
+			get {
+				const string __id = "isVisible.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setVisible", "(Z)V", "")]
+			set {
+				const string __id = "setVisible.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
 	}
 }

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/AxisTitle", DoNotGenerateAcw=true)]
-	public class AxisTitle : global::DevExpress.Android.Charts.ChartElement {
+	public class AxisTitle : global::DevExpress.Android.Charts.TitleBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/AxisTitle", typeof (AxisTitle));
 
 		internal static new IntPtr class_ref {
@@ -45,6 +45,29 @@ namespace DevExpress.Android.Charts {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.AxisTitleAlignment? Alignment {
+			[global::Android.Runtime.Register ("getAlignment", "()Lcom/devexpress/dxcharts/AxisTitleAlignment;", "")]
+			get {
+				const string __id = "getAlignment.()Lcom/devexpress/dxcharts/AxisTitleAlignment;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.AxisTitleAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setAlignment", "(Lcom/devexpress/dxcharts/AxisTitleAlignment;)V", "")]
+			set {
+				const string __id = "setAlignment.(Lcom/devexpress/dxcharts/AxisTitleAlignment;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
 			}
 		}
 

@@ -32,5 +32,41 @@ namespace DevExpress.Android.Charts {
 
 		protected BandPointColorizerBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		[global::Android.Runtime.Register ("addColorStop", "(Lcom/devexpress/dxcharts/ColorStop;)V", "")]
+		public virtual unsafe void AddColorStop (global::DevExpress.Android.Charts.ColorStop? colorStop)
+		{
+			const string __id = "addColorStop.(Lcom/devexpress/dxcharts/ColorStop;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((colorStop == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorStop).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (colorStop);
+			}
+		}
+
+		[global::Android.Runtime.Register ("removeColorStop", "(Lcom/devexpress/dxcharts/ColorStop;)V", "")]
+		public virtual unsafe void RemoveColorStop (global::DevExpress.Android.Charts.ColorStop? colorStop)
+		{
+			const string __id = "removeColorStop.(Lcom/devexpress/dxcharts/ColorStop;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((colorStop == null) ? IntPtr.Zero : ((global::Java.Lang.Object) colorStop).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (colorStop);
+			}
+		}
+
+		[global::Android.Runtime.Register ("removeAll", "()V", "")]
+		public virtual unsafe void RemoveAll ()
+		{
+			const string __id = "removeAll.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
 	}
 }

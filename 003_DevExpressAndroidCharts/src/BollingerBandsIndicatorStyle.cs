@@ -5,7 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/BollingerBandsIndicatorStyle", DoNotGenerateAcw=true)]
-	public class BollingerBandsIndicatorStyle : global::DevExpress.Android.Charts.StyleBase {
+	public class BollingerBandsIndicatorStyle : global::DevExpress.Android.Charts.LineIndicatorStyle {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/BollingerBandsIndicatorStyle", typeof (BollingerBandsIndicatorStyle));
 
 		internal static new IntPtr class_ref {
@@ -45,6 +45,98 @@ namespace DevExpress.Android.Charts {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? LowerStroke {
+			[global::Android.Runtime.Register ("getLowerStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getLowerStroke.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLowerStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setLowerStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Float? LowerStrokeThickness {
+			[global::Android.Runtime.Register ("getLowerStrokeThickness", "()Ljava/lang/Float;", "")]
+			get {
+				const string __id = "getLowerStrokeThickness.()Ljava/lang/Float;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLowerStrokeThickness", "(Ljava/lang/Float;)V", "")]
+			set {
+				const string __id = "setLowerStrokeThickness.(Ljava/lang/Float;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? UpperStroke {
+			[global::Android.Runtime.Register ("getUpperStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getUpperStroke.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setUpperStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setUpperStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Float? UpperStrokeThickness {
+			[global::Android.Runtime.Register ("getUpperStrokeThickness", "()Ljava/lang/Float;", "")]
+			get {
+				const string __id = "getUpperStrokeThickness.()Ljava/lang/Float;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setUpperStrokeThickness", "(Ljava/lang/Float;)V", "")]
+			set {
+				const string __id = "setUpperStrokeThickness.(Ljava/lang/Float;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
 			}
 		}
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/ConstantLineTitle", DoNotGenerateAcw=true)]
-	public class ConstantLineTitle : global::DevExpress.Android.Charts.ChartElement {
+	public class ConstantLineTitle : global::DevExpress.Android.Charts.TitleBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/ConstantLineTitle", typeof (ConstantLineTitle));
 
 		internal static new IntPtr class_ref {
@@ -45,6 +45,51 @@ namespace DevExpress.Android.Charts {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.ConstantLineTitleAlignment? Alignment {
+			[global::Android.Runtime.Register ("getAlignment", "()Lcom/devexpress/dxcharts/ConstantLineTitleAlignment;", "")]
+			get {
+				const string __id = "getAlignment.()Lcom/devexpress/dxcharts/ConstantLineTitleAlignment;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.ConstantLineTitleAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setAlignment", "(Lcom/devexpress/dxcharts/ConstantLineTitleAlignment;)V", "")]
+			set {
+				const string __id = "setAlignment.(Lcom/devexpress/dxcharts/ConstantLineTitleAlignment;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe bool ShowBelowLine {
+			[global::Android.Runtime.Register ("isShowBelowLine", "()Z", "")]
+			get {
+				const string __id = "isShowBelowLine.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setShowBelowLine", "(Z)V", "")]
+			set {
+				const string __id = "setShowBelowLine.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
 			}
 		}
 

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/CrosshairLineStyle", DoNotGenerateAcw=true)]
-	public class CrosshairLineStyle : global::DevExpress.Android.Charts.StyleBase {
+	public class CrosshairLineStyle : global::DevExpress.Android.Charts.TextElementStyleBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/CrosshairLineStyle", typeof (CrosshairLineStyle));
 
 		internal static new IntPtr class_ref {
@@ -45,6 +45,52 @@ namespace DevExpress.Android.Charts {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? LabelBackgroundColor {
+			[global::Android.Runtime.Register ("getLabelBackgroundColor", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getLabelBackgroundColor.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLabelBackgroundColor", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setLabelBackgroundColor.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? Stroke {
+			[global::Android.Runtime.Register ("getStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getStroke.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
 			}
 		}
 

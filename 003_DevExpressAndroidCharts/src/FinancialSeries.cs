@@ -32,5 +32,28 @@ namespace DevExpress.Android.Charts {
 
 		protected FinancialSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe global::DevExpress.Android.Charts.FinancialSeriesLabel? Label {
+			[global::Android.Runtime.Register ("getLabel", "()Lcom/devexpress/dxcharts/FinancialSeriesLabel;", "")]
+			get {
+				const string __id = "getLabel.()Lcom/devexpress/dxcharts/FinancialSeriesLabel;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.FinancialSeriesLabel> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setLabel", "(Lcom/devexpress/dxcharts/FinancialSeriesLabel;)V", "")]
+			set {
+				const string __id = "setLabel.(Lcom/devexpress/dxcharts/FinancialSeriesLabel;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
 	}
 }

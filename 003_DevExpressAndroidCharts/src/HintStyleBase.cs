@@ -5,7 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/HintStyleBase", DoNotGenerateAcw=true)]
-	public abstract class HintStyleBase : global::DevExpress.Android.Charts.StyleBase {
+	public abstract class HintStyleBase : global::DevExpress.Android.Charts.TextElementStyleBase {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/HintStyleBase", typeof (HintStyleBase));
 
 		internal static new IntPtr class_ref {
@@ -31,6 +31,94 @@ namespace DevExpress.Android.Charts {
 		}
 
 		protected HintStyleBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public virtual unsafe global::Java.Lang.Integer? BackgroundColor {
+			[global::Android.Runtime.Register ("getBackgroundColor", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getBackgroundColor.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setBackgroundColor", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setBackgroundColor.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? MarkerSize {
+			[global::Android.Runtime.Register ("getMarkerSize", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getMarkerSize.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMarkerSize", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setMarkerSize.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? TextIndent {
+			[global::Android.Runtime.Register ("getTextIndent", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getTextIndent.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setTextIndent", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setTextIndent.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		[global::Android.Runtime.Register ("setPadding", "(Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;)V", "")]
+		public virtual unsafe void SetPadding (global::Java.Lang.Integer? left, global::Java.Lang.Integer? top, global::Java.Lang.Integer? right, global::Java.Lang.Integer? bottom)
+		{
+			const string __id = "setPadding.(Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/Integer;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((left == null) ? IntPtr.Zero : ((global::Java.Lang.Object) left).Handle);
+				__args [1] = new JniArgumentValue ((top == null) ? IntPtr.Zero : ((global::Java.Lang.Object) top).Handle);
+				__args [2] = new JniArgumentValue ((right == null) ? IntPtr.Zero : ((global::Java.Lang.Object) right).Handle);
+				__args [3] = new JniArgumentValue ((bottom == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bottom).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (left);
+				global::System.GC.KeepAlive (top);
+				global::System.GC.KeepAlive (right);
+				global::System.GC.KeepAlive (bottom);
+			}
+		}
 
 	}
 }

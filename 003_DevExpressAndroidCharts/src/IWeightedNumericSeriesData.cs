@@ -5,18 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/WeightedNumericSeriesData", "", "DevExpress.Android.Charts.IWeightedNumericSeriesDataInvoker")]
-	public interface IWeightedNumericSeriesData : global::Android.Runtime.IJavaObject, global::DevExpress.Android.Charts.IXYSeriesData {
-		int DataCount {
-			[global::Android.Runtime.Register ("getDataCount", "()I", "")]
-			get;
-		}
-
-		[global::Android.Runtime.Register ("getArgument", "(I)D", "")]
-		double GetArgument (int p0);
-
-		[global::Android.Runtime.Register ("getValue", "(I)D", "")]
-		double GetValue (int p0);
-
+	public interface IWeightedNumericSeriesData : global::Android.Runtime.IJavaObject, global::DevExpress.Android.Charts.INumericSeriesData {
 		[global::Android.Runtime.Register ("getWeight", "(I)D", "")]
 		double GetWeight (int p0);
 

@@ -5,18 +5,7 @@ using Java.Interop;
 namespace DevExpress.Android.Charts {
 
 	[global::Android.Runtime.Register ("com/devexpress/dxcharts/WeightedQualitativeSeriesData", "", "DevExpress.Android.Charts.IWeightedQualitativeSeriesDataInvoker")]
-	public interface IWeightedQualitativeSeriesData : global::Android.Runtime.IJavaObject, global::DevExpress.Android.Charts.IXYSeriesData {
-		int DataCount {
-			[global::Android.Runtime.Register ("getDataCount", "()I", "")]
-			get;
-		}
-
-		[global::Android.Runtime.Register ("getArgument", "(I)Ljava/lang/String;", "")]
-		string GetArgument (int p0);
-
-		[global::Android.Runtime.Register ("getValue", "(I)D", "")]
-		double GetValue (int p0);
-
+	public interface IWeightedQualitativeSeriesData : global::Android.Runtime.IJavaObject, global::DevExpress.Android.Charts.IQualitativeSeriesData {
 		[global::Android.Runtime.Register ("getWeight", "(I)D", "")]
 		double GetWeight (int p0);
 

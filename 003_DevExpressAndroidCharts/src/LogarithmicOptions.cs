@@ -48,5 +48,49 @@ namespace DevExpress.Android.Charts {
 			}
 		}
 
+		public virtual unsafe double Base {
+			[global::Android.Runtime.Register ("getBase", "()D", "")]
+			get {
+				const string __id = "getBase.()D";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setBase", "(D)V", "")]
+			set {
+				const string __id = "setBase.(D)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe bool Enabled {
+			[global::Android.Runtime.Register ("isEnabled", "()Z", "")]
+			get {
+				const string __id = "isEnabled.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setEnabled", "(Z)V", "")]
+			set {
+				const string __id = "setEnabled.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
 	}
 }

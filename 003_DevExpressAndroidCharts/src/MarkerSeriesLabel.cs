@@ -48,5 +48,50 @@ namespace DevExpress.Android.Charts {
 			}
 		}
 
+		public virtual unsafe float Angle {
+			[global::Android.Runtime.Register ("getAngle", "()F", "")]
+			get {
+				const string __id = "getAngle.()F";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setAngle", "(F)V", "")]
+			set {
+				const string __id = "setAngle.(F)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.SeriesLabelStyle? Style {
+			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/dxcharts/SeriesLabelStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/dxcharts/SeriesLabelStyle;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.SeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/dxcharts/SeriesLabelStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/dxcharts/SeriesLabelStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
 	}
 }

@@ -32,5 +32,47 @@ namespace DevExpress.Android.Charts {
 
 		protected RangeBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe double SideMargin {
+			[global::Android.Runtime.Register ("getSideMargin", "()D", "")]
+			get {
+				const string __id = "getSideMargin.()D";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setSideMargin", "(D)V", "")]
+			set {
+				const string __id = "setSideMargin.(D)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+		[global::Android.Runtime.Register ("resetRange", "()V", "")]
+		public virtual unsafe void ResetRange ()
+		{
+			const string __id = "resetRange.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("resetVisualRange", "()V", "")]
+		public virtual unsafe void ResetVisualRange ()
+		{
+			const string __id = "resetVisualRange.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
+
 	}
 }

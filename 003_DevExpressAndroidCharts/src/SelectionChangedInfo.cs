@@ -32,5 +32,41 @@ namespace DevExpress.Android.Charts {
 
 		protected SelectionChangedInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe global::DevExpress.Android.Charts.SelectionAction? Action {
+			[global::Android.Runtime.Register ("getAction", "()Lcom/devexpress/dxcharts/SelectionAction;", "")]
+			get {
+				const string __id = "getAction.()Lcom/devexpress/dxcharts/SelectionAction;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.SelectionAction> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.SeriesPointInfo? DeselectedInfo {
+			[global::Android.Runtime.Register ("getDeselectedInfo", "()Lcom/devexpress/dxcharts/SeriesPointInfo;", "")]
+			get {
+				const string __id = "getDeselectedInfo.()Lcom/devexpress/dxcharts/SeriesPointInfo;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.SeriesPointInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.SeriesPointInfo? SelectedInfo {
+			[global::Android.Runtime.Register ("getSelectedInfo", "()Lcom/devexpress/dxcharts/SeriesPointInfo;", "")]
+			get {
+				const string __id = "getSelectedInfo.()Lcom/devexpress/dxcharts/SeriesPointInfo;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.SeriesPointInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
 	}
 }

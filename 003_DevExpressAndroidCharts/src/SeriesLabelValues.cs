@@ -32,5 +32,29 @@ namespace DevExpress.Android.Charts {
 
 		protected SeriesLabelValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe global::Java.Lang.Object? Argument {
+			[global::Android.Runtime.Register ("getArgument", "()Ljava/lang/Object;", "")]
+			get {
+				const string __id = "getArgument.()Ljava/lang/Object;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe double Value {
+			[global::Android.Runtime.Register ("getValue", "()D", "")]
+			get {
+				const string __id = "getValue.()D";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualDoubleMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
 	}
 }

@@ -32,5 +32,28 @@ namespace DevExpress.Android.Charts {
 
 		protected SeriesLabelValuesBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe string? SeriesName {
+			[global::Android.Runtime.Register ("getSeriesName", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getSeriesName.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		[global::Android.Runtime.Register ("getPointIndexes", "()[I", "")]
+		public virtual unsafe int[]? GetPointIndexes ()
+		{
+			const string __id = "getPointIndexes.()[I";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int))!;
+			} finally {
+			}
+		}
+
 	}
 }

@@ -32,5 +32,28 @@ namespace DevExpress.Android.Charts {
 
 		protected SeriesPointInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe int SeriesIndex {
+			[global::Android.Runtime.Register ("getSeriesIndex", "()I", "")]
+			get {
+				const string __id = "getSeriesIndex.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+
+		[global::Android.Runtime.Register ("getDataPointIndices", "()[I", "")]
+		public virtual unsafe int[]? GetDataPointIndices ()
+		{
+			const string __id = "getDataPointIndices.()[I";
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return (int[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (int))!;
+			} finally {
+			}
+		}
+
 	}
 }

@@ -48,5 +48,74 @@ namespace DevExpress.Android.Charts {
 			}
 		}
 
+		public virtual unsafe global::Java.Lang.Integer? FallingStroke {
+			[global::Android.Runtime.Register ("getFallingStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getFallingStroke.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setFallingStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setFallingStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Integer? RisingStroke {
+			[global::Android.Runtime.Register ("getRisingStroke", "()Ljava/lang/Integer;", "")]
+			get {
+				const string __id = "getRisingStroke.()Ljava/lang/Integer;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setRisingStroke", "(Ljava/lang/Integer;)V", "")]
+			set {
+				const string __id = "setRisingStroke.(Ljava/lang/Integer;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::Java.Lang.Float? StrokeThickness {
+			[global::Android.Runtime.Register ("getStrokeThickness", "()Ljava/lang/Float;", "")]
+			get {
+				const string __id = "getStrokeThickness.()Ljava/lang/Float;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Float> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setStrokeThickness", "(Ljava/lang/Float;)V", "")]
+			set {
+				const string __id = "setStrokeThickness.(Ljava/lang/Float;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
 	}
 }

@@ -32,5 +32,28 @@ namespace DevExpress.Android.Charts {
 
 		protected TextElementStyleBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		public virtual unsafe global::DevExpress.Android.Charts.TextStyle? TextStyle {
+			[global::Android.Runtime.Register ("getTextStyle", "()Lcom/devexpress/dxcharts/TextStyle;", "")]
+			get {
+				const string __id = "getTextStyle.()Lcom/devexpress/dxcharts/TextStyle;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.TextStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setTextStyle", "(Lcom/devexpress/dxcharts/TextStyle;)V", "")]
+			set {
+				const string __id = "setTextStyle.(Lcom/devexpress/dxcharts/TextStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
 	}
 }

@@ -186,10 +186,8 @@ namespace DevExpress.Maui.Charts {
             SelectedItemsPropertyKey = BindableProperty.CreateReadOnly("SelectedItems", typeof(ReadOnlyObservableCollection<object>), typeof(ChartBaseView), null);
             SelectedItemProperty = SelectedItemPropertyKey.BindableProperty;
             SelectedItemsProperty = SelectedItemsPropertyKey.BindableProperty;
-#if ANDROID
             DevExpressHandlers.TryAddHandler<PieChartView, PieChartViewHandler>();
             DevExpressHandlers.TryAddHandler<ChartView, ChartViewHandler>();
-#endif
         }
         public object SelectedItem => GetValue(SelectedItemProperty);
         public ReadOnlyObservableCollection<object> SelectedItems => (ReadOnlyObservableCollection<object>)GetValue(SelectedItemsProperty);

@@ -76,6 +76,9 @@ public class Object : IJavaObject, IJavaPeerable, IDisposable
 public abstract class Enum : Object
 {
 	protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	/// <summary>The constant's name: an enum constant is the static field of that name.</summary>
+	public string Name () => (string) ObjectTable.Data (Handle)!;
 }
 
 [Register ("java/lang/Number", DoNotGenerateAcw = true)]
@@ -98,6 +101,8 @@ public sealed class Integer : Number
 	public override double DoubleValue () => IntValue ();
 
 	public static explicit operator Integer (int value) => new (value);
+
+	public static implicit operator int (Integer value) => value.IntValue ();
 }
 
 [Register ("java/lang/Long", DoNotGenerateAcw = true)]

@@ -104,13 +104,14 @@ public static class ObjectTable
 		return Convert (null, ret);
 	}
 
-	/// <summary>A static field holds one object for its class, made the first time it is read.</summary>
+	/// <summary>A static field holds one object for its class, made the first time it is read; it keeps the
+	/// field's name (an enum constant's name()).</summary>
 	internal static IntPtr StaticField (string className, string name, string type)
 	{
 		var e = Get (ClassOf (className));
 		lock (sync) {
 			if (!e.Values.TryGetValue (name, out var v))
-				e.Values [name] = v = NewObject (type.StartsWith ('L') ? type.Substring (1, type.Length - 2) : type);
+				e.Values [name] = v = NewObject (type.StartsWith ('L') ? type.Substring (1, type.Length - 2) : type, name);
 			return (IntPtr) v!;
 		}
 	}

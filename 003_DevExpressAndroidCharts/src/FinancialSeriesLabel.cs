@@ -1,0 +1,98 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Android.Charts {
+
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/FinancialSeriesLabel", DoNotGenerateAcw=true)]
+	public class FinancialSeriesLabel : global::DevExpress.Android.Charts.SeriesLabel {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/FinancialSeriesLabel", typeof (FinancialSeriesLabel));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected FinancialSeriesLabel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe FinancialSeriesLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A derived constructor chain may already have bound the Java peer.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.FinancialSeriesLabelPosition? Position {
+			[global::Android.Runtime.Register ("getPosition", "()Lcom/devexpress/dxcharts/FinancialSeriesLabelPosition;", "")]
+			get {
+				const string __id = "getPosition.()Lcom/devexpress/dxcharts/FinancialSeriesLabelPosition;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.FinancialSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setPosition", "(Lcom/devexpress/dxcharts/FinancialSeriesLabelPosition;)V", "")]
+			set {
+				const string __id = "setPosition.(Lcom/devexpress/dxcharts/FinancialSeriesLabelPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.SeriesLabelStyle? Style {
+			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/dxcharts/SeriesLabelStyle;", "")]
+			get {
+				const string __id = "getStyle.()Lcom/devexpress/dxcharts/SeriesLabelStyle;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.SeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/dxcharts/SeriesLabelStyle;)V", "")]
+			set {
+				const string __id = "setStyle.(Lcom/devexpress/dxcharts/SeriesLabelStyle;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+	}
+}

@@ -1,0 +1,98 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Android.Charts {
+
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/RangeBarSeriesLabel", DoNotGenerateAcw=true)]
+	public class RangeBarSeriesLabel : global::DevExpress.Android.Charts.BarSeriesLabelBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/RangeBarSeriesLabel", typeof (RangeBarSeriesLabel));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RangeBarSeriesLabel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe RangeBarSeriesLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A derived constructor chain may already have bound the Java peer.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.RangeSeriesLabelKind? Kind {
+			[global::Android.Runtime.Register ("getKind", "()Lcom/devexpress/dxcharts/RangeSeriesLabelKind;", "")]
+			get {
+				const string __id = "getKind.()Lcom/devexpress/dxcharts/RangeSeriesLabelKind;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.RangeSeriesLabelKind> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setKind", "(Lcom/devexpress/dxcharts/RangeSeriesLabelKind;)V", "")]
+			set {
+				const string __id = "setKind.(Lcom/devexpress/dxcharts/RangeSeriesLabelKind;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public virtual unsafe global::DevExpress.Android.Charts.RangeBarSeriesLabelPosition? Position {
+			[global::Android.Runtime.Register ("getPosition", "()Lcom/devexpress/dxcharts/RangeBarSeriesLabelPosition;", "")]
+			get {
+				const string __id = "getPosition.()Lcom/devexpress/dxcharts/RangeBarSeriesLabelPosition;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.RangeBarSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setPosition", "(Lcom/devexpress/dxcharts/RangeBarSeriesLabelPosition;)V", "")]
+			set {
+				const string __id = "setPosition.(Lcom/devexpress/dxcharts/RangeBarSeriesLabelPosition;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+					global::System.GC.KeepAlive (value);
+				}
+			}
+		}
+
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Android.Charts {
+
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/StepAreaSeries", DoNotGenerateAcw=true)]
+	public class StepAreaSeries : global::DevExpress.Android.Charts.AreaSeriesBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/StepAreaSeries", typeof (StepAreaSeries));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StepAreaSeries (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe StepAreaSeries () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A derived constructor chain may already have bound the Java peer.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "()V";
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+		public virtual unsafe bool InvertedStep {
+			[global::Android.Runtime.Register ("isInvertedStep", "()Z", "")]
+			get {
+				const string __id = "isInvertedStep.()Z";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setInvertedStep", "(Z)V", "")]
+			set {
+				const string __id = "setInvertedStep.(Z)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				} finally {
+				}
+			}
+		}
+
+	}
+}
