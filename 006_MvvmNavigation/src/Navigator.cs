@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using Mvvm.Navigation.Attributes;
 using System;
 using System.Collections.ObjectModel;
 namespace Mvvm.Navigation;

@@ -12,7 +12,7 @@ using DravoLia.ViewModels.Activity;
 using DravoLia.ViewModels.AutoCopy;
 using DravoLia.ViewModels.LoginAndRegistration;
 using DravoLia.ViewModels.Positions;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using DravoLia.ViewModels.Strategies;
 using DravoLia.Views;
 using DravoLia.Views.Activity;

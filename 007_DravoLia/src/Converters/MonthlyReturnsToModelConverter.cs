@@ -44,13 +44,13 @@ public class MonthlyReturnsToModelConverter : IValueConverter
             PlotAreaBorderThickness = new OxyThickness(1, 0, 0, 1),
             Axes =
             {
-                new LinearAxis { Position = AxisPosition.Left, LabelFormatter = x => $"{x}%", Maximum = (double)max + (double)avg * 0.1, Minimum = (double)min + (double)avg * -0.1, MajorGridlineThickness = 0.5, MajorGridlineStyle = LineStyle.Hidden, MinorGridlineStyle = LineStyle.Hidden, AxislineThickness = 1, TextColor = OxyColor.Parse("#4E4E4E"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, TickStyle = TickStyle.None},
+                new LinearAxis { Position = AxisPosition.Left, LabelFormatter = x => $"{x}%", Maximum = (double)max + (double)avg * 0.1, Minimum = (double)min + (double)avg * -0.1, MajorGridlineThickness = 0.5, MajorGridlineStyle = LineStyle.None, MinorGridlineStyle = LineStyle.None, AxislineThickness = 1, TextColor = OxyColor.Parse("#4E4E4E"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, TickStyle = TickStyle.None},
                 new DateTimeAxis
                 {
                     Position = AxisPosition.Bottom,
                     Minimum = DateTimeAxis.ToDouble(return0?.Month.ToDateTime(TimeOnly.MinValue).AddDays(-15) ?? DateTime.Now),
                     Maximum = DateTimeAxis.ToDouble(return1?.Month.ToDateTime(TimeOnly.MinValue).AddDays(15) ?? DateTime.Now),
-                    IntervalType = DateTimeIntervalType.Months, MajorGridlineStyle = LineStyle.Hidden, MinorGridlineStyle = LineStyle.Hidden, MajorGridlineThickness = 0.25, MinorGridlineThickness = 0.25, AxislineThickness = 1, FontSize = 12, StringFormat = "MMM\nyy", MinorIntervalType = DateTimeIntervalType.Months, TextColor = OxyColor.Parse("#4B4B4B"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, IntervalLength = 10, Angle = 0, AxisTickToLabelDistance = 8, TickStyle = TickStyle.None
+                    IntervalType = DateTimeIntervalType.Months, MajorGridlineStyle = LineStyle.None, MinorGridlineStyle = LineStyle.None, MajorGridlineThickness = 0.25, MinorGridlineThickness = 0.25, AxislineThickness = 1, FontSize = 12, StringFormat = "MMM\nyy", MinorIntervalType = DateTimeIntervalType.Months, TextColor = OxyColor.Parse("#4B4B4B"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, IntervalLength = 10, Angle = 0, AxisTickToLabelDistance = 8, TickStyle = TickStyle.None
                 },
             },
             Series = { series }

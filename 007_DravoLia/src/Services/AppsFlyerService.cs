@@ -3,7 +3,6 @@ using AppsFlyer;
 using AppsFlyer.DeepLinks;
 using ClientLibrary;
 using ClientLibrary.ViewModels.Common;
-using DravoLia.Data;
 using Microsoft.Extensions.Logging;
 using DravoLia.Helpers;
 using DravoLia.Models;
@@ -34,10 +33,10 @@ namespace DravoLia.Services
 
         private Dictionary<string, CopyTraderTypes> _additionalDeepLinkVaueToCopyTraderTypeMap = new Dictionary<string, CopyTraderTypes>(StringComparer.OrdinalIgnoreCase)
         {
-            {"top_traders", CopyTraderTypes.Top},
-            {"best_of_the_day", CopyTraderTypes.Day},
-            {"best_of_the_week", CopyTraderTypes.Week},
-            {"best_of_the_month", CopyTraderTypes.Month}
+            {"top_traders", CopyTraderTypes.TopTraders},
+            {"best_of_the_day", CopyTraderTypes.BestOfTheDay},
+            {"best_of_the_week", CopyTraderTypes.BestOfTheWeek},
+            {"best_of_the_month", CopyTraderTypes.BestOfTheMonth}
         };
 
         public AppsFlyerService(

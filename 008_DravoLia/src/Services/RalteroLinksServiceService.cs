@@ -12,8 +12,8 @@ namespace DravoLia.Services
             // path and query.
             string languageStr = language switch
             {
-                SupportedLanguages.zh_cn => "zh_cn",
-                SupportedLanguages.zh_tw => "zh_tw",
+                SupportedLanguages.ChineseSimplified => "zh_cn",
+                SupportedLanguages.ChineseTraditional => "zh_tw",
                 _ => language.ToString().ToLower()
             };
             return $"https://www.raltero.com/fsc/{languageStr}/frequently-asked-questions?slug=ix-social-faq&preferred_language={languageStr}&utm_source=ix_social_app&utm_medium=ix_social_app";

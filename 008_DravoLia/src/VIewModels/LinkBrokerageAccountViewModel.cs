@@ -5,7 +5,6 @@ using CommunityToolkit.Maui.Core.Extensions;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using ClientLibrary;
-using ClientLibrary.Helpers;
 using ClientLibrary.ViewModels.Common;
 using DravoLia.Helpers;
 using DravoLia.Services;

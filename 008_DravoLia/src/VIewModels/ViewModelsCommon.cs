@@ -1,4 +1,3 @@
-using DravoLia.Pages.Main;
 using Microsoft.Extensions.Logging;
 
 namespace DravoLia.ViewModels;

@@ -1,6 +1,5 @@
 using ClientLibrary;
 using DravoLia.ViewModels;
-using DravoLia.VIewModels.Account;
 using Microsoft.Extensions.Logging;
 using System.Collections.Generic;
 using System.Threading.Tasks;

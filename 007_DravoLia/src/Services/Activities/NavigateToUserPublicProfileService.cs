@@ -1,5 +1,5 @@
 using ClientLibrary;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

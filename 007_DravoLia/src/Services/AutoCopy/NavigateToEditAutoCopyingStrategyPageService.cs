@@ -1,5 +1,5 @@
 using ClientLibrary;
-using DravoLia.VIewModels.AutoCopyStrategy;
+using DravoLia.ViewModels.AutoCopy;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;

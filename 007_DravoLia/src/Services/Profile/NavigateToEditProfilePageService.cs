@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using DravoLia.Models.Constants;
 using Microsoft.Extensions.Logging;
 
 namespace DravoLia.Services.Profile;

@@ -21,7 +21,7 @@ public class RefreshStrategiesPageStrategiesListService : IRefreshStrategiesPage
         StrategiesViewModel viewModel = currentPage.ViewModel;
         // Skipping other states avoids a refresh that would overlap an initial load that is still
         // running.
-        if (viewModel.ModelState != StrategiesViewModelState.ListLoaded) return;
+        if (viewModel.ModelState != StrategiesViewModelState.Initialised) return;
 
         await viewModel.RefreshStrategiesList();
     }

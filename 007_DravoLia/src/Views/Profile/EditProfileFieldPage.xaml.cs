@@ -1,4 +1,4 @@
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 
 namespace DravoLia.Views.Profile;
 

@@ -1,5 +1,5 @@
 using Microsoft.Extensions.Logging;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using Microsoft.Maui.Controls;
 
 namespace DravoLia.Views.Profile;

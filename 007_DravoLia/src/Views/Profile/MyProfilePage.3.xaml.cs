@@ -1,6 +1,6 @@
 using DravoLia.Converters;
 using DravoLia.Helpers;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace DravoLia.Views.Profile;

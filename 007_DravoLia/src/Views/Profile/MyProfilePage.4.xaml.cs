@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using DravoLia.Converters;
 using DravoLia.Helpers;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace DravoLia.Views.Profile;

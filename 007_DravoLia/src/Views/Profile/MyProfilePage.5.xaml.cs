@@ -2,7 +2,7 @@ namespace DravoLia.Views.Profile;
 using DravoLia.Converters;
 using DravoLia.Helpers;
 using DravoLia.Services;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 
 [XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class MyProfilePage : ContentPage

@@ -2,7 +2,7 @@ using ClientLibrary;
 using ClientLibrary.Model;
 using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Input;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using Microsoft.Extensions.Logging;
 
 namespace DravoLia.Views.Profile;
@@ -13,7 +13,7 @@ public partial class MyProfilePage : ContentPage
 	/// Code-behind for the signed-in user's profile; all data comes from the injected view model,
 	/// which is also the binding context.
 	/// </summary>
-	public MyProfilePage(DravoLia.VIewModels.Profile.MyProfileViewModel myProfileViewModel, ILogger<MyProfileViewModel> logger)
+	public MyProfilePage(DravoLia.ViewModels.Profile.MyProfileViewModel myProfileViewModel, ILogger<MyProfileViewModel> logger)
 	{
 		_myProfileViewModel = myProfileViewModel;
 		InitializeComponent();

@@ -1,5 +1,5 @@
-using DravoLia.VIewModels.Profile;
-using DravoLia.VIewModels.Profile.RenveVo;
+using DravoLia.ViewModels.Profile;
+using DravoLia.ViewModels.Profile.RenveVo;
 
 namespace DravoLia.Views.Profile;
 

@@ -1,7 +1,6 @@
-using ClientLibrary.Model;
 using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Input;
-using DravoLia.VIewModels.Profile;
+using DravoLia.ViewModels.Profile;
 using Microsoft.Extensions.Logging;
 
 namespace DravoLia.Views.Profile;

@@ -5,7 +5,7 @@ namespace DravoLia.Services.Strategies;
 public interface INavigateToStrategiesPageService
 {
     /// <summary>
-    /// Callers that omit the type get the Prop list.
+    /// Callers that omit the type keep the list's current trader type.
     /// </summary>
-    Task NavigateToStrategiesPage(CopyTraderTypes copyTraderType = CopyTraderTypes.Prop);
+    Task NavigateToStrategiesPage(CopyTraderTypes copyTraderType = CopyTraderTypes.None);
 }

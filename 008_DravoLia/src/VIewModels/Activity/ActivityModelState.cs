@@ -3,11 +3,7 @@ using ClientLibrary;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 
-using DravoLia.Common.Events;
 using DravoLia.Services.Activities;
-using DravoLia.Services.Metrics;
-using EldeViaCommunityLibrary.Models;
-using EldeViaCommunityLibrary.Models.ListItemModelGroups;
 
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;

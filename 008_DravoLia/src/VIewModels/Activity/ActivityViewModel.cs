@@ -82,8 +82,8 @@ public partial class ActivityViewModel : BaseViewModel
         Activities = activities;
         
         ModelState = Activities.Count == 0
-            ? ActivityModelState.NoDataFound
-            : ActivityModelState.DataLoadedSuccessfully;
+            ? ActivityModelState.NoData
+            : ActivityModelState.Standard;
     }
     
     [RelayCommand]
@@ -130,8 +130,8 @@ public partial class ActivityViewModel : BaseViewModel
             }
 
             ModelState = Activities.Count == 0
-                ? ActivityModelState.NoDataFound
-                : ActivityModelState.DataLoadedSuccessfully;
+                ? ActivityModelState.NoData
+                : ActivityModelState.Standard;
         }
         finally
         {
@@ -144,7 +144,7 @@ public partial class ActivityViewModel : BaseViewModel
     [RelayCommand]
     async Task ExploreStrategiesClicked()
     {
-        await _navigateToStrategiesPageService.NavigateToStrategiesPage(Shared.CopyTraderTypes.All);
+        await _navigateToStrategiesPageService.NavigateToStrategiesPage(Shared.CopyTraderTypes.None);
     }
     
     [RelayCommand]

@@ -19,7 +19,7 @@ public partial class CopierAccountCopyingDetails : BaseViewModel
     /// The button is active when the account is running, or when it already has autocopy, which is
     /// then edited.
     /// </summary>
-    public bool EnableButton => CopierAccount.State == Shared.CopierAccountState.Running || IsEditCopy;
+    public bool EnableButton => CopierAccount.State == Shared.CopierAccountState.Connected || IsEditCopy;
     public bool Enabled { get; set; }
 
     [RelayCommand]

@@ -4,13 +4,10 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Extensions.Logging;
 using ClientLibrary;
-using EldeViaCommunityLibrary.Models;
 using Shared;
 using Microsoft.Extensions.Localization;
 using DravoLia.Services.LoginAndRegistration;
 using DravoLia.Models;
-using DravoLia.Common.Events;
-using DravoLia.Common.Models;
 
 namespace DravoLia.ViewModels.LoginAndRegistration
 {

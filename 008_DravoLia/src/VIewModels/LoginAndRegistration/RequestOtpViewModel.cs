@@ -140,7 +140,7 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 
                             // An OTP is requested for the address before RegisterNewUser is
                             // called. Any failed step throws into the catch below.
-                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.en_GB).ConfigureAwait(true);
+                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.English).ConfigureAwait(true);
                             if (!otpResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register email");
@@ -151,7 +151,7 @@ namespace DravoLia.ViewModels.LoginAndRegistration
                             var phoneNumber = new PhoneNumberHelper(new[] { 4, 5 }, [1, 2, 3, 4, 5, 6]);
                             var preferredLanguage =
                                 Helpers.Languages.LanguageUtils.GetLanguageFromPreferences(_preferences);
-                            var registerResponse = await client.RegisterNewUser(phoneNumber, "Mr", "Peter", "Smith", new DateTime(1980, 01, 01), SupportedLanguages.en_GB, SupportedCountries.UK).ConfigureAwait(true);
+                            var registerResponse = await client.RegisterNewUser(phoneNumber, "Mr", "Peter", "Smith", new DateTime(1980, 01, 01), SupportedLanguages.English, SupportedCountries.GBR).ConfigureAwait(true);
                             if (!registerResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register user");
@@ -165,14 +165,14 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 							UseMock = true;
                             var client = _clientFactory.CreateClient();
 
-                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.en_GB).ConfigureAwait(true);
+                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.English).ConfigureAwait(true);
                             if (!otpResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register email");
                             }
 
                             var phoneNumber = new PhoneNumberHelper(new[] { 4, 4 }, [1, 2, 3, 4, 5, 6]);
-                            var registerResponse = await client.RegisterNewUser(phoneNumber, "Mr", "Charles", "Smith", new DateTime(1980, 01, 01), SupportedLanguages.en_GB, SupportedCountries.UK).ConfigureAwait(true);
+                            var registerResponse = await client.RegisterNewUser(phoneNumber, "Mr", "Charles", "Smith", new DateTime(1980, 01, 01), SupportedLanguages.English, SupportedCountries.GBR).ConfigureAwait(true);
                             if (!registerResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register user");
@@ -186,14 +186,14 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 							UseMock = true;
                             var client = _clientFactory.CreateClient();
 
-                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.en_GB).ConfigureAwait(true);
+                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.English).ConfigureAwait(true);
                             if (!otpResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register email");
                             }
 
                             var phoneNumber = new PhoneNumberHelper(new[] { 4, 6 }, [1, 2, 3, 4, 5, 6]);
-                            var registerResponse = await client.RegisterNewUser(phoneNumber, "Mrs", "Lillibet", "Smith", new DateTime(1980, 01, 01), SupportedLanguages.en_GB, SupportedCountries.UK).ConfigureAwait(true);
+                            var registerResponse = await client.RegisterNewUser(phoneNumber, "Mrs", "Lillibet", "Smith", new DateTime(1980, 01, 01), SupportedLanguages.English, SupportedCountries.GBR).ConfigureAwait(true);
                             if (!registerResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register user");

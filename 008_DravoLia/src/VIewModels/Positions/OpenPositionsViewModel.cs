@@ -3,10 +3,7 @@ using ClientLibrary;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 
-using DravoLia.Services.Positions;
-using DravoLia.ViewModels.Positions.PositionListItemModelGroup;
 
-using EldeViaCommunityLibrary.Models.ListItemModelGroups;
 
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;
@@ -31,7 +28,8 @@ public enum PositionsPanelState
 {
     None,
     Error,
-    NoData,
-    Standard,
+    Empty,
+    Loaded,
+    Loading,
     LoadingMore
 }

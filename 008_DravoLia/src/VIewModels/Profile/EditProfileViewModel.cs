@@ -16,7 +16,7 @@ using Microsoft.Maui.Media;
 using Microsoft.Maui.Storage;
 using PermissionStatus = Microsoft.Maui.ApplicationModel.PermissionStatus;
 
-namespace DravoLia.VIewModels.Profile;
+namespace DravoLia.ViewModels.Profile;
 
 public partial class EditProfileViewModel : BaseProfileViewModel
 {

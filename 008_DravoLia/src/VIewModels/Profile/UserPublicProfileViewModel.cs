@@ -10,7 +10,7 @@ using Microsoft.Extensions.Logging;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 
-namespace DravoLia.VIewModels.Profile;
+namespace DravoLia.ViewModels.Profile;
 
 [QueryProperty(nameof(UserId), nameof(UserId))]
 public partial class UserPublicProfileViewModel : BaseProfileViewModel
@@ -144,8 +144,8 @@ public partial class UserPublicProfileViewModel : BaseProfileViewModel
             return;
         }
         var response = await _client.AddUserBlock(
-            blockedUserId: UserId,
-            blockedTradingAccountId: null);
+            blockUserId: UserId,
+            commentId: null);
         if (!response.Success)
         {
             response.TrackError(_logger);

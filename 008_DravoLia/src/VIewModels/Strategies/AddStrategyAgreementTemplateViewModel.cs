@@ -6,7 +6,6 @@ using DravoLia.Services;
 using DravoLia.Services.Profile;
 using DravoLia.Services.Strategies;
 using ClientLibrary;
-using DravoLia.Pages.Main;
 using Microsoft.Extensions.Logging;
 using DravoLia.Helpers;
 

@@ -191,7 +191,7 @@ namespace DravoLia.ViewModels.Strategies
 
             // Only Active or Connected accounts count as linked. Null data is treated the same as
             // no accounts.
-            var linkedAccounts = responseGetCopierAccounts.Data?.Where(a => a.State == CopierAccountState.Active ||
+            var linkedAccounts = responseGetCopierAccounts.Data?.Where(a => a.State == CopierAccountState.AwaitingConnection ||
                 a.State == CopierAccountState.Connected)
                 .ToList() ?? new List<CopierAccount>();
 

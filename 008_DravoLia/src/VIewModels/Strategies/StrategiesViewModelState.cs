@@ -6,12 +6,8 @@ using CommunityToolkit.Mvvm.Input;
 using Microsoft.Extensions.Logging;
 
 using DravoLia.Services.Strategies;
-using DravoLia.ViewModels.Strategies.StrategiesWithAgreementsListItemModelGroup;
 
 using Microsoft.Extensions.Localization;
-using DravoLia.Common.Models;
-using EldeViaCommunityLibrary.Models.ListItemModelGroups;
-using DravoLia.ViewModels.Common;
 using DravoLia.ViewModels.Common.FeedCardWithComments;
 
 using Shared;

@@ -75,7 +75,7 @@ public partial class StrategyDetailViewModel : BaseViewModel
     public async Task ViewStrategyProfile()
     {
         // Only the Id carries data; every other argument is empty, zero or null.
-        var strategy = new Strategy(StrategyAccount.Id, String.Empty, String.Empty, String.Empty, 0, 0, 0, 0, new List<AutocopyDetail>(), false, Strategy.States.NotSubscribed, false, null, null, null);
+        var strategy = new Strategy(StrategyAccount.Id, String.Empty, String.Empty, String.Empty, 0, 0, 0, 0, new List<AutocopyDetail>(), false, Strategy.States.Live, false, null, null, null);
 
         await _navigateToStrategyProfilePageService.NavigateToStrategyProfilePage(strategy);
     }

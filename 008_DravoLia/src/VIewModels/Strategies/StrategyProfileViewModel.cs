@@ -11,7 +11,6 @@ using DravoLia.Services.AutoCopy;
 using DravoLia.ViewModels.Positions;
 using ClientLibrary;
 using ClientLibrary.ViewModels.Common;
-using ClientLibrary.ViewModels.Strategies;
 using CommunityToolkit.Maui.Core;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Controls;

@@ -3,8 +3,6 @@ using ClientLibrary;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 
-using DravoLia.ViewModels.Common.FeedCardWithComments.CommentListItemModelGroup;
-using DravoLia.ViewModels.Common.FeedCardWithComments.LikeListItemModelGroup;
 
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging;

@@ -39,7 +39,7 @@ public partial class FeedCardWithCommentsViewModel : BaseViewModel
     LikesAndCommentsPanelState likesPanelState = LikesAndCommentsPanelState.None;
 
     [ObservableProperty]
-    WriteCommentPanelState writeCommentPanelState = WriteCommentPanelState.None;
+    WriteCommentPanelState writeCommentPanelState = WriteCommentPanelState.Hidden;
 
     [ObservableProperty]
     IReadOnlyList<Like> likes = [];

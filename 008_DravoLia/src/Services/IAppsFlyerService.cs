@@ -1,0 +1,8 @@
+using DravoLia.Models;
+
+namespace DravoLia.Services;
+
+public interface IAppsFlyerService
+{
+    Task<InviteLinkResponse> CreateInviteLink(int? strategyId);
+}

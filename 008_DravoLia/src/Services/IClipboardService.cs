@@ -1,0 +1,6 @@
+namespace DravoLia.Services;
+
+public interface IClipboardService
+{
+    Task SetTextAsync(string text);
+}

@@ -1,0 +1,6 @@
+namespace DravoLia.Services;
+
+public interface IDeveloperModeSettingsService
+{
+    bool UseMockClient { get; set; }
+}

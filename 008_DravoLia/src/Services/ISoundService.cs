@@ -1,0 +1,6 @@
+namespace DravoLia.Services;
+
+public interface ISoundService
+{
+    Task<bool> PlaySound(string fileName);
+}

@@ -1,0 +1,5 @@
+namespace DravoLia.Services;
+
+public class NavigateToLoggingPageService : INavigateToLoggingPageService
+{
+}
