@@ -24,9 +24,17 @@ namespace DravoLia.Views
 
         public TradingAccountPage()
         {
-            Title = Label.AccountInformation;
+            Title = Localize("Account Information");
             InitializeComponent();
         }
+
+        public TradingAccountPage (TradingAccountViewModel vm)
+        {
+            InitializeComponent();
+            BindingContext = ViewModel = vm;
+        }
+
+        public TradingAccountViewModel ViewModel { get; private set; }
 
         /// <summary>
         /// An async void event handler gives its caller nothing to await. An exception from the
@@ -43,7 +51,7 @@ namespace DravoLia.Views
         {SuffixPicker.Focus();}
 
         /// <summary>
-        /// The pick is compared against CopierAccount.Suffix, which is the saved value, not against
+        /// The pick is compared against CopierAccount.SymbolPlusSuffix, which is the saved value, not against
         /// the bound "Suffix". That bound value already holds the new pick by the time focus is
         /// lost.
         /// </summary>
@@ -54,8 +62,8 @@ namespace DravoLia.Views
             // selection counts as changed only if it differs from the stored suffix both as stored
             // and with "\n" removed. Otherwise the same suffix, written with or without a newline,
             // would raise the confirmation prompt.
-            if (SuffixPicker.SelectedItem.ToString() != ViewModel.CopierAccount.Suffix && SuffixPicker.SelectedItem.ToString() !=
-            ViewModel.CopierAccount.Suffix.Replace("\n",""))
+            if (SuffixPicker.SelectedItem.ToString() != ViewModel.CopierAccount.SymbolPlusSuffix && SuffixPicker.SelectedItem.ToString() !=
+            ViewModel.CopierAccount.SymbolPlusSuffix.Replace("\n",""))
             {
                 //the user select another suffix...
                 await UserResponseWhenChangingSuffix();
@@ -81,7 +89,7 @@ namespace DravoLia.Views
                 await Task.Delay(200);
                 // The stored suffix is restored with "\n" removed so that it matches an entry in
                 // the picker's item list.
-                SuffixPicker.SelectedItem = this.ViewModel.CopierAccount.Suffix.Replace("\n", "");
+                SuffixPicker.SelectedItem = this.ViewModel.CopierAccount.SymbolPlusSuffix.Replace("\n", "");
 
 
 
@@ -275,6 +283,7 @@ namespace DravoLia.Views
 
             var passwordEntry = new Entry
             {
+                AutomationId = "Password",
                 FontSize = 18,
                 HeightRequest = 50,
                 HorizontalOptions = LayoutOptions.End,

@@ -4,8 +4,8 @@ using Microsoft.Extensions.Localization;
 namespace DravoLia.Helpers;
 
 /// <summary>
-/// Turns an enum into the list of its members' localized names, in declaration order; each member
-/// name is its resource key.
+/// Turns an enum into the list of its members' localized names, in declaration order; each member's
+/// resource key is "Type.Member" (e.g. TradeSizeTypes.FixedSize), as AppResources names them.
 /// </summary>
 public class EnumToLocalizedList
 {
@@ -18,6 +18,6 @@ public class EnumToLocalizedList
 
     public List<string> LocalizeEnumAsList<T>() where T : struct, Enum
     {
-        return Enum.GetNames<T>().Select(name => _localizer[name].Value).ToList();
+        return Enum.GetNames<T>().Select(name => _localizer[$"{typeof(T).Name}.{name}"].Value).ToList();
     }
 }

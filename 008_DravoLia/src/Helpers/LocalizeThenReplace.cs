@@ -15,4 +15,18 @@ public class LocalizeThenReplace
     {
         _localizer = localizer;
     }
+
+    /// <summary>
+    /// The text is looked up first, so translations keep the placeholders; each placeholder is
+    /// then replaced by its value. A key with no entry is used as the text itself.
+    /// </summary>
+    public string Localize(string key, params (string Placeholder, string Value)[] replacements)
+    {
+        var text = _localizer[key].Value;
+        foreach (var (placeholder, value) in replacements)
+        {
+            text = text.Replace(placeholder, value);
+        }
+        return text;
+    }
 }

@@ -139,7 +139,7 @@ public partial class MyProfilePage : ContentPage
         // Colour and text bind the same path separately, so a change to the amount refreshes both.
         amountSpan.SetBinding(Span.TextColorProperty,
             new Binding(amountPath,
-                converter: (IValueConverter)FindTemplateResource("RoundedDecimalToColourConverter")));
+                converter: (IValueConverter)FindTemplateResource("roundedDecimalToColourConverter2DP")));
 
         // Amount and currency are combined by one converter, so the text updates when either value
         // changes.

@@ -128,7 +128,7 @@ public partial class MyProfilePage : ContentPage
             // One row is generated per entry of AutoCopiedByMe; an empty or null collection
             // renders no rows.
             autoCopyStack.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("AutoCopiedByMe"));
-            BindableLayout.SetItemTemplate(autoCopyStack, CreateAutoCopyDetailTemplate());
+            BindableLayout.SetItemTemplate(autoCopyStack, CreateAutocopyDetailTemplate());
             contentStack.Children.Add(autoCopyStack);
 
             contentGrid.Children.Add(contentStack);

@@ -1,5 +1,4 @@
 using ClientLibrary;
-using ClientLibrary.Model;
 using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Input;
 using DravoLia.ViewModels.Profile;
@@ -18,15 +17,10 @@ public partial class MyProfilePage : ContentPage
 		_myProfileViewModel = myProfileViewModel;
 		InitializeComponent();
 		BindingContext = myProfileViewModel;
-		// Set the loading strategy before any HTML loads so the first render waits for styles.
-		WebView.HtmlLoadingStrategy = DravoLia.Helpers.HtmlLoadingStrategy.WaitForStyles;
-		// Every reload clears the context menu first, so completed loads rebuild the actions on a
-		// clean menu.
-		WebView.HtmlLoadStarted += (s, e) => WebView.RemoveContextMenu();
-		WebView.HtmlLoadCompleted += (s, e) => WebView.ModifyContextActions(); // Modify context actions after content loads
-		// Also applied once now, since HTML may already be present before any load-completed event
-		// fires.
-		WebView.ModifyContextActions();
+		// The rows of the three lists are built in code.
+		StrategyAccountsList.ItemTemplate = new DataTemplate(LoadDataTemplate);
+		BindableLayout.SetItemTemplate(CopierAccountsLayout, CreateAccountDetailsTemplate());
+		BindableLayout.SetItemTemplate(SubscribedStrategiesLayout, CreateSubscribedStrategyTemplate());
 		_logger = logger;
 	}
 

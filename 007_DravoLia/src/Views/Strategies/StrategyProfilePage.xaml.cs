@@ -1,5 +1,6 @@
 using ClientLibrary;
 using CommunityToolkit.Maui.Views;
+using CommunityToolkit.Maui.Extensions;
 using CommunityToolkit.Mvvm.Messaging;
 using DravoLia.Messages;
 using DravoLia.ViewModels.Strategies;
@@ -44,6 +45,31 @@ public partial class StrategyProfilePage : ContentPage
                 }
             }
         });
+    }
+
+    /// <summary>
+    /// Loads the strategy each time the page is navigated to; like a refresh, a failure leaves the
+    /// page as it is.
+    /// </summary>
+    protected override async void OnNavigatedTo(NavigatedToEventArgs args)
+    {
+        base.OnNavigatedTo(args);
+        try
+        {
+            await ((StrategyProfileViewModel)BindingContext).LoadDataAsync();
+        }
+        catch
+        {
+
+        }
+    }
+
+    /// <summary>
+    /// The tapped row names its metric ("daily", "weekly" or "monthly") as the gesture's parameter.
+    /// </summary>
+    private async void OnReturnMetricTapped(object sender, TappedEventArgs e)
+    {
+        await this.ShowPopupAsync(new ReturnMetricDisclaimerView(new ViewModels.ReturnMetricDisclaimerViewModel(e.Parameter as string)));
     }
 
     private void OpenMoreDescription(object sender, TappedEventArgs e)

@@ -129,6 +129,11 @@ public partial class StrategyProfileViewModel : BaseViewModel
         FlagPath = CountryCodeUtils.ResolveCountryFlagUrl(Detail.Country.ToString());
     }
 
+    /// <summary>
+    /// A RefreshPage broadcast reloads the strategy as a navigation to the page does.
+    /// </summary>
+    public Task OnRefreshPage() => LoadDataAsync();
+
     [RelayCommand]
     public async Task Follow()
     {

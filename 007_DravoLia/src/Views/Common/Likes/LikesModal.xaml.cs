@@ -4,6 +4,8 @@ namespace DravoLia.Views.Common.Likes;
 
 public partial class LikesModal : ContentPage
 {
+	readonly LikesModalViewModel _viewModel;
+
 	/// <summary>
 	/// View model arrives by constructor injection; XAML expects LikesModalViewModel.
 	/// </summary>
@@ -12,6 +14,23 @@ public partial class LikesModal : ContentPage
 		InitializeComponent();
 
 		// Set after InitializeComponent so compiled bindings resolve against this type.
-		BindingContext = likesModalViewModel;
+		BindingContext = _viewModel = likesModalViewModel;
+	}
+
+	/// <summary>
+	/// async void override: a failure while loading is caught here, as an uncaught one would crash the app.
+	/// </summary>
+	protected override async void OnAppearing()
+	{
+		base.OnAppearing();
+
+		try
+		{
+			await _viewModel.LoadLikes();
+		}
+		catch (Exception ex)
+		{
+			System.Diagnostics.Debug.WriteLine(ex);
+		}
 	}
 }
