@@ -972,7 +972,7 @@ namespace ClientLibrary
 
         public Task<ResponseViewModel<UserBlockRecord>> AddUserBlock(Guid? blockUserId = null, int? commentId = null)
         {
-            return Task.FromResult(new ResponseViewModel<UserBlockRecord>());
+            return Task.FromResult(new ResponseViewModel<UserBlockRecord> { Success = true });
         }
 
         #endregion not used by mobile?

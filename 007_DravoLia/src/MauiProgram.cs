@@ -147,8 +147,6 @@ public static class MauiProgram
         builder.Services.AddTransient<LoginLandingPage>();
         builder.Services.AddTransient<ShowUserBlockPopupViewModel>();
         builder.Services.AddTransient<BlockUserPopupView>();
-        builder.Services.AddTransient<ReturnMetricDisclaimerViewModel>();
-        builder.Services.AddTransient<ReturnMetricDisclaimerView>();
         builder.Services.AddLogging();
         builder.Services.AddTransient<IFirebaseRegistrationService, FirebaseRegistrationService>();
         builder.Services.AddTransient<IHapticFeedback, HapticFeedbackImplementation>();

@@ -51,6 +51,9 @@ public static class Program
         builder.Services.AddSingleton<Store>();
         var app = builder.Build();
         var store = app.Services.GetRequiredService<Store>();
+        // Becoming a provider is agreed outside the app (the Become-a-provider tab says to e-mail the partners
+        // team); here the approved e-mails come from the Providers setting, e.g. Providers=pat@example.com.
+        store.ApprovedProviders.UnionWith((app.Configuration["Providers"] ?? "").Split(',', StringSplitOptions.TrimEntries | StringSplitOptions.RemoveEmptyEntries));
 
         // A group per token kind (null: none needed); each request runs alone and a Refusal becomes an Errors entry.
         RouteGroupBuilder Group(string? kind) => app.MapGroup("").AddEndpointFilter(async (ctx, next) =>

@@ -80,6 +80,8 @@ public sealed class Store
     public TimeSpan ShortLifetime = TimeSpan.FromMinutes(15);
 
     public readonly List<User> Users = [];
+    /// <summary>E-mails the account managers approved as strategy providers (the Providers setting, comma-separated).</summary>
+    public readonly HashSet<string> ApprovedProviders = new(StringComparer.OrdinalIgnoreCase);
     public readonly Dictionary<string, Otp> Otps = new(StringComparer.OrdinalIgnoreCase);
     public readonly Dictionary<string, Session> Tokens = [];
     public readonly List<StrategyEntry> Strategies = [];
@@ -129,7 +131,7 @@ public sealed class Store
         var claims = new List<Claim> { new("id", user?.Id.ToString() ?? email), new("kind", kind), new("jti", Guid.NewGuid().ToString()) };
         if (kind == Access && user is not null)
         {
-            if (Strategies.Any(s => s.ProviderId == user.Id))
+            if (ApprovedProviders.Contains(user.Email) || Strategies.Any(s => s.ProviderId == user.Id))
                 claims.Add(new Claim("Roles", "StrategyProvider"));
             if (user.IsLead)
                 claims.Add(new Claim("Roles", "Lead"));

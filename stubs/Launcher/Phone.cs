@@ -50,6 +50,10 @@ public sealed class Phone
 	{
 		DispatcherProvider.SetCurrent (Dispatcher);
 		Essentials.Install (Dispatcher);
+		// Android starts the app in a new process; phones started one after another here share one, so the
+		// service locator MauiProgram configures once per process is emptied first
+		var ioc = CommunityToolkit.Mvvm.DependencyInjection.Ioc.Default;
+		ioc.GetType ().GetField ("serviceProvider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue (ioc, null);
 		CommunityToolkit.Maui.Alerts.Toast.Shown += (_, toast) => { lock (toasts) toasts.Add (toast.Text); };
 
 		Dispatcher.Dispatch (() => {

@@ -1,6 +1,6 @@
 // Stand-in for the Android implementations of MAUI Essentials (Preferences, SecureStorage, Clipboard, Browser,
 // Launcher, AppInfo, DeviceInfo, DeviceDisplay, Connectivity, HapticFeedback, FileSystem, Email, PhoneDialer,
-// Share, MainThread). Settings and secrets are kept in memory; app files live under the phone's folder; what
+// Share, MediaPicker, MainThread). Settings and secrets are kept in memory; app files live under the phone's folder; what
 // would open another app (a browser, the mailer, the dialer, share) is listed on the phone's screen instead.
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -9,6 +9,7 @@ using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Devices;
+using Microsoft.Maui.Media;
 using Microsoft.Maui.Networking;
 using Microsoft.Maui.Storage;
 
@@ -55,6 +56,7 @@ public sealed class PhoneEssentials
 		Set (typeof (Email), "SetDefault", new PhoneEmail (this));
 		Set (typeof (PhoneDialer), "SetDefault", new PhonePhoneDialer (this));
 		Set (typeof (Share), "SetDefault", new PhoneShare (this));
+		Set (typeof (MediaPicker), "SetDefault", new PhoneMediaPicker (Folder));
 		typeof (MainThread).GetMethod ("SetCustomImplementation", BindingFlags.Static | BindingFlags.NonPublic)!
 			.Invoke (null, new object[] { new Func<bool> (() => !dispatcher.IsDispatchRequired), new Action<Action> (action => dispatcher.Dispatch (action)) });
 	}
@@ -258,4 +260,30 @@ sealed class PhoneShare (PhoneEssentials phone) : IShare
 		phone.Open ("share: files " + string.Join (", ", request.Files?.Select (f => f.FullPath) ?? []));
 		return Task.CompletedTask;
 	}
+}
+
+/// <summary>The camera and the gallery: each hands back a small JPEG file from the phone's cache folder.</summary>
+sealed class PhoneMediaPicker (string folder) : IMediaPicker
+{
+	public bool IsCaptureSupported => true;
+
+	FileResult Photo (string name)
+	{
+		var path = Path.Combine (Directory.CreateDirectory (Path.Combine (folder, "cache")).FullName, name);
+		// the smallest JPEG: start of image, end of image
+		File.WriteAllBytes (path, [0xFF, 0xD8, 0xFF, 0xD9]);
+		return new FileResult (path, "image/jpeg");
+	}
+
+	public Task<FileResult?> PickPhotoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (Photo ("IMG_0001.jpg"));
+
+	public Task<List<FileResult>> PickPhotosAsync (MediaPickerOptions? options = null) => Task.FromResult (new List<FileResult> { Photo ("IMG_0001.jpg") });
+
+	public Task<FileResult?> CapturePhotoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (Photo ("CAMERA_0001.jpg"));
+
+	public Task<FileResult?> PickVideoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
+
+	public Task<List<FileResult>> PickVideosAsync (MediaPickerOptions? options = null) => Task.FromResult (new List<FileResult> ());
+
+	public Task<FileResult?> CaptureVideoAsync (MediaPickerOptions? options = null) => Task.FromResult<FileResult?> (null);
 }

@@ -163,6 +163,8 @@ sealed class PhoneScreen
 		DatePicker date => $"date {FieldNameOf (date) ?? ""}: {date.Date:yyyy-MM-dd}",
 		ActivityIndicator { IsRunning: true } => "(busy)",
 		RefreshView { IsRefreshing: true } => "(refreshing)",
+		OxyPlot.Maui.Skia.PlotView plot => $"chart {plot.AutomationId}: " + (plot.Model is not { } model ? "(no model)" : $"\"{model.Title}\", {model.Series.Count} series, "
+			+ model.Series.Sum (x => (x as OxyPlot.Series.BarSeries)?.Items.Count ?? (x as OxyPlot.Series.DataPointSeries)?.Points.Count ?? 0) + " points"),
 		ItemsView items when items.ItemsSource is null || !items.ItemsSource.Cast<object> ().Any () => "list: (empty)",
 		ItemsView or ListView => "list:",
 		View view when Tappable (view) && view is not Layout && view is not Label && !string.IsNullOrEmpty (view.AutomationId) => $"tap* {view.AutomationId}",

@@ -20,7 +20,9 @@ namespace DravoLia.Services
     public class AppsFlyerService : IAppsFlyerService
     {
         private readonly ILogger<AppsFlyerService> _logger;
-        private readonly IClient _client;
+        private readonly IClientFactory _clientFactory;
+        // Taken at each use: this singleton is made at start, before developer mode may switch the client.
+        private IClient _client => _clientFactory.CreateClient();
         private readonly IAppsFlyer _appsFlyer;
         private readonly ISecureStorage _secureStorage;
         private readonly INavigateToStrategyProfilePageService _navigateToStrategyProfilePageService;
@@ -55,7 +57,7 @@ namespace DravoLia.Services
             _navigateToStrategyProfilePageService = navigateToStrategyProfilePageService;
             _navigateToLinkBrokerageAccountPageService = navigateToLinkBrokerageAccountPageService;
             _navigateToMyProfilePageService = navigateToMyProfilePageService;
-            _client = clientFactory.CreateClient();
+            _clientFactory = clientFactory;
             _navigateToStrategiesPageService = navigateToStrategiesPageService;
             _appsFlyer.ConversionDataSuccess += OnConversionDataSuccess;
             _appsFlyer.DeepLinkResolved += DeepLinkResolved;

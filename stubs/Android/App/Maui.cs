@@ -2,8 +2,9 @@
 // MauiAppCompatActivity, the Android lifecycle events (AddAndroid, OnCreate, OnNewIntent) and
 // Platform.AppContext / Platform.CurrentActivity. It does for the app what MAUI's Android layer does:
 // the application builds the MauiApp and resolves the IApplication; the activity fires the registered
-// lifecycle events, creates the window through IApplication.CreateWindow and hands a VIEW intent's URL to
-// the app-link handler (Application.OnAppLinkRequestReceived). No platform views are made.
+// lifecycle events and creates the window through IApplication.CreateWindow. As in MAUI, a VIEW intent's URL
+// reaches the app-link handler only through the app's own OnCreate / OnNewIntent handlers (MAUI's docs have
+// the app call SendOnAppLinkRequestReceived there). No platform views are made.
 using Android.Runtime;
 using Microsoft.Maui.Hosting;
 using Microsoft.Maui.LifecycleEvents;
@@ -41,7 +42,7 @@ namespace Microsoft.Maui
 
 	public class MauiAppCompatActivity : global::Android.App.Activity
 	{
-		/// <summary>Fires the lifecycle OnCreate events, creates the app's window, then passes on a launch link.</summary>
+		/// <summary>Fires the lifecycle OnCreate events, then creates the app's window.</summary>
 		protected override void OnCreate (global::Android.OS.Bundle? savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
@@ -51,27 +52,18 @@ namespace Microsoft.Maui
 			var application = IPlatformApplication.Current?.Application;
 			if (application is not null && services is not null)
 				application.CreateWindow (new ActivationState (new MauiContext (services)));
-
-			SendAppLink (Intent);
 		}
 
-		/// <summary>Fires the lifecycle OnNewIntent events, then passes on the link of a VIEW intent.</summary>
+		/// <summary>Fires the lifecycle OnNewIntent events.</summary>
 		protected override void OnNewIntent (global::Android.Content.Intent? intent)
 		{
 			base.OnNewIntent (intent);
 			Invoke<AndroidLifecycle.OnNewIntent> (IPlatformApplication.Current?.Services, del => del (this, intent));
-			SendAppLink (intent);
 		}
 
 		/// <summary>Runs the delegates registered under the delegate type's name, as MAUI's InvokeLifecycleEvents.</summary>
 		static void Invoke<TDelegate> (IServiceProvider? services, Action<TDelegate> action) where TDelegate : Delegate
 			=> services?.GetService<ILifecycleEventService> ()?.InvokeEvents (typeof (TDelegate).Name, action);
-
-		static void SendAppLink (global::Android.Content.Intent? intent)
-		{
-			if (intent?.Action == global::Android.Content.Intent.ActionView && intent.Data?.ToString () is { } data)
-				Microsoft.Maui.Controls.Application.Current?.SendOnAppLinkRequestReceived (new Uri (data));
-		}
 	}
 }
 

@@ -1,8 +1,9 @@
 // Stand-in for AppsFlyer's MAUI SDK: UseAppsFlyer and the SDK's IAppsFlyer implementation (the interface is
 // 001_AppsFlyer). An attribution service, so plain: the launcher activity's OnCreate starts it (Initialized,
-// then Started); it resolves no deep link by itself and gives no attribution. What AppsFlyer's servers would
-// send - a resolved deep link, conversion data - a test or the phone stand-in can hand in with
-// SendDeepLink / SendConversionData. Invite links are built locally on the app's OneLink template.
+// then Started); it gives no attribution and resolves only long OneLinks that open the activity (their query
+// carries the deep link). What AppsFlyer's servers would send - a resolved short link, conversion data - a
+// test or the phone stand-in can hand in with SendDeepLink / SendConversionData. Invite links are built
+// locally on the app's OneLink template.
 using AppsFlyer.DeepLinks;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
@@ -28,8 +29,10 @@ namespace AppsFlyer
 			builder.Services.AddSingleton (options);
 			builder.Services.AddSingleton<AppsFlyerImplementation> ();
 			builder.Services.AddSingleton<IAppsFlyer> (services => services.GetRequiredService<AppsFlyerImplementation> ());
-			builder.ConfigureLifecycleEvents (events => events.AddAndroid (android => android.OnCreate ((_, _) =>
-				IPlatformApplication.Current?.Services.GetService<IAppsFlyer> ()?.Start ())));
+			builder.ConfigureLifecycleEvents (events => events.AddAndroid (android => android.OnCreate ((activity, _) => {
+				IPlatformApplication.Current?.Services.GetService<IAppsFlyer> ()?.Start ();
+				IPlatformApplication.Current?.Services.GetService<AppsFlyerImplementation> ()?.OpenedBy (activity.Intent);
+			}).OnNewIntent ((_, intent) => IPlatformApplication.Current?.Services.GetService<AppsFlyerImplementation> ()?.OpenedBy (intent))));
 			return builder;
 		}
 	}
@@ -99,6 +102,34 @@ namespace AppsFlyer
 			query.AddRange (generator.Parameters);
 			var text = string.Join ("&", query.Select (p => $"{Uri.EscapeDataString (p.Key)}={Uri.EscapeDataString (p.Value)}"));
 			return Task.FromResult (new Uri ($"https://{OneLinkHost}/{options.AppInviteOneLinkId}?{text}"));
+		}
+
+		/// <summary>As the SDK reads the link that opened the activity: a long OneLink (on the OneLink host or under
+		/// the app's OneLink template id) carries its deep link in its query and is reported resolved, with the
+		/// clicked link under "link" in the click data, once the activity is up. A short link needs AppsFlyer's
+		/// servers: nothing follows.</summary>
+		internal void OpenedBy (global::Android.Content.Intent? intent)
+		{
+			if (intent?.Action != global::Android.Content.Intent.ActionView || !Uri.TryCreate (intent.Data?.ToString (), UriKind.Absolute, out var uri))
+				return;
+			if (uri.Host != OneLinkHost && uri.Segments.ElementAtOrDefault (1)?.TrimEnd ('/') != options.AppInviteOneLinkId)
+				return;
+			var query = System.Web.HttpUtility.ParseQueryString (uri.Query);
+			var data = query.AllKeys.OfType<string> ().ToDictionary (k => k, k => query[k] ?? string.Empty);
+			if (!data.TryGetValue ("deep_link_value", out var value))
+				return;
+			data["link"] = uri.ToString ();
+			var deepLink = new DeepLink {
+				DeeplinkValue = value,
+				Campaign = data.GetValueOrDefault ("c", string.Empty),
+				MediaSource = data.GetValueOrDefault ("pid", string.Empty),
+				ClickEventData = data,
+			};
+			var result = new DeepLinkResult { Status = DeepLinkResultStatus.Found, DeepLink = deepLink };
+			if (Microsoft.Maui.Dispatching.Dispatcher.GetForCurrentThread () is { } dispatcher)
+				dispatcher.Dispatch (() => SendDeepLink (result));
+			else
+				SendDeepLink (result);
 		}
 
 		/// <summary>Delivers a deep link as AppsFlyer's servers would resolve it.</summary>

@@ -66,14 +66,8 @@ public static class ServiceCollectionExtensions
       .AddTransient<IViewFor<DravoLia.ViewModels.LoginLandingViewModel>,
         DravoLia.Views.LoginLandingPage>(x => x
           .GetRequiredService<DravoLia.Views.LoginLandingPage>());
-    // This screen is a view rather than a page, but it is mapped through IViewFor in the same way
-    // as the others.
-    _ = services
-      .AddScoped<DravoLia.ViewModels.ReturnMetricDisclaimerViewModel>()
-      .AddTransient<DravoLia.Views.ReturnMetricDisclaimerView>()
-      .AddTransient<IViewFor<DravoLia.ViewModels.ReturnMetricDisclaimerViewModel>,
-        DravoLia.Views.ReturnMetricDisclaimerView>(x => x
-          .GetRequiredService<DravoLia.Views.ReturnMetricDisclaimerView>());
+    // The return-metric disclaimer popup is not mapped here: its view model takes the metric, so
+    // StrategyProfilePage builds it with the value it shows.
     _ = services
       .AddScoped<DravoLia.ViewModels.SettingsViewModel>()
       .AddTransient<DravoLia.Views.SettingsPage>()

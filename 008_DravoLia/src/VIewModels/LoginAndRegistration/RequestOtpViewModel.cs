@@ -146,8 +146,8 @@ namespace DravoLia.ViewModels.LoginAndRegistration
                                 throw new InvalidOperationException("Failed to register email");
                             }
 
-                            // The profiles differ only in the first digit array, the title and the
-                            // first name.
+                            // The profiles differ only in the address (its domain gives the mock's
+                            // role), the first digit array, the title and the first name.
                             var phoneNumber = new PhoneNumberHelper(new[] { 4, 5 }, [1, 2, 3, 4, 5, 6]);
                             var preferredLanguage =
                                 Helpers.Languages.LanguageUtils.GetLanguageFromPreferences(_preferences);
@@ -165,7 +165,7 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 							UseMock = true;
                             var client = _clientFactory.CreateClient();
 
-                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.English).ConfigureAwait(true);
+                            var otpResponse = await client.RequestOtpForRegistration("copier@copier.com", SupportedLanguages.English).ConfigureAwait(true);
                             if (!otpResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register email");
@@ -186,7 +186,7 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 							UseMock = true;
                             var client = _clientFactory.CreateClient();
 
-                            var otpResponse = await client.RequestOtpForRegistration("provider@provider.com", SupportedLanguages.English).ConfigureAwait(true);
+                            var otpResponse = await client.RequestOtpForRegistration("lead@lead.com", SupportedLanguages.English).ConfigureAwait(true);
                             if (!otpResponse.Success)
                             {
                                 throw new InvalidOperationException("Failed to register email");

@@ -170,6 +170,8 @@ namespace DravoLia.ViewModels.Strategies
                 Strategies = new ObservableCollection<Strategy>(getStrategiesResponse.Data);
             }
 
+            // As after a search: a refresh or a new trader type that finds strategies leaves NoData.
+            ModelState = Strategies.Count == 0 ? StrategiesViewModelState.NoData : StrategiesViewModelState.Initialised;
             ShowSpinner = false;
         }
 
