@@ -282,7 +282,7 @@ sealed class PhoneScreen
 			.Where (e => !IsInsideItemAnywhere (e)).Cast<View> ().ToList ();
 		if (name.StartsWith ('#') && int.TryParse (name[1..], out var n))
 			return n >= 1 && n <= fields.Count ? fields[n - 1] : null;
-		return fields.FirstOrDefault (f => Matches (FieldNameOf (f), name, true))
+		return fields.FirstOrDefault (f => Matches (FieldNameOf (f), name, true) || Matches (f.AutomationId, name, true))
 			?? fields.FirstOrDefault (f => Matches (FieldNameOf (f), name, false));
 	}
 

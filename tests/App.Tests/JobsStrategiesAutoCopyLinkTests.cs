@@ -1,0 +1,104 @@
+using Launcher;
+using Xunit;
+
+namespace App.Tests;
+
+/// <summary>
+/// Jobs 4, 5, 6 and 10 driven through the phone stand-in as a user would, in developer mode (the mock
+/// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
+/// </summary>
+[Collection("LocalFileStore")]
+public class JobsStrategiesAutoCopyLinkTests : IDisposable
+{
+    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+    readonly string _folder = Directory.CreateTempSubdirectory("jobs-strategies-").FullName;
+    readonly Phone _phone = AppPhone.Create();
+
+    public JobsStrategiesAutoCopyLinkTests()
+    {
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
+        _phone.Start();
+        _phone.Run("toggle UseMock");
+    }
+
+    public void Dispose()
+    {
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
+        Directory.Delete(_folder, true);
+    }
+
+    string Run(params string[] commands)
+    {
+        var screen = "";
+        foreach (var command in commands)
+            screen = _phone.Run(command);
+        return screen;
+    }
+
+    static int Rows(string screen) => screen.Split('\n').Count(line => line.StartsWith("  - "));
+
+    string LinkAccount(string server, string number)
+        => Run("pick Server " + server, "type Account number " + number, "type Password secret", "tap NEXT");
+
+    [Fact]
+    public void Strategies_ByTraderTypeSearchRefreshAndOpen()
+    {
+        var all = Run("tap Log in as test user");
+        Assert.Equal(4, Rows(all));
+
+        Assert.Contains("picker TraderType: IX Social top traders", Run("pick TraderType top traders"));
+        var found = Run("type Search JPY");
+        Assert.Equal(2, Rows(found));
+        Assert.DoesNotContain("USD", found);
+        Assert.Equal(2, Rows(Run("refresh")));
+        Assert.Contains("(StrategyProfilePage)", Run("tap JPY mid cap"));
+    }
+
+    [Fact]
+    public void StrategyProfile_ChartsFollowPositionsProfileAndDisclaimer()
+    {
+        var profile = Run("tap Log in as test user", "tap USD mid cap");
+
+        Assert.Contains("chart MonthlyReturnsChart: \"\", 1 series", profile);
+        Assert.Contains("chart MarketsTradedChart: \"\", 1 series", profile);
+        Assert.Contains("[Following]", Run("tap FOLLOW"));
+        Assert.Contains("[FOLLOW]", Run("tap Following"));
+        Assert.Contains("| Open", Run("tap Open"));
+        Assert.Contains("(UserPublicProfilePage)", Run("back", "tap Alex R"));
+        var disclaimer = Run("back", "tap (?)");
+        Assert.Contains("-- popup (ReturnMetricDisclaimerView) --", disclaimer);
+        Assert.Contains("This is an average daily return.", disclaimer);
+        Assert.DoesNotContain("-- popup", Run("back"));
+    }
+
+    [Fact]
+    public void AutoCopy_LinkWhenNoneStartAndChooseAmongSeveral()
+    {
+        Assert.Contains("alert: Have you linked your trading account?", Run("tap Log in as test user", "tap USD mid cap", "tap AUTO-COPY"));
+        Run("tap Link my account");
+        Assert.Contains("(StrategyProfilePage)", LinkAccount("server1", "123456"));
+
+        Assert.Contains("(StartAutoCopyPage)", Run("tap AUTO-COPY"));
+        Assert.Contains("(ConfirmStartAutoCopyPage)", Run("pick TradeSize master risk", "tap NEXT"));
+        Assert.Contains("toast: You are now copying USD mid cap", Run("tap AGREE AND COPY"));
+
+        Run("tap My Profile", "tap ADD TRADING ACCOUNT");
+        LinkAccount("server2", "654321");
+        var choose = Run("tap IX SOCIAL", "tap AUTO-COPY");
+        Assert.Contains("-- popup (AccountSelectionPopUpView) --", choose);
+        Assert.Contains("654321 | server2.broker.com", choose);
+        Assert.Contains("(StartAutoCopyPage)", Run("tap AUTO-COPY"));
+    }
+
+    [Fact]
+    public void LinkBrokerAccount_AsProviderAddsAStrategy()
+    {
+        Run("pick MockProfile Provider", "tap Log in as test user", "tap My Profile", "tap ADD TRADING ACCOUNT");
+
+        Assert.Contains("(AddNewStrategyPage)", LinkAccount("server2", "777"));
+        Assert.Contains("(AddStrategyAgreementTemplatePage)", Run("tap NEXT"));
+        var profile = Run("tap AGREE");
+        Assert.Contains("(MyProfilePage)", profile);
+        Assert.Contains("- Strat-", profile);
+    }
+}
