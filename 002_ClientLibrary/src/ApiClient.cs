@@ -1530,7 +1530,7 @@ public class ApiClient : IClient
             s.Id, s.Name, s.ProviderName, s.ImageUrl, s.PerformanceFee, s.ReturnAllTimePercent, s.AutoCopiers, s.Followers, autocopiedBy, s.FollowedByMe, Enum.Parse<Strategy.States>(s.State), s.IxFeatured);
     }
 
-    static AutocopyDetail AutocopyDetailDtoToAutocopyDetail(AutocopyDetailDto a) => 
+    internal static AutocopyDetail AutocopyDetailDtoToAutocopyDetail(AutocopyDetailDto a) => 
         new (CopierAccountDtoToCopierAccount(a.CopierAccount), a.RoundUp, a.CopyExistingType, a.TradeSizeType, a.FixedSizeOrProportion);
 
     static readonly object Locker = new ();

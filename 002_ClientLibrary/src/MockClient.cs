@@ -770,10 +770,9 @@ namespace ClientLibrary
                 CheckAccessToken();
 
                 var subscriptions = LocalFileStore.Load<List<StrategySubscription>>(UserName, LocalFileStore.Files.StrategySubscriptions);
-                // The lookup matches any subscription for this strategy, including follows and
-                // ended ones. A new autocopy is added only when the strategy has never been
-                // subscribed at all.
-                var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId);
+                // A new autocopy is added unless an active autocopy of this strategy on the same
+                // copier account already exists.
+                var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId && x.SubscriptionType == StrategySubscription.SubscriptionTypes.AutoCopy && x.EndAt == DateTimeOffset.MaxValue && x.AutocopyDetails.Any(a => a.CopierAccount.Id == copierAccountId));
 
                 var strategies = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
                 var strategyIndex = strategies.FindIndex(x => x.Id == strategyId);
@@ -785,13 +784,14 @@ namespace ClientLibrary
                 var strategy = StrategyDetailFromDto(strategies[strategyIndex]);
                 if (subscriptionIndex == -1)
                 {
+                    var copierAccount = LocalFileStore.Load<List<CopierAccount>>(UserName, LocalFileStore.Files.CopierAccounts).Single(ca => ca.Id == copierAccountId);
                     var subscription = new StrategySubscription(subscriptions.Count + 1,
                                                                 strategy,
                                                                 DateTimeOffset.UtcNow,
                                                                 DateTimeOffset.MaxValue,
                                                                 StrategySubscription.SubscriptionTypes.AutoCopy,
                                                                 Strategy.States.Live,
-                                                                new List<AutocopyDetail>());
+                                                                new List<AutocopyDetail>() { new(copierAccount, roundUp, copyExistingType, tradeSizeType, fixedSizeOrProportion) });
                     subscriptions.Add(subscription);
                     LocalFileStore.Store(UserName, LocalFileStore.Files.StrategySubscriptions, subscriptions);
                 }
@@ -826,10 +826,10 @@ namespace ClientLibrary
                 CheckAccessToken();
 
                 var subscriptions = LocalFileStore.Load<List<StrategySubscription>>(UserName, LocalFileStore.Files.StrategySubscriptions);
-                // Only an active autocopy can be stopped, meaning one whose EndAt is still
-                // MaxValue. Stopping sets EndAt to now, which makes the subscription inactive
+                // Only an active autocopy on this copier account can be stopped, meaning one whose
+                // EndAt is still MaxValue. Stopping sets EndAt to now, which makes the subscription inactive
                 // everywhere else.
-                var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId && x.SubscriptionType == StrategySubscription.SubscriptionTypes.AutoCopy && x.EndAt == DateTimeOffset.MaxValue);
+                var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId && x.SubscriptionType == StrategySubscription.SubscriptionTypes.AutoCopy && x.EndAt == DateTimeOffset.MaxValue && x.AutocopyDetails.Any(a => a.CopierAccount.Id == copierAccountId));
                 if (subscriptionIndex == -1)
                 {
                     throw new KeyNotFoundException("StrategyId");
@@ -860,8 +860,8 @@ namespace ClientLibrary
                 CheckAccessToken();
 
                 var subscriptions = LocalFileStore.Load<List<StrategySubscription>>(UserName, LocalFileStore.Files.StrategySubscriptions);
-                // As in StartAutocopy, any earlier subscription for this strategy, of either type,
-                // stops a new follow from being added.
+                // Any earlier subscription for this strategy, of either type, stops a new follow
+                // from being added.
                 var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId);
 
                 var strategies = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
@@ -1037,6 +1037,7 @@ namespace ClientLibrary
                 }
 
                 var strategy = strategies[index];
+                strategy.AutocopiedByMe = GetStrategiesAndSubscriptions().Single(s => s.Id == strategyId).AutocopiedByMe;
 
                 // Introduce some randomness for monthlies and markets (which in this mock is all the strategies)
                 decimal Randomize(decimal percent)
@@ -1503,8 +1504,7 @@ namespace ClientLibrary
                     throw new AppException(error.Message, error.AppExceptionType);
                 }
 
-                // Because AutoCopiedByMe is always empty, only followed strategies pass this
-                // filter. Only the first 50 strategies are considered.
+                // Only the first 50 strategies are considered.
                 var listOfStrategies = getStrategiesResponse.Data.Where(s => s.AutoCopiedByMe.Any() || s.FollowedByMe);
 
                 var subscribedStrategyList = StrategiesToSubscribedStrategies(listOfStrategies);
@@ -1604,11 +1604,16 @@ namespace ClientLibrary
             var list = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
             var subscriptions = LocalFileStore.Load<List<StrategySubscription>>(UserName, LocalFileStore.Files.StrategySubscriptions);
 
-            // This recomputes the follow flag from active Follow subscriptions. AutocopiedByMe is
-            // always reset to empty, so autocopy subscriptions never show here.
+            // This recomputes the follow flag from active Follow subscriptions and AutocopiedByMe
+            // from the details of active AutoCopy subscriptions.
             foreach (var datum in list)
             {
-                datum.AutocopiedByMe = new List<AutocopyDetailDto>();
+                datum.AutocopiedByMe = subscriptions.Where(s => s.Strategy.Id == datum.Id && s.SubscriptionType == StrategySubscription.SubscriptionTypes.AutoCopy && s.EndAt == DateTimeOffset.MaxValue)
+                    .SelectMany(s => s.AutocopyDetails)
+                    .Select(a => new AutocopyDetailDto() { CopierAccount = new CopierAccountDto() { Id = a.CopierAccount.Id, Server = a.CopierAccount.BrokerServer, AccountNumber = a.CopierAccount.AccountNumber,
+                        AccountType = a.CopierAccount.AccountType, ConnectionStatus = a.CopierAccount.ConnectionStatus, State = a.CopierAccount.State.ToString(), Balance = a.CopierAccount.Balance,
+                        Equity = a.CopierAccount.Equity, CurrencySymbol = a.CopierAccount.CurrencySymbol, SymbolPlusSuffix = a.CopierAccount.SymbolPlusSuffix },
+                        RoundUp = a.RoundUp, CopyExistingType = a.CopyExistingType, TradeSizeType = a.TradeSizeType, FixedSizeOrProportion = a.FixedSizeOrProportion }).ToList();
                 datum.FollowedByMe = subscriptions.Any(s => s.Strategy.Id == datum.Id && s.SubscriptionType == StrategySubscription.SubscriptionTypes.Follow && s.EndAt == DateTimeOffset.MaxValue);
 
             }
@@ -1617,7 +1622,7 @@ namespace ClientLibrary
 
         private static Strategy StrategyFromStrategyDetailDto(StrategyDetailDto s)
         {
-            var autocopiedByMe = new List<AutocopyDetail>() { };
+            var autocopiedByMe = s.AutocopiedByMe.Select(ApiClient.AutocopyDetailDtoToAutocopyDetail).ToList();
 
             return new Strategy(s.Id, s.Name, s.ProviderName, s.ImageUrl, s.PerformanceFee, s.ReturnAllTimePercent, s.AutoCopiers,
                 s.Followers, autocopiedByMe, s.FollowedByMe, Enum.Parse<Strategy.States>(s.State), s.IxFeatured);
@@ -1646,7 +1651,7 @@ namespace ClientLibrary
 
         private static StrategyDetail StrategyDetailFromDto(StrategyDetailDto s)
         {
-            var autocopiedByMe = new List<AutocopyDetail>() { };
+            var autocopiedByMe = s.AutocopiedByMe.Select(ApiClient.AutocopyDetailDtoToAutocopyDetail).ToList();
 
             var percentageRiskLevel = GetDrawdownDisplay(s.MaxDrawdownPercent);
             return new StrategyDetail(s.Id, s.Name, s.ProviderName, s.ImageUrl, s.PerformanceFee, s.ReturnAllTimePercent,

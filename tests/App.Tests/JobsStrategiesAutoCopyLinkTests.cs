@@ -81,6 +81,12 @@ public class JobsStrategiesAutoCopyLinkTests : IDisposable
         Assert.Contains("(StartAutoCopyPage)", Run("tap AUTO-COPY"));
         Assert.Contains("(ConfirmStartAutoCopyPage)", Run("pick TradeSize master risk", "tap NEXT"));
         Assert.Contains("toast: You are now copying USD mid cap", Run("tap AGREE AND COPY"));
+        Assert.Contains("(EditAutoCopyPage)", Run("tap AUTO-COPY"));
+        Assert.Contains("(ConfirmEditAutoCopyPage)", Run("type Proportion 50", "tap NEXT"));
+        Assert.Contains("toast: You are now copying USD mid cap", Run("tap AGREE AND COPY"));
+        Assert.Contains("entry Proportion: \"50\"", Run("tap AUTO-COPY"));
+        Assert.Contains("(StartAutoCopyPage)", Run("tap STOP COPY", "tap STOP COPY", "tap AUTO-COPY"));
+        Run("back");
 
         Run("tap My Profile", "tap ADD TRADING ACCOUNT");
         LinkAccount("server2", "654321");

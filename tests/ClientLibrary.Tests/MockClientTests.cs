@@ -64,9 +64,13 @@ public class MockClientTests : TempStore
         Assert.True(started.Success);
         Assert.Contains((await client.GetStrategySubscriptions(false)).Data!,
             s => s.Strategy.Id == 3 && s.SubscriptionType == StrategySubscription.SubscriptionTypes.AutoCopy);
+        var copied = Assert.Single((await client.GetStrategies(0, 50)).Data!.Single(s => s.Id == 3).AutoCopiedByMe);
+        Assert.Equal((copier.Id, 0.01M), (copied.CopierAccount.Id, copied.FixedSizeOrProportion));
+        Assert.Single((await client.GetStrategyDetails(3)).Data!.AutoCopiedByMe);
 
         Assert.True((await client.StopAutocopy(3, copier.Id)).Success);
         Assert.DoesNotContain((await client.GetStrategySubscriptions(false)).Data!, s => s.Strategy.Id == 3);
+        Assert.Empty((await client.GetStrategies(0, 50)).Data!.Single(s => s.Id == 3).AutoCopiedByMe);
     }
 
     [Fact]
