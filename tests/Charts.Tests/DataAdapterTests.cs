@@ -5,6 +5,9 @@ using Microsoft.Maui.Graphics;
 using Xunit;
 using ValueType = DevExpress.Maui.Charts.ValueType;
 
+// MAUI's XAML loader keeps a process-wide cache that two charts loading their theme at once can corrupt.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Charts.Tests;
 
 public class DataAdapterTests {
