@@ -331,7 +331,7 @@ public sealed class Phone
 				|| s.Items.Any (c => string.Equals (c.Title, text, StringComparison.OrdinalIgnoreCase) || c.AutomationId == text));
 			if (section is null)
 				return false;
-			current.CurrentItem = section;
+			((IShellItemController) current).ProposeSection (section);
 			return true;
 		case TabbedPage tabs:
 			var child = tabs.Children.FirstOrDefault (c => string.Equals (c.Title, text, StringComparison.OrdinalIgnoreCase));

@@ -3,6 +3,9 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Xunit;
 
+// The phone, the local file store (XDG_CONFIG_HOME) and MAUI's XAML loader are process-wide: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace App.Tests;
 
 /// <summary>
