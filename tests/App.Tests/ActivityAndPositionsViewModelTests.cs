@@ -19,23 +19,13 @@ namespace App.Tests;
 /// mock client the app uses in developer mode. Navigation, alerts and the block popup need a screen,
 /// so they are recorded by a stand-in.
 /// </summary>
-[Collection("LocalFileStore")]
-public class ActivityAndPositionsViewModelTests : IDisposable
+public class ActivityAndPositionsViewModelTests : LocalFileStoreTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("activity-tests-").FullName;
     readonly Screen _screen = new();
 
-    public ActivityAndPositionsViewModelTests()
+    public ActivityAndPositionsViewModelTests() : base("activity-tests-")
     {
         // The mock client keeps its tokens, likes and comments in the local file store, here a fresh folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
     }
 
     static ClientFactory Factory(bool mock = true) => new(new DeveloperModeSettingsService { UseMockClient = mock },

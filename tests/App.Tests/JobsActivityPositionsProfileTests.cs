@@ -1,5 +1,4 @@
 using ClientLibrary;
-using Launcher;
 using Shared;
 using Xunit;
 
@@ -9,32 +8,10 @@ namespace App.Tests;
 /// Jobs 7, 8 and 9 driven through the phone stand-in as a user would, in developer mode (the mock
 /// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-[Collection("LocalFileStore")]
-public class JobsActivityPositionsProfileTests : IDisposable
+public class JobsActivityPositionsProfileTests : PhoneTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("jobs-activity-").FullName;
-    readonly Phone _phone = AppPhone.Create();
-
-    public JobsActivityPositionsProfileTests()
+    public JobsActivityPositionsProfileTests() : base("jobs-activity-")
     {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
-        _phone.Start();
-        _phone.Run("toggle UseMock");
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
-    }
-
-    string Run(params string[] commands)
-    {
-        var screen = "";
-        foreach (var command in commands)
-            screen = _phone.Run(command);
-        return screen;
     }
 
     static int Rows(string screen) => screen.Split('\n').Count(line => line.StartsWith("  - "));

@@ -1,5 +1,4 @@
 using ClientLibrary;
-using Launcher;
 using Shared;
 using Xunit;
 
@@ -9,32 +8,10 @@ namespace App.Tests;
 /// Jobs 2, 3 and 13 driven through the phone stand-in as a user would, in developer mode (the mock
 /// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-[Collection("LocalFileStore")]
-public class JobsLoginTests : IDisposable
+public class JobsLoginTests : PhoneTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("jobs-login-").FullName;
-    readonly Phone _phone = AppPhone.Create();
-
-    public JobsLoginTests()
+    public JobsLoginTests() : base("jobs-login-")
     {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
-        _phone.Start();
-        _phone.Run("toggle UseMock");
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
-    }
-
-    string Run(params string[] commands)
-    {
-        var screen = "";
-        foreach (var command in commands)
-            screen = _phone.Run(command);
-        return screen;
     }
 
     static void Register(string email)

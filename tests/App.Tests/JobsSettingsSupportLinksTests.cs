@@ -1,7 +1,6 @@
 using ClientLibrary;
 using DravoLia.Services;
 using DravoLia.Helpers.Languages;
-using Launcher;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
@@ -15,34 +14,17 @@ namespace App.Tests;
 /// Jobs 11, 12 and 14 driven through the phone stand-in as a user would, in developer mode (the mock
 /// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-[Collection("LocalFileStore")]
-public class JobsSettingsSupportLinksTests : IDisposable
+public class JobsSettingsSupportLinksTests : PhoneTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("jobs-settings-").FullName;
-    readonly Phone _phone = AppPhone.Create();
-
-    public JobsSettingsSupportLinksTests()
+    public JobsSettingsSupportLinksTests() : base("jobs-settings-", useMock: false)
     {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
-        _phone.Start();
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
-
         // A language picked in Settings changes the process's culture.
         LanguageUtils.SetCultureInfo(SupportedLanguages.English);
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
-    }
-
-    string Run(params string[] commands)
-    {
-        var screen = "";
-        foreach (var command in commands)
-            screen = _phone.Run(command);
-        return screen;
+        base.Dispose();
     }
 
     string LogInAsTestUser() => Run("toggle UseMock", "tap Log in as test user");

@@ -1,4 +1,3 @@
-using Launcher;
 using Xunit;
 
 namespace App.Tests;
@@ -7,32 +6,10 @@ namespace App.Tests;
 /// Jobs 4, 5, 6 and 10 driven through the phone stand-in as a user would, in developer mode (the mock
 /// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-[Collection("LocalFileStore")]
-public class JobsStrategiesAutoCopyLinkTests : IDisposable
+public class JobsStrategiesAutoCopyLinkTests : PhoneTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("jobs-strategies-").FullName;
-    readonly Phone _phone = AppPhone.Create();
-
-    public JobsStrategiesAutoCopyLinkTests()
+    public JobsStrategiesAutoCopyLinkTests() : base("jobs-strategies-")
     {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
-        _phone.Start();
-        _phone.Run("toggle UseMock");
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
-    }
-
-    string Run(params string[] commands)
-    {
-        var screen = "";
-        foreach (var command in commands)
-            screen = _phone.Run(command);
-        return screen;
     }
 
     static int Rows(string screen) => screen.Split('\n').Count(line => line.StartsWith("  - "));

@@ -22,28 +22,18 @@ namespace App.Tests;
 /// mock client the app uses in developer mode. Navigation and alerts need a screen, so they are
 /// recorded by stand-ins.
 /// </summary>
-[Collection("LocalFileStore")]
-public class LoginViewModelTests : IDisposable
+public class LoginViewModelTests : LocalFileStoreTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("login-tests-").FullName;
     readonly ClientFactory _factory;
     readonly Screen _screen = new();
     readonly MemoryPreferences _preferences = new();
 
-    public LoginViewModelTests()
+    public LoginViewModelTests() : base("login-tests-")
     {
         // The mock client keeps its users in the local file store, here a fresh folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
         _factory = new ClientFactory(new DeveloperModeSettingsService { UseMockClient = true }, new ConfigurationBuilder().Build());
         LocalizationSingleton.Localizer ??= new ServiceCollection().AddLogging().AddLocalization().BuildServiceProvider()
             .GetRequiredService<IStringLocalizer<AppResources>>();
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
     }
 
     RequestOtpViewModel RequestOtp() => new(NullLogger<RequestOtpViewModel>.Instance, _factory, new DeveloperModeSettingsService { UseMockClient = true },
@@ -204,24 +194,12 @@ public class LoginViewModelTests : IDisposable
     /// Stands in for the screen: records where the view models navigate, and the alerts, toasts
     /// and links they show; an alert with a choice is accepted.
     /// </summary>
-    sealed class Screen : IAlertService, INavigateToConfirmOtpPageService, INavigateToLoginLandingPageService, INavigateToCreateProfilePageService,
+    sealed class Screen : RecordingScreen, IAlertService, INavigateToConfirmOtpPageService, INavigateToLoginLandingPageService, INavigateToCreateProfilePageService,
         INavigateToLoggedInMainPageService, INavigateToRegisterNewUserPageService, INavigateToRegisterExistingUserPageService,
         IPopNavigationPagePageService, ILauncher
     {
-        public List<string> Visited { get; } = [];
-        public List<string> Alerts { get; } = [];
-        public List<string> Toasts { get; } = [];
         public List<string> Opened { get; } = [];
 
-        public Task ShowErrorMessage(string title, string message) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowErrorMessage(ResponseViewModel responseViewModel) { Alerts.Add("error"); return Task.CompletedTask; }
-        public Task ShowErrorMessage(string title, ResponseViewModel responseViewModel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowException(Exception ex) { Alerts.Add(ex.Message); return Task.CompletedTask; }
-        public Task DisplayAlert(string title, string message, string cancel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel) { Alerts.Add(message); return Task.FromResult(true); }
-        public Task DisplayToast(string message) { Toasts.Add(message); return Task.CompletedTask; }
-
-        Task Visit(string page) { Visited.Add(page); return Task.CompletedTask; }
         public Task NavigateToConfirmOtpPage(string email) => Visit("confirm otp " + email);
         public Task NavigateToTermsConditionsPage() => Visit("terms");
         public Task NavigateToLoginLandingPage() => Visit("login landing");

@@ -24,27 +24,17 @@ namespace App.Tests;
 /// mock client the app uses in developer mode. Navigation and alerts need a screen, so they are
 /// recorded by a stand-in.
 /// </summary>
-[Collection("LocalFileStore")]
-public class ProfileViewModelTests : IDisposable
+public class ProfileViewModelTests : LocalFileStoreTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("profile-tests-").FullName;
     readonly ClientFactory _factory;
     readonly Screen _screen = new();
 
-    public ProfileViewModelTests()
+    public ProfileViewModelTests() : base("profile-tests-")
     {
         // The mock client keeps its users in the local file store, here a fresh folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
         _factory = new ClientFactory(new DeveloperModeSettingsService { UseMockClient = true }, new ConfigurationBuilder().Build());
         LocalizationSingleton.Localizer ??= new ServiceCollection().AddLogging().AddLocalization().BuildServiceProvider()
             .GetRequiredService<IStringLocalizer<AppResources>>();
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
     }
 
     async Task<IClient> Copier()

@@ -31,29 +31,19 @@ namespace App.Tests;
 /// through their view models, against the mock client the app uses in developer mode. Navigation,
 /// alerts and popups need a screen, so they are recorded by a stand-in.
 /// </summary>
-[Collection("LocalFileStore")]
-public class StrategiesViewModelTests : IDisposable
+public class StrategiesViewModelTests : LocalFileStoreTest
 {
-    readonly string _previousConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string _folder = Directory.CreateTempSubdirectory("strategies-tests-").FullName;
     readonly Screen _screen = new();
     readonly ClientFactory _factory;
     readonly IStringLocalizer<AppResources> _localizer;
 
-    public StrategiesViewModelTests()
+    public StrategiesViewModelTests() : base("strategies-tests-")
     {
         // The mock client keeps its strategies, accounts and subscriptions in the local file store, here a fresh folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
         _factory = new ClientFactory(new DeveloperModeSettingsService { UseMockClient = true }, new ConfigurationBuilder().Build());
         _localizer = new ServiceCollection().AddLogging().AddLocalization().BuildServiceProvider()
             .GetRequiredService<IStringLocalizer<AppResources>>();
         LocalizationSingleton.Localizer ??= _localizer;
-    }
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previousConfig);
-        Directory.Delete(_folder, true);
     }
 
     /// <summary>
@@ -235,16 +225,13 @@ public class StrategiesViewModelTests : IDisposable
         Assert.Equal(isCopier ? 1 : 0, (await client.GetCopierAccounts()).Data!.Count);
     }
 
-    sealed class Screen : IAlertService, INavigateToStartAutoCopyingStrategyPageService, INavigateToEditAutoCopyingStrategyPageService,
+    sealed class Screen : RecordingScreen, IAlertService, INavigateToStartAutoCopyingStrategyPageService, INavigateToEditAutoCopyingStrategyPageService,
         INavigateToStrategyProfilePageService, INavigateToLinkBrokerageAccountPageService, INavigateToMyProfilePageService,
         IShowAccountSelectionPopupService, INavigateToConfirmStartAutoCopyingStrategyPageService, INavigateToStrategiesPageService,
         INavigateToStrategyProviderActivityService, INavigateToUserPublicProfileService, IPushNavigationPageService,
         IRalteroLinksService, IBrowser, IHapticFeedback, IShellNavigationService, INavigateToAddNewStrategyPageService,
         INavigateToConfirmEditAutoCopyingStrategyPageService
     {
-        public List<string> Visited { get; } = [];
-        public List<string> Alerts { get; } = [];
-        public List<string> Toasts { get; } = [];
         Action<ConfirmXXXAutoCopyViewModelBase> _confirmQuery;
 
         /// <summary>
@@ -252,15 +239,6 @@ public class StrategiesViewModelTests : IDisposable
         /// </summary>
         public void FillConfirm(ConfirmXXXAutoCopyViewModelBase viewModel) => _confirmQuery(viewModel);
 
-        public Task ShowErrorMessage(string title, string message) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowErrorMessage(ResponseViewModel responseViewModel) { Alerts.Add("error"); return Task.CompletedTask; }
-        public Task ShowErrorMessage(string title, ResponseViewModel responseViewModel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowException(Exception ex) { Alerts.Add(ex.Message); return Task.CompletedTask; }
-        public Task DisplayAlert(string title, string message, string cancel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel) { Alerts.Add(message); return Task.FromResult(true); }
-        public Task DisplayToast(string message) { Toasts.Add(message); return Task.CompletedTask; }
-
-        Task Visit(string page) { Visited.Add(page); return Task.CompletedTask; }
         public Task NavigateToStartAutoCopyingStrategyPage(Strategy strategy, Guid copierAccountGuid) => Visit($"start {strategy.Id} {copierAccountGuid}");
         public Task NavigateToEditAutoCopyingStrategyPage(Strategy strategy, Guid copierAccountGuid) => Visit($"edit {strategy.Id}");
         public Task NavigateToStrategyProfilePage(Strategy strategy) => Visit("profile " + strategy.Id);
