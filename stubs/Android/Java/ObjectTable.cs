@@ -3,7 +3,6 @@
 // argument under the property name, a "get..."/"is..." call returns what was stored (the managed peer for
 // an object), every other call (and every set) is recorded, so a test or an example can read back what
 // reached the native side. No Java runs.
-using System.Runtime.CompilerServices;
 
 namespace Java.Interop;
 

@@ -40,7 +40,6 @@ public abstract class DataControllerBase : IDisposable {
 
     public DataColumnInfoCollection Columns { get; } = new DataColumnInfoCollection();
     public IList ListSource => listSource;
-    public int ListSourceRowCount => listSource?.Count ?? 0;
 
     public void SetDataSource(IList dataSource) {
         Unsubscribe();

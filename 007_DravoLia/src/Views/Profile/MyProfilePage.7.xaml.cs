@@ -11,6 +11,39 @@ namespace DravoLia.Views.Profile
 {
     public partial class MyProfilePage : ContentPage
     {
+        protected override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+            // Returns without touching the panel when the context is not a MyProfilePageModel or
+            // has no CopyingSection.
+            if (BindingContext is not MyProfilePageModel { CopyingSection: { } } vm) return;
+
+            var section = vm.CopyingSection;
+            // IsVisible is read once per binding-context change; a later change of it is not
+            // observed here.
+            if (section.IsVisible)
+                _ = AnimatePanelIn();
+            else
+                AnimatePanelOutLayout();
+        }
+
+        private async Task AnimatePanelIn()
+        {
+            // Starts the panel one page height below its resting place so TranslateTo(0, 0) slides
+            // it up over 260 ms.
+            AnimatableContainer.TranslationY = Height;           // optional slide-in
+            AnimatableContainer.HeightRequest = 390;
+            await Task.WhenAll(
+                AnimatableContainer.TranslateTo(0, 0, 260, Easing.CubicOut),
+                Task.CompletedTask
+            );
+        }
+        private void AnimatePanelOutLayout()
+        {
+            // Hiding collapses the height at once, with no animation.
+            AnimatableContainer.HeightRequest = 0;
+        }
+
         /// <summary>
         /// One row per copy relationship. All three labels share the colour converter, so a
         /// disconnected account recolours the whole row.

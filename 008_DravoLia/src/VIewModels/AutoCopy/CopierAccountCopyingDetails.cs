@@ -16,7 +16,7 @@ public partial class CopierAccountCopyingDetails : BaseViewModel
     public bool IsEditCopy { get; set; }
 
     /// <summary>
-    /// The button is active when the account is running, or when it already has autocopy, which is
+    /// The button is active when the account is connected, or when it already has autocopy, which is
     /// then edited.
     /// </summary>
     public bool EnableButton => CopierAccount.State == Shared.CopierAccountState.Connected || IsEditCopy;

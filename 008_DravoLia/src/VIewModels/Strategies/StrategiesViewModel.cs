@@ -191,7 +191,7 @@ namespace DravoLia.ViewModels.Strategies
                 return;
             }
 
-            // Only Active or Connected accounts count as linked. Null data is treated the same as
+            // Only AwaitingConnection or Connected accounts count as linked. Null data is treated the same as
             // no accounts.
             var linkedAccounts = responseGetCopierAccounts.Data?.Where(a => a.State == CopierAccountState.AwaitingConnection ||
                 a.State == CopierAccountState.Connected)
