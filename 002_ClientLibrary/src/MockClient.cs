@@ -1038,6 +1038,7 @@ namespace ClientLibrary
 
                 var strategy = strategies[index];
                 strategy.AutocopiedByMe = GetStrategiesAndSubscriptions().Single(s => s.Id == strategyId).AutocopiedByMe;
+                strategy.FollowedByMe = GetStrategiesAndSubscriptions().Single(s => s.Id == strategyId).FollowedByMe;
 
                 // Introduce some randomness for monthlies and markets (which in this mock is all the strategies)
                 decimal Randomize(decimal percent)

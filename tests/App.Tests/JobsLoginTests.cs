@@ -75,6 +75,7 @@ public class JobsLoginTests : PhoneTest
     {
         Run("tap Create your profile now", "type Email new@example.com", "tap NEXT");
         Assert.Contains("(RegisterNewUserPage)", Run("type OtpCode1 123456"));
+        Assert.Contains("Language: English, Português, Español", Run("pick Language zzz"));
 
         var screen = Run("pick Title Mr", "type First name Ann", "type Last name Bee", "pick DateOfBirth 1990-05-01",
             "pick PhoneCountryCode +33", "type Phone number 612345678", "pick Country United Kingdom", "pick Language English",

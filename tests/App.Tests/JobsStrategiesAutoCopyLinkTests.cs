@@ -23,6 +23,7 @@ public class JobsStrategiesAutoCopyLinkTests : PhoneTest
         var all = Run("tap Log in as test user");
         Assert.Equal(4, Rows(all));
 
+        Assert.DoesNotContain("CopyTraderTypes.None", Run("pick TraderType zzz"));
         Assert.Contains("picker TraderType: IX Social top traders", Run("pick TraderType top traders"));
         var found = Run("type Search JPY");
         Assert.Equal(2, Rows(found));
@@ -38,8 +39,9 @@ public class JobsStrategiesAutoCopyLinkTests : PhoneTest
 
         Assert.Contains("chart MonthlyReturnsChart: \"\", 1 series", profile);
         Assert.Contains("chart MarketsTradedChart: \"\", 1 series", profile);
-        Assert.Contains("[Following]", Run("tap FOLLOW"));
+        Assert.Contains("[Following]", profile);
         Assert.Contains("[FOLLOW]", Run("tap Following"));
+        Assert.Contains("[Following]", Run("tap FOLLOW"));
         Assert.Contains("| Open", Run("tap Open"));
         Assert.Contains("(UserPublicProfilePage)", Run("back", "tap Alex R"));
         var disclaimer = Run("back", "tap (?)");

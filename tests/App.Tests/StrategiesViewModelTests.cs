@@ -112,7 +112,7 @@ public class StrategiesViewModelTests : LocalFileStoreTest
     }
 
     [Fact]
-    public async Task The_profile_loads_its_charts_and_follows_then_unfollows()
+    public async Task The_profile_loads_its_charts_and_unfollows_then_follows()
     {
         await LoggedIn();
         var strategies = Strategies();
@@ -128,10 +128,10 @@ public class StrategiesViewModelTests : LocalFileStoreTest
 
         var followers = profile.Detail.Followers;
         await profile.FollowCommand.ExecuteAsync(null);
-        Assert.True(profile.Detail.FollowedByMe);
-        Assert.Equal(followers + 1, profile.Detail.Followers);
-        await profile.FollowCommand.ExecuteAsync(null);
         Assert.False(profile.Detail.FollowedByMe);
+        Assert.Equal(followers - 1, profile.Detail.Followers);
+        await profile.FollowCommand.ExecuteAsync(null);
+        Assert.True(profile.Detail.FollowedByMe);
         Assert.Equal(followers, profile.Detail.Followers);
         Assert.Empty(_screen.Alerts);
     }

@@ -21,6 +21,6 @@ public class NavigateToActivityCommentsModalService(IServiceProvider serviceProv
             serviceProvider.GetRequiredService<IShowUserBlockPopupService>(),
             serviceProvider.GetRequiredService<ILogger<CommentsModalViewModel>>());
 
-        await Shell.Current.Navigation.PushModalAsync(new CommentsModal(viewModel));
+        await Shell.Current.Navigation.PushModalAsync(new CommentsModal(viewModel, serviceProvider.GetRequiredService<ILogger<CommentsModal>>()));
     }
 }

@@ -19,6 +19,6 @@ public class NavigateToActivityLikesModalService(IServiceProvider serviceProvide
             serviceProvider.GetRequiredService<INavigateToUserPublicProfileService>(),
             serviceProvider.GetRequiredService<IShellNavigationService>());
 
-        await Shell.Current.Navigation.PushModalAsync(new LikesModal(viewModel));
+        await Shell.Current.Navigation.PushModalAsync(new LikesModal(viewModel, serviceProvider.GetRequiredService<ILogger<LikesModal>>()));
     }
 }

@@ -42,6 +42,7 @@ namespace DravoLia.ViewModels.Strategies
             _showAccountSelectionPopupService = showAccountSelectionPopupService;
 
             CopyTraderTypesList = enumToLocalizedList.LocalizeEnumAsList<CopyTraderTypes>();
+            CopyTraderTypesList.RemoveAt((int)CopyTraderTypes.None);
         }
 
         public async Task Initialise()

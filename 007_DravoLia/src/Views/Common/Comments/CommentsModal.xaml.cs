@@ -5,13 +5,15 @@ namespace DravoLia.Views.Common.Comments;
 public partial class CommentsModal : ContentPage
 {
 	readonly CommentsModalViewModel _viewModel;
+	readonly ILogger<CommentsModal> _logger;
 
 	/// <summary>
 	/// View model arrives by constructor (NavigateToActivityCommentsModalService builds it for one card);
 	/// XAML expects CommentsModalViewModel.
 	/// </summary>
-	public CommentsModal(CommentsModalViewModel commentsModalViewModel)
+	public CommentsModal(CommentsModalViewModel commentsModalViewModel, ILogger<CommentsModal> logger)
 	{
+		_logger = logger;
 		InitializeComponent();
 
 		BindingContext = _viewModel = commentsModalViewModel;
@@ -30,7 +32,7 @@ public partial class CommentsModal : ContentPage
 		}
 		catch (Exception ex)
 		{
-			System.Diagnostics.Debug.WriteLine(ex);
+			_logger.LogError(ex, "[{Method}]: {Message}", nameof(OnAppearing), ex.Message);
 		}
 	}
 }

@@ -5,12 +5,14 @@ namespace DravoLia.Views.Common.Likes;
 public partial class LikesModal : ContentPage
 {
 	readonly LikesModalViewModel _viewModel;
+	readonly ILogger<LikesModal> _logger;
 
 	/// <summary>
 	/// View model arrives by constructor injection; XAML expects LikesModalViewModel.
 	/// </summary>
-	public LikesModal(LikesModalViewModel likesModalViewModel)
+	public LikesModal(LikesModalViewModel likesModalViewModel, ILogger<LikesModal> logger)
 	{
+		_logger = logger;
 		InitializeComponent();
 
 		// Set after InitializeComponent so compiled bindings resolve against this type.
@@ -30,7 +32,7 @@ public partial class LikesModal : ContentPage
 		}
 		catch (Exception ex)
 		{
-			System.Diagnostics.Debug.WriteLine(ex);
+			_logger.LogError(ex, "[{Method}]: {Message}", nameof(OnAppearing), ex.Message);
 		}
 	}
 }
