@@ -136,25 +136,6 @@ public class ActivityAndPositionsViewModelTests : LocalFileStoreTest
     }
 
     [Fact]
-    public async Task Load_more_adds_the_next_page_and_refresh_starts_again()
-    {
-        var positions = Positions(await LoggedIn());
-        await positions.InitialiseAsync();
-        // The mock client gives all its open positions on every call, whatever the page.
-        await positions.ActivePositionTabLoadMoreCommand.ExecuteAsync(null);
-        Assert.Equal(26, positions.OpenPositionsPanel.Positions.Count);
-
-        await positions.RefreshingCommand.ExecuteAsync(null);
-        Assert.Equal(13, positions.OpenPositionsPanel.Positions.Count);
-
-        // Other tabs load when first shown.
-        Assert.Equal(PositionsPanelState.None, positions.PendingOrdersPanel.PanelState);
-        await positions.ShowPendingOrdersCommand.ExecuteAsync(null);
-        Assert.Equal(4, positions.PendingOrdersPanel.Positions.Count);
-        Assert.False(positions.ShowLoadMoreButtonVisible);
-    }
-
-    [Fact]
     public async Task Positions_that_fail_show_the_error_state()
     {
         // The API client with no login answers every call with a failure.

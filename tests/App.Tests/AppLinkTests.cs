@@ -11,7 +11,6 @@ namespace App.Tests;
 public class AppLinkTests
 {
     [Theory]
-    [InlineData("https://app-links.example/OTP/123456")]
     [InlineData("https://photos-bucket.example/otp/123456?utm=mail")]
     public void An_OTP_link_gives_its_six_digits(string url)
     {

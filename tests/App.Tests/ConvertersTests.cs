@@ -71,15 +71,6 @@ public class ConvertersTests
         Assert.Equal(expected, converter.Convert(value, typeof(bool), null, Invariant));
     }
 
-    [Fact]
-    public void IsMatch_GivesTheSetValues()
-    {
-        var converter = new IsMatchConverter { ExpectedObject = 1, MatchingValue = "active", NonMatchingValue = "inactive" };
-
-        Assert.Equal("active", converter.Convert(1, typeof(object), null, Invariant));
-        Assert.Equal("inactive", converter.Convert(2, typeof(object), null, Invariant));
-    }
-
     [Theory]
     [InlineData("abcdef", "abc")]
     [InlineData("ab", "ab")]

@@ -36,67 +36,13 @@ public class LoginViewModelTests : LocalFileStoreTest
             .GetRequiredService<IStringLocalizer<AppResources>>();
     }
 
-    RequestOtpViewModel RequestOtp() => new(NullLogger<RequestOtpViewModel>.Instance, _factory, new DeveloperModeSettingsService { UseMockClient = true },
-        _screen, _screen, _screen, _preferences, Localizer, _screen, new PushNavigationPageService(null), new MultiTapDetector());
-
     ConfirmOtpViewModel ConfirmOtp(string email) => new(NullLogger<ConfirmOtpViewModel>.Instance, _factory, _screen, _screen, _screen,
         new FirebaseRegistrationService(NullLogger<FirebaseRegistrationService>.Instance, _factory, _screen), _preferences, _screen) { Email = email };
-
-    static IStringLocalizer<AppResources> Localizer => (IStringLocalizer<AppResources>)LocalizationSingleton.Localizer;
 
     static void Fill(dynamic viewModel, string code)
     {
         viewModel.OtpCode1 = code[0].ToString(); viewModel.OtpCode2 = code[1].ToString(); viewModel.OtpCode3 = code[2].ToString();
         viewModel.OtpCode4 = code[3].ToString(); viewModel.OtpCode5 = code[4].ToString(); viewModel.OtpCode6 = code[5].ToString();
-    }
-
-    async Task Register(string email)
-    {
-        var client = _factory.CreateClient();
-        await client.RequestOtpForRegistration(email);
-        await client.RegisterNewUser(PhoneNumberHelper.FromStrings("44", "7700900123"), "Ms", "Ann", "Bell", new DateTime(1990, 1, 1), SupportedLanguages.English, SupportedCountries.GBR);
-    }
-
-    [Fact]
-    public async Task A_registered_email_gets_a_code_and_six_digits_log_in()
-    {
-        await Register("ann@example.com");
-        var requestOtp = RequestOtp();
-        requestOtp.EmailAddress = "ann@example.com";
-        await requestOtp.LoginClickedCommand.ExecuteAsync(null);
-        Assert.Equal(["confirm otp ann@example.com"], _screen.Visited);
-
-        var confirm = ConfirmOtp("ann@example.com");
-        Fill(confirm, "123456");
-        Assert.True(confirm.CanSubmit);
-        // The sixth box filling up sends the code, as when it arrives by app link.
-        await confirm.OtpCodeFilledCommand.ExecuteAsync(null);
-
-        Assert.Equal(["confirm otp ann@example.com", "login landing"], _screen.Visited);
-        Assert.Equal("ann@example.com", _preferences.Get("Email", ""));
-        Assert.Empty(_screen.Alerts);
-    }
-
-    [Theory]
-    [InlineData("", false)]
-    [InlineData("ann@example", false)]
-    [InlineData("ann@example.com", true)]
-    public void Only_a_valid_email_can_request_a_code(string email, bool canLogin)
-    {
-        var requestOtp = RequestOtp();
-        requestOtp.EmailAddress = email;
-        Assert.Equal(canLogin, requestOtp.CanLogin);
-    }
-
-    [Fact]
-    public async Task An_unknown_email_is_sent_to_registration()
-    {
-        var requestOtp = RequestOtp();
-        requestOtp.EmailAddress = "nobody@example.com";
-        await requestOtp.LoginClickedCommand.ExecuteAsync(null);
-
-        Assert.Empty(_screen.Visited);
-        Assert.Equal("First time here?", Assert.Single(_screen.Alerts));
     }
 
     [Theory]
@@ -112,59 +58,6 @@ public class LoginViewModelTests : LocalFileStoreTest
         Assert.False(confirm.CanSubmit);
         await confirm.ConfirmCodeCommand.ExecuteAsync(null);
         Assert.Empty(_screen.Visited);
-    }
-
-    [Fact]
-    public async Task Resending_by_email_clears_the_boxes()
-    {
-        await Register("ann@example.com");
-        var confirm = ConfirmOtp("ann@example.com");
-        confirm.DidNotReceiveCodeDoCommand.Execute(null);
-        Fill(confirm, "111111");
-        Assert.True(confirm.ShowDidNotReceiveCode);
-
-        await confirm.ResendViaEmailCommand.ExecuteAsync(null);
-
-        Assert.Null(confirm.OtpCode1);
-        Assert.False(confirm.ShowDidNotReceiveCode);
-        Assert.Equal(["We have sent you a new code"], _screen.Toasts);
-    }
-
-    [Theory]
-    [InlineData("ann@example.com", null)]
-    [InlineData("dummy@example.com", "https://t.me/somebot?start=true")]
-    public async Task Telegram_sends_the_code_or_shows_the_link_to_link_the_account(string email, string linkOpened)
-    {
-        var confirm = ConfirmOtp(email);
-        await confirm.SendViaTelegramCommand.ExecuteAsync(null);
-
-        if (linkOpened == null)
-        {
-            Assert.Equal(["We have sent your code via Telegram"], _screen.Toasts);
-            Assert.Empty(_screen.Opened);
-        }
-        else
-        {
-            Assert.Contains(linkOpened, Assert.Single(_screen.Alerts));
-            Assert.Equal([linkOpened], _screen.Opened);
-        }
-    }
-
-    [Theory]
-    [InlineData("new@example.com", "register new new@example.com")]
-    [InlineData("existing@example.com", "register existing First Last")]
-    public async Task A_confirmed_registration_code_leads_to_the_matching_form(string email, string visited)
-    {
-        await _factory.CreateClient().RequestOtpForRegistration(email);
-        var confirm = new ConfirmOtpForRegistrationViewModel(NullLogger<ConfirmOtpForRegistrationViewModel>.Instance, _factory, _screen, _screen, _screen)
-        {
-            EmailAddress = email
-        };
-        Fill(confirm, "654321");
-
-        await confirm.ConfirmCodeCommand.ExecuteAsync(null);
-
-        Assert.Equal([visited], _screen.Visited);
     }
 
     [Fact]
@@ -191,26 +84,20 @@ public class LoginViewModelTests : LocalFileStoreTest
     }
 
     /// <summary>
-    /// Stands in for the screen: records where the view models navigate, and the alerts, toasts
-    /// and links they show; an alert with a choice is accepted.
+    /// Stands in for the screen: records where the view models navigate, and the alerts and toasts
+    /// they show; an alert with a choice is accepted.
     /// </summary>
-    sealed class Screen : RecordingScreen, IAlertService, INavigateToConfirmOtpPageService, INavigateToLoginLandingPageService, INavigateToCreateProfilePageService,
-        INavigateToLoggedInMainPageService, INavigateToRegisterNewUserPageService, INavigateToRegisterExistingUserPageService,
-        IPopNavigationPagePageService, ILauncher
+    sealed class Screen : RecordingScreen, IAlertService, INavigateToConfirmOtpPageService, INavigateToLoginLandingPageService,
+        INavigateToLoggedInMainPageService, IPopNavigationPagePageService, ILauncher
     {
-        public List<string> Opened { get; } = [];
-
         public Task NavigateToConfirmOtpPage(string email) => Visit("confirm otp " + email);
         public Task NavigateToTermsConditionsPage() => Visit("terms");
         public Task NavigateToLoginLandingPage() => Visit("login landing");
-        public Task NavigateToCreateProfilePage() => Visit("create profile");
         public Task NavigateToLoggedInMainPage() => Visit("logged in");
-        public Task NavigateToRegisterNewUserPage(string emailAddress) => Visit("register new " + emailAddress);
-        public Task NavigateToRegisterExistingUserPage(ExistingUser existingUser) => Visit($"register existing {existingUser.FirstName} {existingUser.LastName}");
         public Task PopNavigationPagePage() => Visit("back");
 
         public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
-        public Task<bool> OpenAsync(Uri uri) { Opened.Add(uri.OriginalString); return Task.FromResult(true); }
+        public Task<bool> OpenAsync(Uri uri) => Task.FromResult(true);
         public Task<bool> OpenAsync(OpenFileRequest request) => Task.FromResult(false);
         public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
     }

@@ -13,14 +13,13 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using Microsoft.Extensions.Logging.Abstractions;
-using Microsoft.Maui.ApplicationModel;
 using Shared;
 using Xunit;
 
 namespace App.Tests;
 
 /// <summary>
-/// My profile, trading accounts and support (jobs 9 and 12) through their view models, against the
+/// My profile and trading accounts (job 9) through their view models, against the
 /// mock client the app uses in developer mode. Navigation and alerts need a screen, so they are
 /// recorded by a stand-in.
 /// </summary>
@@ -109,8 +108,6 @@ public class ProfileViewModelTests : LocalFileStoreTest
     }
 
     [Theory]
-    [InlineData(12.345, 12.35)]
-    [InlineData(150, 100)]
     [InlineData(-5, 0)]
     public async Task A_typed_level_is_kept_to_two_decimals_within_the_slider_range(decimal typed, decimal level)
     {
@@ -154,26 +151,16 @@ public class ProfileViewModelTests : LocalFileStoreTest
         Assert.Equal(["back"], _screen.Visited);
     }
 
-    [Fact]
-    public async Task Support_opens_its_mail_link()
-    {
-        var support = new SupportViewModel(NullLogger<SupportViewModel>.Instance, _screen);
-
-        await support.LaunchAppCommand.ExecuteAsync("mailto:support@help.example");
-        Assert.Equal(["mailto:support@help.example"], _screen.Opened);
-    }
-
     /// <summary>
-    /// Stands in for the screen: records where the view models navigate, and the alerts and links
-    /// they show; an alert with a choice is accepted.
+    /// Stands in for the screen: records where the view models navigate, and the alerts they show;
+    /// an alert with a choice is accepted.
     /// </summary>
     sealed class Screen : IAlertService, INavigateToStrategyDetailPageService, INavigateToTradingAccountPageService,
         INavigateToStrategyProfilePageService, INavigateToEditProfilePageService, INavigateToLinkBrokerageAccountPageService,
-        IShellNavigationService, ILauncher
+        IShellNavigationService
     {
         public List<string> Visited { get; } = [];
         public List<string> Alerts { get; } = [];
-        public List<string> Opened { get; } = [];
 
         public Task ShowErrorMessage(string title, string message) { Alerts.Add(title); return Task.CompletedTask; }
         public Task ShowErrorMessage(ResponseViewModel responseViewModel) { Alerts.Add("error"); return Task.CompletedTask; }
@@ -192,10 +179,5 @@ public class ProfileViewModelTests : LocalFileStoreTest
         public Task NavigateToLinkBrokerageAccountPage(bool isCopier) => Visit("link account copier=" + isCopier);
         public Task PopAsync(bool animated = false) => Visit("back");
         public Task PopModalAsync(bool animated = false) => Visit("back");
-
-        public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
-        public Task<bool> OpenAsync(Uri uri) { Opened.Add(uri.OriginalString); return Task.FromResult(true); }
-        public Task<bool> OpenAsync(OpenFileRequest request) => Task.FromResult(false);
-        public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
     }
 }

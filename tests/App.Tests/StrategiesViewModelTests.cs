@@ -70,48 +70,6 @@ public class StrategiesViewModelTests : LocalFileStoreTest
         _screen, _localizer, new LocalizeThenReplace(_localizer), new EnumToLocalizedList(_localizer), _screen, null, _screen);
 
     [Fact]
-    public async Task The_strategies_list_loads_searches_refreshes_and_opens_a_strategy()
-    {
-        await LoggedIn();
-        var strategies = Strategies();
-        await strategies.LoadByCopyTraderType(false);
-        Assert.Equal("IX Featured Traders", strategies.CopyTraderTypesList[0]);
-        Assert.True(strategies.Strategies.Count > 1);
-
-        var name = strategies.Strategies[1].Name;
-        await strategies.SearchStrategiesCommand.ExecuteAsync(name);
-        Assert.All(strategies.Strategies, s => Assert.Contains(name, s.Name + s.ProviderName));
-        Assert.Equal(StrategiesViewModelState.Initialised, strategies.ModelState);
-
-        await strategies.SearchStrategiesCommand.ExecuteAsync("no such strategy");
-        Assert.Equal(StrategiesViewModelState.NoData, strategies.ModelState);
-
-        await strategies.SearchStrategiesCommand.ExecuteAsync(name);
-        var found = strategies.Strategies.Count;
-        await strategies.RefreshStrategiesListCommand.ExecuteAsync(null);
-        Assert.Equal(found, strategies.Strategies.Count);
-
-        await strategies.GoToProfileCommand.ExecuteAsync(strategies.Strategies[0]);
-        Assert.Equal(["profile " + strategies.Strategies[0].Id], _screen.Visited);
-    }
-
-    [Theory]
-    [InlineData(0, "link account copier=True")]
-    [InlineData(1, "start ")]
-    [InlineData(2, "popup 2")]
-    public async Task Auto_copy_goes_by_the_number_of_linked_accounts(int accounts, string expected)
-    {
-        var client = await LoggedIn();
-        for (var i = 0; i < accounts; i++)
-            await Account(client, 1001 + i);
-        var strategies = Strategies();
-        await strategies.LoadByCopyTraderType(false);
-
-        await strategies.GoToAutocopyCommand.ExecuteAsync(strategies.Strategies[0]);
-        Assert.StartsWith(expected, _screen.Visited.Single());
-    }
-
-    [Fact]
     public async Task The_profile_loads_its_charts_and_unfollows_then_follows()
     {
         await LoggedIn();

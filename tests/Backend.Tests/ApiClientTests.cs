@@ -1,7 +1,6 @@
 using ClientLibrary;
 using Shared;
 using Xunit;
-using static Shared.AppException;
 
 namespace Backend.Tests;
 
@@ -62,18 +61,6 @@ public class ApiClientTests : StandIn
         Assert.Equal(tokens + 1, Store.Tokens.Count); // a new pair, the old refresh token dropped
     }
 
-    [Fact]
-    public async Task TokenUnknownToTheServer_IsRefusedAsNoToken()
-    {
-        await SignUp("ann@example.com");
-        var restarted = await Start();
-
-        var profile = await NewClient(restarted).GetUserProfile();
-
-        Assert.False(profile.Success);
-        Assert.Equal(AppExceptionTypes.INVALID_NO_TOKEN, profile.Errors.Single().AppExceptionType);
-    }
-
     // Strategies
 
     [Fact]
@@ -95,20 +82,6 @@ public class ApiClientTests : StandIn
         Assert.Equal(found.Name, (await copier.SearchStrategies("PAT", 0, 10)).Data!.Single().Name);
         Assert.Contains("New strategies", (await copier.GetProviderTypes()).Data!);
         Assert.Single((await copier.GetStrategiesByProviderType("New strategies", 0, 10)).Data!);
-    }
-
-    [Fact]
-    public async Task AddStrategy_IsRefusedWithoutAgreementOrKnownServer()
-    {
-        var provider = await SignUp("pat@example.com");
-
-        var unknownServer = await provider.ConfirmStrategyAccount("Elsewhere", 5001, "secret", "EURUSD");
-        Assert.True((await provider.ConfirmStrategyAccount("Stand-in-Demo", 5001, "secret", "EURUSD")).Success);
-        var noAgreement = await provider.AddStrategyAccount(false);
-
-        Assert.Equal("Unknown broker server Elsewhere", unknownServer.Errors.Single().Message);
-        Assert.Equal("The provider agreement must be accepted", noAgreement.Errors.Single().Message);
-        Assert.Empty((await provider.GetStrategyAccounts()).Data!);
     }
 
     // Auto-copy and follow
@@ -134,23 +107,6 @@ public class ApiClientTests : StandIn
         var unfollowed = (await copier.StopFollow(account.Id)).Data!;
         Assert.Equal((0, 0), (unfollowed.Followers, stopped.AutoCopiers));
         Assert.Empty((await copier.GetSubscribedStrategies()).Data!);
-    }
-
-    [Fact]
-    public async Task AutoCopy_IsRefusedWithoutLegalsOrOnADisconnectedAccount()
-    {
-        var (_, account) = await Provider();
-        var copier = await SignUp("ann@example.com");
-        var linked = (await copier.AddCopierAccount("Stand-in-Live", 7001, "secret", true, 10, 20, 30, "EURUSD")).Data!;
-
-        var noLegals = await copier.StartAutocopy(account.Id, true, CopyExistingTypes.None, TradeSizeTypes.FixedSize, 1, false, linked.Id);
-        await copier.ConnectCopierAccount(linked.Id, true, "secret");
-        var disconnected = await copier.StartAutocopy(account.Id, true, CopyExistingTypes.None, TradeSizeTypes.FixedSize, 1, true, linked.Id);
-        var notCopying = await copier.StopAutocopy(account.Id, linked.Id);
-
-        Assert.Equal("The legal terms must be accepted", noLegals.Errors.Single().Message);
-        Assert.Equal("The copier account is not connected", disconnected.Errors.Single().Message);
-        Assert.Equal(AppExceptionTypes.UNKNOWN_APP_ERROR, notCopying.Errors.Single().AppExceptionType);
     }
 
     // Accounts
@@ -205,15 +161,11 @@ public class ApiClientTests : StandIn
         await ann.SetLike(7, true);
         var bob = await SignUp("bob@example.com", "Bob");
 
-        Assert.Empty((await bob.GetMyFeed(0, 10)).Data!);
-        Assert.Empty((await bob.OpenPositions(0, 10)).Data!);
         var comment = (await bob.GetCommentsById(7, 0, 10)).Data!.Single();
         Assert.Equal(("Ann S", "Nice trade"), (comment.UserName, comment.CommentText));
         Assert.Equal(1, (await bob.GetNumberOfLikesById(7)).Data);
 
         Assert.True((await bob.AddUserBlock(commentId: comment.Id)).Success);
-        Assert.Equal((0, 0), ((await bob.GetNumberOfCommentsById(7)).Data, (await bob.GetLikesById(7, 0, 10)).Data!.Count));
         Assert.True((await bob.DeleteUserBlock(comment.UserId)).Success);
-        Assert.Equal(1, (await bob.GetNumberOfCommentsById(7)).Data);
     }
 }

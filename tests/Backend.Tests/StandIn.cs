@@ -18,7 +18,6 @@ public abstract class StandIn : IAsyncLifetime
 {
     readonly string? _previous = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
     readonly string _folder = Directory.CreateTempSubdirectory("backend-tests-").FullName;
-    readonly List<WebApplication> _servers = [];
 
     protected WebApplication Server = null!;
 
@@ -27,27 +26,19 @@ public abstract class StandIn : IAsyncLifetime
     public async Task InitializeAsync()
     {
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _folder);
-        Server = await Start();
-    }
-
-    protected async Task<WebApplication> Start()
-    {
-        var server = Program.Build("http://127.0.0.1:0");
-        await server.StartAsync();
-        _servers.Add(server);
-        return server;
+        Server = Program.Build("http://127.0.0.1:0");
+        await Server.StartAsync();
     }
 
     public async Task DisposeAsync()
     {
-        foreach (var server in _servers)
-            await server.DisposeAsync();
+        await Server.DisposeAsync();
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", _previous);
         Directory.Delete(_folder, true);
     }
 
     /// <summary>As the app's ClientFactory makes it from the BackendApi setting.</summary>
-    protected IClient NewClient(WebApplication? server = null) => Client.GetApiClient((server ?? Server).Urls.Single());
+    protected IClient NewClient() => Client.GetApiClient(Server.Urls.Single());
 
     /// <summary>Registers a new user with the passcode the stand-in printed, as the app's registration pages do.</summary>
     protected async Task<IClient> SignUp(string email, string firstName = "Ann")

@@ -79,29 +79,16 @@ namespace Android.App
 	{
 		public NotificationChannel (string id, string? name, NotificationImportance importance)
 		{
-			Id = id;
-			Name = name;
-			Importance = importance;
 		}
-
-		public string Id { get; }
-		public string? Name { get; }
-		public NotificationImportance Importance { get; }
 	}
 
-	/// <summary>The system notification service: channels are kept; notifications are allowed (no user turned
-	/// them off on this phone).</summary>
+	/// <summary>The system notification service: channels are accepted; notifications are allowed (no user
+	/// turned them off on this phone).</summary>
 	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
 	public sealed class NotificationManager : Java.Lang.Object
 	{
-		readonly List<NotificationChannel> channels = new ();
-
-		public IList<NotificationChannel> NotificationChannels => channels;
-
 		public void CreateNotificationChannel (NotificationChannel channel)
 		{
-			channels.RemoveAll (c => c.Id == channel.Id);
-			channels.Add (channel);
 		}
 
 		public bool AreNotificationsEnabled () => true;

@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's manifest attributes (Android.App.ApplicationAttribute, ActivityAttribute,
 // IntentFilterAttribute) and the Android.Content.PM enums they take. On Android the build turns them into
-// AndroidManifest.xml; here they only describe the types, for the phone stand-in to read.
+// AndroidManifest.xml; here they only describe the types, and nothing reads them.
 namespace Android.App
 {
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false)]

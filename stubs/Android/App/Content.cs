@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Content (Context, Intent), Android.Net.Uri, Android.OS.Bundle and
 // Android.Provider.Settings: the members the app calls. An intent and a Uri keep their values in managed
-// fields; StartActivity records the intent (Context.StartedActivities) instead of opening a screen.
+// fields; StartActivity opens nothing: no other app runs here.
 using Android.Runtime;
 
 namespace Android.Content
@@ -10,14 +10,9 @@ namespace Android.Content
 	{
 		public const string NotificationService = "notification";
 
-		static readonly List<Intent> started = new ();
-
 		protected Context () {}
 
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		/// <summary>The intents passed to StartActivity, in order: no other app runs here to open them.</summary>
-		public static IReadOnlyList<Intent> StartedActivities => started;
 
 		/// <summary>The application's package name (the app's context answers for every context).</summary>
 		public virtual string? PackageName => Android.App.Application.Context.PackageName;
@@ -27,8 +22,6 @@ namespace Android.Content
 
 		public virtual void StartActivity (Intent intent)
 		{
-			lock (started)
-				started.Add (intent);
 		}
 	}
 

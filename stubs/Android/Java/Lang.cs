@@ -110,11 +110,7 @@ public sealed class Long : Number
 {
 	public Long (long value) => ObjectTable.SetData (Handle, value);
 
-	public long LongValue () => (long) ObjectTable.Data (Handle)!;
-
-	public override double DoubleValue () => LongValue ();
-
-	public static explicit operator Long (long value) => new (value);
+	public override double DoubleValue () => (long) ObjectTable.Data (Handle)!;
 }
 
 [Register ("java/lang/Float", DoNotGenerateAcw = true)]
@@ -145,8 +141,6 @@ public sealed class Boolean : Object
 	public static readonly Boolean True = new (true), False = new (false);
 
 	public Boolean (bool value) => ObjectTable.SetData (Handle, value);
-
-	public bool BooleanValue () => (bool) ObjectTable.Data (Handle)!;
 }
 
 [Register ("java/lang/String", DoNotGenerateAcw = true)]

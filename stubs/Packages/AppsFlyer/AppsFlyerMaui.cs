@@ -1,9 +1,8 @@
 // Stand-in for AppsFlyer's MAUI SDK: UseAppsFlyer and the SDK's IAppsFlyer implementation (the interface is
 // 001_AppsFlyer). An attribution service, so plain: the launcher activity's OnCreate starts it (Initialized,
-// then Started); it gives no attribution and resolves only long OneLinks that open the activity (their query
-// carries the deep link). What AppsFlyer's servers would send - a resolved short link, conversion data - a
-// test or the phone stand-in can hand in with SendDeepLink / SendConversionData. Invite links are built
-// locally on the app's OneLink template.
+// then Started); it gives no attribution (no conversion data) and resolves only long OneLinks that open the
+// activity (their query carries the deep link); short links would need AppsFlyer's servers. Invite links are
+// built locally on the app's OneLink template.
 using AppsFlyer.DeepLinks;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
@@ -134,9 +133,6 @@ namespace AppsFlyer
 
 		/// <summary>Delivers a deep link as AppsFlyer's servers would resolve it.</summary>
 		public void SendDeepLink (DeepLinkResult result) => DeepLinkResolved?.Invoke (this, result);
-
-		/// <summary>Delivers install conversion data as AppsFlyer's servers would send it.</summary>
-		public void SendConversionData (IDictionary<string, string> data) => ConversionDataSuccess?.Invoke (this, data);
 
 		sealed class LinkGenerator : ILinkGenerator
 		{

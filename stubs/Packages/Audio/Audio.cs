@@ -1,5 +1,5 @@
 // Stand-in for Plugin.Maui.Audio: AudioManager.Current and a player for a stream. There is no speaker:
-// Play marks the player as playing and nothing is heard.
+// Play does nothing, and nothing is heard.
 namespace Plugin.Maui.Audio;
 
 public interface IAudioManager
@@ -9,7 +9,6 @@ public interface IAudioManager
 
 public interface IAudioPlayer : IDisposable
 {
-	bool IsPlaying { get; }
 	void Play ();
 }
 
@@ -21,9 +20,9 @@ public sealed class AudioManager : IAudioManager
 
 	sealed class AudioPlayer (Stream stream) : IAudioPlayer
 	{
-		public bool IsPlaying { get; private set; }
-
-		public void Play () => IsPlaying = true;
+		public void Play ()
+		{
+		}
 
 		public void Dispose () => stream.Dispose ();
 	}

@@ -34,19 +34,14 @@ public class IsStringNotNullOrEmptyConverter : ValueConverterExtension, IValueCo
 	public object? ConvertBack (object? value, Type targetType, object? parameter, CultureInfo culture) => throw new NotSupportedException ();
 }
 
-/// <summary>True when the value equals the parameter (or one of TrueValues); a [Flags] value matches when
-/// it has the flag.</summary>
+/// <summary>True when the value equals the parameter; a [Flags] value matches when it has the flag.</summary>
 public class EnumToBoolConverter : ValueConverterExtension, IValueConverter
 {
-	public IList<Enum> TrueValues { get; } = new List<Enum> ();
-
 	public object? Convert (object? value, Type targetType, object? parameter, CultureInfo culture)
 	{
 		if (value is not Enum enumValue)
 			throw new ArgumentException ("The value should be of type Enum.", nameof (value));
-		return TrueValues.Count == 0
-			? CompareTwoEnums (enumValue, parameter as Enum)
-			: TrueValues.Any (item => CompareTwoEnums (enumValue, item));
+		return CompareTwoEnums (enumValue, parameter as Enum);
 	}
 
 	public object? ConvertBack (object? value, Type targetType, object? parameter, CultureInfo culture) => throw new NotSupportedException ();
@@ -66,18 +61,13 @@ public enum MultiBindingCondition
 	None,
 	All,
 	Any,
-	Exact,
-	GreaterThan,
-	LessThan,
 }
 
-/// <summary>Counts the true values of a multi-binding against ConditionType (and Count); any non-bool
+/// <summary>Counts the true values of a multi-binding against ConditionType; any non-bool
 /// value gives false.</summary>
 public class VariableMultiValueConverter : ValueConverterExtension, IMultiValueConverter
 {
 	public MultiBindingCondition ConditionType { get; set; }
-
-	public int Count { get; set; }
 
 	public object Convert (object[]? values, Type targetType, object? parameter, CultureInfo culture)
 	{
@@ -91,9 +81,6 @@ public class VariableMultiValueConverter : ValueConverterExtension, IMultiValueC
 			MultiBindingCondition.All => count == boolValues.Length,
 			MultiBindingCondition.None => count == 0,
 			MultiBindingCondition.Any => count >= 1,
-			MultiBindingCondition.Exact => count == Count,
-			MultiBindingCondition.GreaterThan => count > Count,
-			MultiBindingCondition.LessThan => count < Count,
 			_ => false,
 		};
 	}

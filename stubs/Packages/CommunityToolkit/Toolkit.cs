@@ -30,7 +30,6 @@ namespace CommunityToolkit.Maui.Core
 		ToastDuration Duration { get; }
 		double TextSize { get; }
 		Task Show (CancellationToken token = default);
-		Task Dismiss (CancellationToken token = default);
 	}
 }
 

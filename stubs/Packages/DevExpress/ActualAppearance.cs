@@ -15,9 +15,7 @@ public interface IAppearanceOwner {
 
 public class DXViewInvalidateEventArgs : EventArgs {
     public DXViewInvalidateEventArgs(bool isThemeChanged) {
-        IsThemeChanged = isThemeChanged;
     }
-    public bool IsThemeChanged { get; }
 }
 
 public interface IDXViewController {

@@ -20,17 +20,14 @@ public class DataColumnInfo {
     public PropertyDescriptor PropertyDescriptor { get; }
 }
 
-public class DataColumnInfoCollection : IEnumerable<DataColumnInfo> {
+public class DataColumnInfoCollection {
     readonly Dictionary<string, DataColumnInfo> columns = new Dictionary<string, DataColumnInfo>();
     /// <summary>
     /// Null for a name no column has.
     /// </summary>
     public DataColumnInfo this[string name] => name != null && columns.TryGetValue(name, out DataColumnInfo column) ? column : null;
-    public int Count => columns.Count;
     internal void Clear() => columns.Clear();
     internal void Add(DataColumnInfo column) => columns[column.Name] = column;
-    public IEnumerator<DataColumnInfo> GetEnumerator() => columns.Values.GetEnumerator();
-    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 }
 
 public abstract class DataControllerBase : IDisposable {

@@ -22,10 +22,9 @@ namespace Plugin.Firebase.Bundled.Platforms.Android
 
 	public static class CrossFirebase
 	{
-		/// <summary>The settings given at start, or null before Initialize.</summary>
-		public static CrossFirebaseSettings? Settings { get; private set; }
-
-		public static void Initialize (global::Android.App.Activity activity, CrossFirebaseSettings settings) => Settings = settings;
+		public static void Initialize (global::Android.App.Activity activity, CrossFirebaseSettings settings)
+		{
+		}
 	}
 }
 
