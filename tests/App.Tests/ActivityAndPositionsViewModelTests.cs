@@ -147,23 +147,14 @@ public class ActivityAndPositionsViewModelTests : LocalFileStoreTest
         Assert.Single(_screen.Alerts);
     }
 
-    sealed class Screen : IAlertService, INavigateToStrategiesPageService, INavigateToStrategyProfilePageService,
+    sealed class Screen : RecordingScreen, INavigateToStrategiesPageService, INavigateToStrategyProfilePageService,
         INavigateToUserPublicProfileService, INavigateToActivityCommentsModalService, INavigateToActivityLikesModalService,
         IShellNavigationService, IShowUserBlockPopupService
     {
-        public List<string> Alerts { get; } = [];
         public FeedCardWithCommentsViewModel CommentsOpenedFor { get; private set; }
         public int ModalsClosed { get; private set; }
         public int BlockPopups { get; private set; }
         public bool ConfirmBlock { get; set; }
-
-        public Task ShowErrorMessage(string title, string message) { Alerts.Add(message); return Task.CompletedTask; }
-        public Task ShowErrorMessage(ResponseViewModel responseViewModel) { Alerts.Add("error"); return Task.CompletedTask; }
-        public Task ShowErrorMessage(string title, ResponseViewModel responseViewModel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowException(Exception ex) { Alerts.Add(ex.Message); return Task.CompletedTask; }
-        public Task DisplayAlert(string title, string message, string cancel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel) { Alerts.Add(message); return Task.FromResult(true); }
-        public Task DisplayToast(string message) => Task.CompletedTask;
 
         public Task NavigateToStrategiesPage(CopyTraderTypes copyTraderType) => Task.CompletedTask;
         public Task NavigateToStrategyProfilePage(Strategy strategy) => Task.CompletedTask;

@@ -155,22 +155,10 @@ public class ProfileViewModelTests : LocalFileStoreTest
     /// Stands in for the screen: records where the view models navigate, and the alerts they show;
     /// an alert with a choice is accepted.
     /// </summary>
-    sealed class Screen : IAlertService, INavigateToStrategyDetailPageService, INavigateToTradingAccountPageService,
+    sealed class Screen : RecordingScreen, INavigateToStrategyDetailPageService, INavigateToTradingAccountPageService,
         INavigateToStrategyProfilePageService, INavigateToEditProfilePageService, INavigateToLinkBrokerageAccountPageService,
         IShellNavigationService
     {
-        public List<string> Visited { get; } = [];
-        public List<string> Alerts { get; } = [];
-
-        public Task ShowErrorMessage(string title, string message) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowErrorMessage(ResponseViewModel responseViewModel) { Alerts.Add("error"); return Task.CompletedTask; }
-        public Task ShowErrorMessage(string title, ResponseViewModel responseViewModel) { Alerts.Add(title); return Task.CompletedTask; }
-        public Task ShowException(Exception ex) { Alerts.Add(ex.Message); return Task.CompletedTask; }
-        public Task DisplayAlert(string title, string message, string cancel) => Task.CompletedTask;
-        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel) => Task.FromResult(true);
-        public Task DisplayToast(string message) => Task.CompletedTask;
-
-        Task Visit(string page) { Visited.Add(page); return Task.CompletedTask; }
         public Task NavigateToStrategyDetailPage(StrategyAccount strategyAccount) => Visit("strategy detail " + strategyAccount.Id);
         public Task NavigateToTradingAccountPage(CopierAccount copierAccount) => Visit("trading account " + copierAccount.AccountNumber);
         public Task NavigateToStrategyProfilePage(Strategy strategy) => Visit("strategy profile " + strategy.Id);
