@@ -860,9 +860,8 @@ namespace ClientLibrary
                 CheckAccessToken();
 
                 var subscriptions = LocalFileStore.Load<List<StrategySubscription>>(UserName, LocalFileStore.Files.StrategySubscriptions);
-                // Any earlier subscription for this strategy, of either type, stops a new follow
-                // from being added.
-                var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId);
+                // A new follow is added unless an active follow of this strategy already exists.
+                var subscriptionIndex = subscriptions.FindIndex(x => x.Strategy.Id == strategyId && x.SubscriptionType == StrategySubscription.SubscriptionTypes.Follow && x.EndAt == DateTimeOffset.MaxValue);
 
                 var strategies = LocalFileStore.Load<List<StrategyDetailDto>>(UserName, LocalFileStore.Files.StrategyDetailDtos);
                 var strategyIndex = strategies.FindIndex(x => x.Id == strategyId);

@@ -42,6 +42,7 @@ public class JobsStrategiesAutoCopyLinkTests : PhoneTest
         Assert.Contains("[Following]", profile);
         Assert.Contains("[FOLLOW]", Run("tap Following"));
         Assert.Contains("[Following]", Run("tap FOLLOW"));
+        Assert.Contains("[Following]", Run("back", "tap USD mid cap"));
         Assert.Contains("| Open", Run("tap Open"));
         Assert.Contains("(UserPublicProfilePage)", Run("back", "tap Alex R"));
         var disclaimer = Run("back", "tap (?)");
