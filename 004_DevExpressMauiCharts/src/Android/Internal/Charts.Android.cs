@@ -625,6 +625,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 			if(viewController != null) viewController.InvalidateView -= OnInvalidateView;
 			if(NativeElement != null) {
 				NativeElement.SelectionChanged -= eventsDelegate.ChartSelectionChanged;
+				NativeElement.SetHintListener(null);
 			}
 		}
 		#endregion
