@@ -46,10 +46,12 @@ namespace DevExpress.Maui.Charts.Android.Internal {
         protected abstract void RemoveConstantLine(TNative constantLine);
 
         /// <summary>
-        /// Clears only the native axis; the controller map is left untouched here.
+        /// Clears the native axis, then disposes and forgets every per-line controller.
         /// </summary>
         protected sealed override void ClearAction() {
             NativeAxis.RemoveAllConstantLines();
+            foreach (var item in controllers.Values) item.Dispose();
+            controllers.Clear();
         }
 
         public override void Dispose() {
