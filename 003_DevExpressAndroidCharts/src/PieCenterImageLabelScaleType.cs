@@ -26,6 +26,15 @@ namespace DevExpress.Android.Charts {
 			}
 		}
 
+		[global::Android.Runtime.Register ("FIT_CENTER")]
+		public static global::DevExpress.Android.Charts.PieCenterImageLabelScaleType FitCenter {
+			get {
+				const string __id = "FIT_CENTER.Lcom/devexpress/dxcharts/PieCenterImageLabelScaleType;";
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieCenterImageLabelScaleType> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {

@@ -14,7 +14,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
         {
         }
         /// <summary>
-        /// FitCenter gives the same native value as CenterInside; any other value gives Center.
+        /// CenterInside and FitCenter map to the matching native values; any other value gives Center.
         /// </summary>
         DevExpress.Android.Charts.PieCenterImageLabelScaleType GetNativeScaleType()
         {
@@ -23,7 +23,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
                 case PieCenterImageLabelScaleType.CenterInside:
                     return DevExpress.Android.Charts.PieCenterImageLabelScaleType.CenterInside;
                 case PieCenterImageLabelScaleType.FitCenter:
-                    return DevExpress.Android.Charts.PieCenterImageLabelScaleType.CenterInside;
+                    return DevExpress.Android.Charts.PieCenterImageLabelScaleType.FitCenter;
                 case PieCenterImageLabelScaleType.Center:
                 default:
                     return DevExpress.Android.Charts.PieCenterImageLabelScaleType.Center;
