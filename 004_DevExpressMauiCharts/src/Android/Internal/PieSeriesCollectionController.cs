@@ -34,10 +34,12 @@ namespace DevExpress.Maui.Charts.Android.Internal {
         }
 
         /// <summary>
-        /// Clears only the native chart; the controller map is kept as it is.
+        /// Clears the native chart and disposes and forgets all tracked controllers.
         /// </summary>
         protected override void ClearAction() {
             nativeChart.RemoveAllSeries();
+            foreach (var item in seriesControllers.Values) item.Dispose();
+            seriesControllers.Clear();
         }
 
         public void Update(PieSeriesCollection collection, DXC.PieChart nativeChart) {
