@@ -26,9 +26,9 @@ namespace DevExpress.Maui.Charts.Android.Internal
                     NativeElement.TextPattern = Element.TextPattern;
                     break;
                 case "TextProvider":
-                    // Each change creates a new native wrapper around the current provider; the
-                    // previous wrapper is not kept.
-                    NativeElement.TextProvider = new SeriesLabelTextProvider(Element.TextProvider);
+                    // Each change creates a new native wrapper around the current provider, or clears
+                    // it when no provider is set; the previous wrapper is not kept.
+                    NativeElement.TextProvider = Element.TextProvider != null ? new SeriesLabelTextProvider(Element.TextProvider) : null;
                     break;
                 case "Visible":
                     // Visible is converted to its native value before it is applied.
