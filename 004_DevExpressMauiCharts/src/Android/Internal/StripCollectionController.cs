@@ -46,10 +46,12 @@ namespace DevExpress.Maui.Charts.Android.Internal {
         protected abstract void RemoveStrip(TNative strip);
 
         /// <summary>
-        /// Clears only the native axis; tracked controllers remain until removed or disposed.
+        /// Clears the native axis, then disposes and forgets all tracked controllers.
         /// </summary>
         protected sealed override void ClearAction() {
             NativeAxis.RemoveAllStrips();
+            foreach (var item in controllers.Values) item.Dispose();
+            controllers.Clear();
         }
 
         public override void Dispose() {
