@@ -53,7 +53,7 @@ namespace DevExpress.Maui.Charts {
                     case 3:
                         int top, h, bottom;
                         if (int.TryParse(values[0], Style, CultureInfo.InvariantCulture, out top) && int.TryParse(values[1], Style, CultureInfo.InvariantCulture, out h) && int.TryParse(values[2], Style, CultureInfo.InvariantCulture, out bottom))
-                            return new Padding(h, top, h, bottom);
+                            return new Padding(h, h, top, bottom);
                         break;
                     case 4:
                         int left, right;
