@@ -41,11 +41,11 @@ namespace DevExpress.Maui.Charts {
             return new DataSourceKey(index, data);
         }
         /// <summary>
-        /// A null label value makes ToString throw.
+        /// A null label value gives an empty label.
         /// </summary>
         string IPieSeriesData.GetLabel(int index) {
             object data = DataSourceHolder.GetRowValue(index, LabelDataMember);
-            return data.ToString();
+            return data?.ToString() ?? string.Empty;
         }
         /// <summary>
         /// An unset ValueDataMember gives 0 for every slice; a null field value also converts to 0.
