@@ -37,12 +37,12 @@ public record PhoneNumberHelper(int[] CountryCodeDigits, int[] Digits)
 
         int[] countryCodeDigits = countryCode
             .Where(char.IsDigit)
-            .Select(c => int.Parse(c.ToString()))
+            .Select(c => (int)char.GetNumericValue(c))
             .ToArray();
 
         int[] phoneNumberDigits = digits
             .Where(char.IsDigit)
-            .Select(c => int.Parse(c.ToString()))
+            .Select(c => (int)char.GetNumericValue(c))
             .ToArray();
 
         return new PhoneNumberHelper(countryCodeDigits, phoneNumberDigits);
