@@ -21,7 +21,27 @@ public partial class RippleBrush : LinearGradientBrush
         nameof(AnimationDurationInMilliseconds), typeof(uint), typeof(RippleBrush), 250u, BindingMode.OneWay);
 
     public static readonly BindableProperty AnimationRootProperty = BindableProperty.Create(
-        nameof(AnimationRoot), typeof(IAnimatable), typeof(RippleBrush), null, BindingMode.OneWay);
+        nameof(AnimationRoot), typeof(IAnimatable), typeof(RippleBrush), null, BindingMode.OneWay,
+        propertyChanged: OnAnimationRootChanged);
+
+    private static void OnAnimationRootChanged(BindableObject bindable, object oldValue, object newValue)
+    {
+        var brush = (RippleBrush)bindable;
+        if (oldValue is VisualElement oldElement)
+        {
+            oldElement.Loaded -= brush.OnAnimationRootLoaded;
+            oldElement.Unloaded -= brush.OnAnimationRootUnloaded;
+        }
+        if (newValue is VisualElement newElement)
+        {
+            newElement.Loaded += brush.OnAnimationRootLoaded;
+            newElement.Unloaded += brush.OnAnimationRootUnloaded;
+        }
+    }
+
+    private void OnAnimationRootLoaded(object? sender, EventArgs e) => _timer.Enabled = true;
+
+    private void OnAnimationRootUnloaded(object? sender, EventArgs e) => _timer.Enabled = false;
 
     private readonly Timer _timer;
     public RippleBrush()
