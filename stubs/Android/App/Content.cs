@@ -1,6 +1,6 @@
-// Stand-in for Mono.Android's Android.Content (Context, Intent), Android.Net.Uri, Android.OS.Bundle and
-// Android.Provider.Settings: the members the app calls. An intent and a Uri keep their values in managed
-// fields; StartActivity opens nothing: no other app runs here.
+// Stand-in for Mono.Android's Android.Content (Context, Intent, ActivityFlags), Android.Net.Uri,
+// Android.OS.Bundle and Android.Provider.Settings: the members the app calls. An intent and a Uri keep
+// their values in managed fields; StartActivity opens nothing: no other app runs here.
 using Android.Runtime;
 
 namespace Android.Content
@@ -49,7 +49,21 @@ namespace Android.Content
 			return this;
 		}
 
+		public ActivityFlags Flags { get; set; }
+
+		public Intent AddFlags (ActivityFlags flags)
+		{
+			Flags |= flags;
+			return this;
+		}
+
 		public override string ToString () => $"Intent {{ act={Action} dat={Data} }}";
+	}
+
+	[Flags]
+	public enum ActivityFlags
+	{
+		NewTask = 0x10000000,
 	}
 }
 

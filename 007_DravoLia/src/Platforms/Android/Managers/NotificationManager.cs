@@ -26,6 +26,8 @@ public class NotificationManager : INotificationManager
         var intent = new global::Android.Content.Intent(global::Android.Provider.Settings.ActionApplicationDetailsSettings);
         var uri = global::Android.Net.Uri.FromParts("package", context.PackageName!, null);
         intent.SetData(uri);
+        if (context is not global::Android.App.Activity)
+            intent.AddFlags(global::Android.Content.ActivityFlags.NewTask);
         context.StartActivity(intent);
     }
 }
