@@ -131,8 +131,8 @@ public partial class MyProfilePage: IViewFor<MyProfileViewModel>
 
     void OverrideConfigurationIfNeeded()
     {
-        // Both removals use index 1: once the add-pages tab is gone, the media tab moves into that
-        // position. Span ends at 3 with one tab removed and 2 with both.
+        // The media tab sits at index 2, or at index 1 once the add-pages tab is gone.
+        // Span ends at 3 with one tab removed and 2 with both.
         if (!pageConfig.TabAddPages.Page)
         {
             profileTabs.RemoveAt(1);
@@ -141,8 +141,8 @@ public partial class MyProfilePage: IViewFor<MyProfileViewModel>
         
         if (!pageConfig.TabMedia.Page)
         {
-            profileTabs.RemoveAt(1);
-            profileTabs.Span = 2;
+            profileTabs.RemoveAt(pageConfig.TabAddPages.Page ? 2 : 1);
+            profileTabs.Span = pageConfig.TabAddPages.Page ? 3 : 2;
         }
     }
 
@@ -160,6 +160,7 @@ public partial class MyProfilePage: IViewFor<MyProfileViewModel>
     /// </summary>
     private void PopulateTab(Layout tab, View[] views)
     {
+        tab.Clear();
         populateTab(tab, views);
         populateTab(tab, GetAdvertismentView());
     }
