@@ -110,7 +110,7 @@ public partial class EditProfileViewModel : BaseProfileViewModel
                     await _alertService.ShowErrorMessage("Permission denied", "The app does not have the required permissions to access your Photo GalleryPlease go to your phone's settings, find EldeVia and review and allow all permissions for Photo Gallery access");
                     return status;
                 }
-                break;
+                goto case PermissionStatus.Unknown;
 
             case PermissionStatus.Unknown:
             case PermissionStatus.Disabled:
