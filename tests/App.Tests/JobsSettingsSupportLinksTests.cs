@@ -38,6 +38,8 @@ public class JobsSettingsSupportLinksTests : PhoneTest
         Run("toggle NotificationComments");
         Assert.Contains("alert: Change language", Run("pick Language Español"));
         Run("tap I'll do this later");
+        Assert.Contains("alert: Change language", Run("pick Language English"));
+        Run("tap I'll do this later", "pick Language Español", "tap I'll do this later");
         var reloaded = Run("tap Support", "tap Settings");
 
         Assert.Contains("switch NotificationComments: on", reloaded);

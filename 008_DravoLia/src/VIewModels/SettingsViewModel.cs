@@ -86,6 +86,7 @@ public partial class SettingsViewModel : BaseViewModel
                     // picker keeps the new value but nothing is stored.
                     LanguageUtils.SetCultureInfo(Language);
                     preferences.Set(nameof(Language), Language.ToString());
+                    _userProfile = _userProfile with { Language = Language };
 
                     if (await _alertService.DisplayAlert("Change language", "Language change will take effect next time you start the app. Want to close IX SOCIAL now?", "Close now", "I'll do this later"))
                     {
