@@ -91,6 +91,7 @@ namespace DravoLia.ViewModels.Strategies
                 // check. In that case Strategies is still empty, so the state becomes NoData
                 // rather than staying Initialising.
                 ModelState = Strategies.Count == 0 ? StrategiesViewModelState.NoData : StrategiesViewModelState.Initialised;
+                ShowSpinner = false;
             }
         }
 
@@ -213,15 +214,14 @@ namespace DravoLia.ViewModels.Strategies
                     }
                 case 1:
                     {
-                        // A non-empty AutoCopiedByMe is taken to mean this strategy is already
-                        // copied into the single linked account, so the edit page opens instead of
-                        // the start page.
-                        if (item.AutoCopiedByMe.Count > 0)
+                        // A copy record of the single linked account means this strategy is
+                        // already copied into it, so the edit page opens instead of the start page.
+                        if (item.AutoCopiedByMe.Any(acd => acd.CopierAccount.Id == linkedAccounts[0].Id))
                         {
                             await _navigateToEditAutoCopyingStrategyPageService.NavigateToEditAutoCopyingStrategyPage(item, linkedAccounts[0].Id);
                             return;
                         }
-                        else if (item.AutoCopiedByMe.Count == 0)
+                        else if (!item.AutoCopiedByMe.Any(acd => acd.CopierAccount.Id == linkedAccounts[0].Id))
                         {
                             await _navigateToStartAutoCopyingStrategyPageService.NavigateToStartAutoCopyingStrategyPage(item, linkedAccounts[0].Id);
                             return;
