@@ -74,6 +74,12 @@ public class JobsStrategiesAutoCopyLinkTests : PhoneTest
         Assert.Contains("-- popup (AccountSelectionPopUpView) --", choose);
         Assert.Contains("654321 | server2.broker.com", choose);
         Assert.Contains("(StartAutoCopyPage)", Run("tap AUTO-COPY"));
+
+        // The copy stays with the disconnected account, so the one connected account starts its own.
+        Run("pick TradeSize master risk", "tap NEXT", "tap AGREE AND COPY");
+        Run("tap My Profile", "tap 123456", "tap DISCONNECT ACCOUNT", "tap DISCONNECT ACCOUNT");
+        Assert.Contains("(StartAutoCopyPage)", Run("tap IX SOCIAL", "tap AUTO-COPY"));
+        Assert.Contains("(StartAutoCopyPage)", Run("back", "tap USD mid cap", "tap AUTO-COPY"));
     }
 
     [Fact]

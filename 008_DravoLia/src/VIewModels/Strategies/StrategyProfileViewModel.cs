@@ -208,8 +208,8 @@ public partial class StrategyProfileViewModel : BaseViewModel
                              ?? [];
 
         // Item must be set before this command runs; it is only filled in by navigation or by
-        // LoadDataAsync. The count of this list decides between the edit and start flows for a
-        // single account.
+        // LoadDataAsync. Whether this list holds an entry for the account decides between the edit
+        // and start flows for a single account.
         var autocopeyPrivateData = Item!
                 .AutoCopiedByMe;
 
@@ -224,12 +224,12 @@ public partial class StrategyProfileViewModel : BaseViewModel
                 }
 
                 break;
-            // The single-account edit branch only checks that some autocopy entry exists, not that
-            // it belongs to this account; the multi-account branch below matches by account id.
-            case 1 when autocopeyPrivateData.Count > 0:
+            // Both the single-account edit branch and the multi-account branch below match
+            // autocopy entries by account id.
+            case 1 when autocopeyPrivateData.Any(acd => acd.CopierAccount.Id == activeAccounts[0].Id):
                 await _navigateToEditAutoCopyingStrategyPageService.NavigateToEditAutoCopyingStrategyPage(Item!, activeAccounts[0].Id);
                 break;
-            case 1 when autocopeyPrivateData.Count == 0:
+            case 1:
                 await _navigateToStartAutoCopyingStrategyPageService.NavigateToStartAutoCopyingStrategyPage(Item!, activeAccounts[0].Id);
                 break;
             default:
