@@ -32,12 +32,12 @@ public record PhoneNumberDto(int[] CountryCodeDigits, int[] Digits)
 
         int[] countryCodeDigits = countryCode
             .Where(char.IsDigit)
-            .Select(c => int.Parse(c.ToString()))
+            .Select(c => (int)char.GetNumericValue(c))
             .ToArray();
 
         int[] phoneNumberDigits = digits
             .Where(char.IsDigit)
-            .Select(c => int.Parse(c.ToString()))
+            .Select(c => (int)char.GetNumericValue(c))
             .ToArray();
 
         return new PhoneNumberDto(countryCodeDigits, phoneNumberDigits);
