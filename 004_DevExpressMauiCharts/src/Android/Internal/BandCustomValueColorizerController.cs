@@ -33,9 +33,8 @@ namespace DevExpress.Maui.Charts.Android.Internal {
                     DevExpress.Android.Charts.CustomValueBandPointColorizer nativeColotizer = (DevExpress.Android.Charts.CustomValueBandPointColorizer)NativeElement;
                     CustomValueBandPointColorizer colotizer = (CustomValueBandPointColorizer)Element;
                     // A new wrapper is created on every change, so the native side always calls
-                    // into the current managed provider. A null ValueProvider is still wrapped,
-                    // and the failure then surfaces only when the native chart asks for a value.
-                    nativeColotizer.ValueProvider = new CustomColorizerNumericValueProvider(colotizer.ValueProvider);
+                    // into the current managed provider; a null ValueProvider clears it.
+                    nativeColotizer.ValueProvider = colotizer.ValueProvider != null ? new CustomColorizerNumericValueProvider(colotizer.ValueProvider) : null;
                     break;
             }
         }

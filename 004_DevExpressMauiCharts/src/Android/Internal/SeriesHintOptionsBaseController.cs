@@ -17,7 +17,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 		}
 		/// <summary>
 		/// Does not call the base handler. A new native provider wrapper is built on each
-		/// PointTextProvider change.
+		/// PointTextProvider change, or the native provider is cleared when none is set.
 		/// </summary>
 		protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
 			switch(e.PropertyName) {
@@ -28,7 +28,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 					NativeElement.PointTextPattern = Element.PointTextPattern;
 					break;
 				case "PointTextProvider":
-					NativeElement.PointTextProvider = new PointTextProvider(Element.PointTextProvider, series);
+					NativeElement.PointTextProvider = Element.PointTextProvider != null ? new PointTextProvider(Element.PointTextProvider, series) : null;
 					break;
 			}
 		}
