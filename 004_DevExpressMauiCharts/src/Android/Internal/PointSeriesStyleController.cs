@@ -20,7 +20,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 				// The marker size is converted to pixels and truncated to int, so 3.5 at density 2
 				// gives 7.
 				case "MarkerSize": NativeElement.MarkerSize = ((int)Context.ToPixels(Element.MarkerSize)).ToNative(); break;
-				case "MarkerStyle": ((DevExpress.Android.Charts.BubbleSeriesStyle)NativeElement).MarkerStyle = (DevExpress.Android.Charts.MarkerStyle)markerStyleController.UpdateElement(Element.MarkerStyle); break;
+				case "MarkerStyle": NativeElement.MarkerStyle = (DevExpress.Android.Charts.MarkerStyle)markerStyleController.UpdateElement(Element.MarkerStyle); break;
 			}
 		}
 		protected override DevExpress.Android.Charts.ChartElement CreateNativeElement() {
