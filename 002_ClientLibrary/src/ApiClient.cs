@@ -42,11 +42,9 @@ public class ApiClient : IClient
     {
         try
         {
-            var dataResponse = await (await _httpClient.PostAsJsonAsync("/Authentication/ConfirmOtpForRegistration", new ConfirmEmailOtpDto {Email = email, Otp = otp, RegulatoryRegion = regulatoryRegion.ToString()})).ProcessResponseAndExtractData<ExistingUserCheckDto>();
-            if (dataResponse is null)
+            var data = await (await _httpClient.PostAsJsonAsync("/Authentication/ConfirmOtpForRegistration", new ConfirmEmailOtpDto {Email = email, Otp = otp, RegulatoryRegion = regulatoryRegion.ToString()})).ProcessResponseAndExtractData<ExistingUserCheckDto>();
+            if (data is null)
                 throw new NullDataException();
-            
-            var data = dataResponse;
 
             HandleRegisterTokenResponseContent(data);
 
@@ -104,10 +102,9 @@ public class ApiClient : IClient
                         InstalledDateTime = installedDateTime
                     }
                 });
-            var dataResponse = await response.ProcessResponseAndExtractData<RegisterUserResponseDto>();
-            if (dataResponse is null)
+            var data = await response.ProcessResponseAndExtractData<RegisterUserResponseDto>();
+            if (data is null)
                 throw new NullReferenceException();
-            var data = dataResponse;
 
             // Registration returns the same token pair as sign-in, so this stores the access and
             // refresh tokens and ends the register-token phase.
@@ -694,8 +691,7 @@ public class ApiClient : IClient
     {           
         try
         {
-            var languageString = language.ToString();
-            var response = await _httpClient.PostAsJsonAsync("/Authentication/RequestOtpForLogin", new RequestOtpDto { Email = email, Language = languageString });
+            var response = await _httpClient.PostAsJsonAsync("/Authentication/RequestOtpForLogin", new RequestOtpDto { Email = email, Language = language.ToString() });
             var data = await response.ProcessResponseAndExtractData<bool>();
             return ResponseViewModel<bool>.SuccessResponse(data);
         }
@@ -724,8 +720,7 @@ public class ApiClient : IClient
     {
         try
         {
-            var languageString = language.ToString();
-            var response = await _httpClient.PostAsJsonAsync("/Authentication/RequestOtpForRegistration", new RequestEmailOtpDto { Email = email, Language = languageString });
+            var response = await _httpClient.PostAsJsonAsync("/Authentication/RequestOtpForRegistration", new RequestEmailOtpDto { Email = email, Language = language.ToString() });
             await response.ProcessResponse();
             return ResponseViewModel.SuccessResponse();
         }
