@@ -171,14 +171,14 @@ namespace ClientLibrary
 
                 var refreshToken = new TokenWithExpiry
                 {
-                    Token = accessTokenString,
+                    Token = refreshTokenString,
                     ExpiresAt = DateTimeOffset.UtcNow.AddMinutes(15),
                 };
                 LocalFileStore.Store(LocalFileStore.Files.Tokens, LocalFileStore.Files.RefreshToken, refreshToken);
 
                 var accessToken = new TokenWithExpiry
                 {
-                    Token = refreshTokenString,
+                    Token = accessTokenString,
                     ExpiresAt = DateTimeOffset.UtcNow.AddMinutes(1),
                 };
                 LocalFileStore.Store(LocalFileStore.Files.Tokens, LocalFileStore.Files.AccessToken, accessToken);
@@ -197,8 +197,8 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
                 // "lead" is matched anywhere in the token, including within the e-mail itself.
-                var role = LocalFileStore.Load<TokenWithExpiry>(LocalFileStore.Files.Tokens, LocalFileStore.Files.AccessToken).Token.Contains("lead", StringComparison.OrdinalIgnoreCase);
-                return Task.FromResult(ResponseViewModel<bool>.SuccessResponse(role));
+                var isLead = LocalFileStore.Load<TokenWithExpiry>(LocalFileStore.Files.Tokens, LocalFileStore.Files.AccessToken).Token.Contains("lead", StringComparison.OrdinalIgnoreCase);
+                return Task.FromResult(ResponseViewModel<bool>.SuccessResponse(isLead));
             }
             catch (Exception ex)
             {
@@ -231,8 +231,8 @@ namespace ClientLibrary
                 CheckAccessToken();
                 // Only a token ending in "provider" counts. The one-minute access token has to
                 // come from a provider sign-in or a renewal that kept the suffix.
-                var role = LocalFileStore.Load<TokenWithExpiry>(LocalFileStore.Files.Tokens, LocalFileStore.Files.AccessToken).Token.EndsWith("provider", StringComparison.OrdinalIgnoreCase);
-                return Task.FromResult(ResponseViewModel<bool>.SuccessResponse(role));
+                var isProvider = LocalFileStore.Load<TokenWithExpiry>(LocalFileStore.Files.Tokens, LocalFileStore.Files.AccessToken).Token.EndsWith("provider", StringComparison.OrdinalIgnoreCase);
+                return Task.FromResult(ResponseViewModel<bool>.SuccessResponse(isProvider));
             }
             catch (Exception ex)
             {
@@ -804,14 +804,14 @@ namespace ClientLibrary
             }
         }
 
-        public async Task<ResponseViewModel<Strategy>> EditAutocopy(int strategyId, bool roundUp, CopyExistingTypes copyExistingType, TradeSizeTypes tradeSizeType, decimal fixedSize, bool legalsAccepted, Guid copierAccountId)
+        public async Task<ResponseViewModel<Strategy>> EditAutocopy(int strategyId, bool roundUp, CopyExistingTypes copyExistingType, TradeSizeTypes tradeSizeType, decimal fixedSizeOrProportion, bool legalsAccepted, Guid copierAccountId)
         {
             try
             {
                 // The stop result is not checked. If no active autocopy exists, StopAutocopy
                 // returns a failure response and StartAutocopy still runs.
                 StopAutocopy(strategyId, copierAccountId);
-                return await StartAutocopy(strategyId, roundUp, copyExistingType, tradeSizeType, fixedSize, legalsAccepted, copierAccountId);
+                return await StartAutocopy(strategyId, roundUp, copyExistingType, tradeSizeType, fixedSizeOrProportion, legalsAccepted, copierAccountId);
             }
             catch (Exception ex)
             {
@@ -1133,7 +1133,7 @@ namespace ClientLibrary
                     throw new KeyNotFoundException("StrategyId: " + strategyId);
                 }
 
-                return Task.FromResult(ResponseViewModel<ProfitabilityAndTrades>.SuccessResponse(ProfitabilityAndTradesFromDto(data[index])));
+                return Task.FromResult(ResponseViewModel<ProfitabilityAndTrades>.SuccessResponse(CopyProfitabilityAndTrades(data[index])));
             }
             catch (Exception ex)
             {
@@ -1149,7 +1149,7 @@ namespace ClientLibrary
 
                 // When no comments file exists, the loader returns seed comments for this feed.
                 // The check below then finds them and does not add them again.
-                var data = LoadAllCommentDtos(feedId);
+                var data = LoadAllComments(feedId);
 
                 // data for this feed doesn't exists, store some randomised test data
                 if (data.FindIndex(s => s.FeedId == feedId) == -1)
@@ -1160,7 +1160,7 @@ namespace ClientLibrary
                 // This stores even when nothing was added, so the first read creates the file.
                 LocalFileStore.Store(UserName, LocalFileStore.Files.Comments, data);
 
-                return Task.FromResult(ResponseViewModel<List<Comment>>.SuccessResponse(CommentsFromDtos(data.Where(c => c.FeedId == feedId).Skip(skip).Take(take).ToList())));
+                return Task.FromResult(ResponseViewModel<List<Comment>>.SuccessResponse(CopyComments(data.Where(c => c.FeedId == feedId).Skip(skip).Take(take).ToList())));
             }
             catch (Exception ex)
             {
@@ -1174,7 +1174,7 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                var data = LoadAllCommentDtos(feedId);
+                var data = LoadAllComments(feedId);
 
                 // data for this feed doesn't exists, store some randomised test data
                 if (data.FindIndex(s => s.FeedId == feedId) == -1)
@@ -1192,17 +1192,15 @@ namespace ClientLibrary
             }
         }
 
-        public List<Comment> LoadAllCommentDtos(int feedIdIfCreatingData)
+        public List<Comment> LoadAllComments(int feedIdIfCreatingData)
         {
             CheckAccessToken();
 
             // The seed is created for the feed id given. It is returned but not stored, and the
             // caller has to store it.
-            var data = File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.Comments, forWrite: true))
+            return File.Exists(LocalFileStore.GetStorePath(UserName, LocalFileStore.Files.Comments, forWrite: true))
                             ? LocalFileStore.Load<List<Comment>>(UserName, LocalFileStore.Files.Comments)
                             : GetCommentsData(feedIdIfCreatingData);
-
-            return data;
         }
 
         public Task<ResponseViewModel> AddComment(int feedId, string commentText)
@@ -1212,7 +1210,7 @@ namespace ClientLibrary
             CheckAccessToken();
             try
             {
-                var commentsList = LoadAllCommentDtos(feedId);
+                var commentsList = LoadAllComments(feedId);
                 // New comments get no Id or UserId, so those keep their defaults in the mapped
                 // Comment.
                 var newComment = new Comment()
@@ -1241,14 +1239,14 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                var data = LoadAllLikeDtos(feedId);
+                var data = LoadAllLikes(feedId);
                 // Likes are matched to the app user by the fixed display name, not by UserName.
                 // Every signed-in user shares one identity here.
-                var resultingLike = data.FindIndex(dto => dto.FeedId == feedId && dto.UserName == CONST_ACTIVEUSERNAME);
+                var likeIndex = data.FindIndex(like => like.FeedId == feedId && like.UserName == CONST_ACTIVEUSERNAME);
 
                 // Both branches are idempotent. Liking twice or unliking an unliked feed returns
                 // success without writing.
-                if (resultingLike != -1)
+                if (likeIndex != -1)
                 {
                     if (addLike) // Like exists already, no change needed
                     {
@@ -1256,7 +1254,7 @@ namespace ClientLibrary
                     }
                     else // Like exists already, but we need to remove it
                     {
-                        data.RemoveAt(resultingLike);
+                        data.RemoveAt(likeIndex);
                     }
                 }
                 else
@@ -1288,7 +1286,7 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                var data = LoadAllLikeDtos(feedId);
+                var data = LoadAllLikes(feedId);
 
                 // data for this feed doesn't exists, store some randomised test data
                 if (data.FindIndex(s => s.FeedId == feedId) == -1)
@@ -1298,7 +1296,7 @@ namespace ClientLibrary
 
                 LocalFileStore.Store(UserName, LocalFileStore.Files.Likes, data);
 
-                return Task.FromResult(ResponseViewModel<List<Like>>.SuccessResponse(LikesFromDtos(data.Where(c => c.FeedId == feedId).Skip(skip).Take(take).ToList())));
+                return Task.FromResult(ResponseViewModel<List<Like>>.SuccessResponse(CopyLikes(data.Where(c => c.FeedId == feedId).Skip(skip).Take(take).ToList())));
             }
             catch (Exception ex)
             {
@@ -1628,7 +1626,7 @@ namespace ClientLibrary
                 s.Followers, autocopiedByMe, s.FollowedByMe, Enum.Parse<Strategy.States>(s.State), s.IxFeatured);
         }
 
-        private static List<Comment> CommentsFromDtos(List<Comment> c)
+        private static List<Comment> CopyComments(List<Comment> c)
         {
             var comments = new List<Comment>();
             foreach (var i in c)
@@ -1639,7 +1637,7 @@ namespace ClientLibrary
             return comments;
         }
 
-        private static List<Like> LikesFromDtos(List<Like> c)
+        private static List<Like> CopyLikes(List<Like> c)
         {
             var likes = new List<Like>();
             foreach (var i in c)
@@ -1690,12 +1688,12 @@ namespace ClientLibrary
             }
         }
 
-        private static ProfitabilityAndTrades ProfitabilityAndTradesFromDto(ProfitabilityAndTrades p)
+        private static ProfitabilityAndTrades CopyProfitabilityAndTrades(ProfitabilityAndTrades p)
         {
             return new ProfitabilityAndTrades(p.Id, p.ReturnPercent, p.MaxDrawdown, p.RealisedPl, p.UnrealisedPl, p.TwelveMonthsTotal, p.MinPm, p.MaxPm);
         }
 
-        public List<Like> LoadAllLikeDtos(int feedIdIfCreatingData)
+        public List<Like> LoadAllLikes(int feedIdIfCreatingData)
         {
             CheckAccessToken();
 
@@ -1767,7 +1765,7 @@ namespace ClientLibrary
             {
                 CheckAccessToken();
 
-                var data = LoadAllLikeDtos(feedId);
+                var data = LoadAllLikes(feedId);
 
                 // data for this feed doesn't exists, store some randomised test data
                 if (data.FindIndex(s => s.FeedId == feedId) == -1)
@@ -2145,7 +2143,7 @@ namespace ClientLibrary
             return list.Select(market => new MarketTradedDto
             {
                 Instrument = market.Instrument,
-                TradedPercent = ConvertToPercentDisplay(Convert.ToDecimal(market.TradedPercent) / marketsTradedTotal),
+                TradedPercent = ConvertToPercentDisplay(market.TradedPercent / marketsTradedTotal),
             }).ToList();
         }
 
@@ -2204,8 +2202,8 @@ namespace ClientLibrary
         {
             // The feed id only matters when the comments file is absent. In that case, feed 1's
             // seed comments count here but are not stored.
-            var likeDtos = LoadAllLikeDtos(1);
-            var likesCountDictionary = likeDtos.GroupBy(l => l.FeedId)
+            var allLikes = LoadAllLikes(1);
+            var likesCountDictionary = allLikes.GroupBy(l => l.FeedId)
                 .Select(group => new
                 {
                     Key = group.Key, // group key is FeedId
@@ -2215,8 +2213,8 @@ namespace ClientLibrary
                     group => group.Key, // group key is FeedId
                     group => new { group.Count, group.IsLiked });
 
-            var commentDtos = LoadAllCommentDtos(1);
-            var commentsCountDictionary = commentDtos.GroupBy(c => c.FeedId)
+            var allComments = LoadAllComments(1);
+            var commentsCountDictionary = allComments.GroupBy(c => c.FeedId)
                 .Select(group => new
                 {
                     Key = group.Key, // group key is FeedId
