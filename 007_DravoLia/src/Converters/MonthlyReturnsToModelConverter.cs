@@ -14,15 +14,15 @@ public class MonthlyReturnsToModelConverter : IValueConverter
     public object Convert(object? value, Type targetType, object? parameter, System.Globalization.CultureInfo culture)
     {
         var data = value as List<MonthlyReturn> ?? [];
-        var return0 = data.FirstOrDefault();
-        var return1 = data.LastOrDefault();
+        var firstReturn = data.FirstOrDefault();
+        var lastReturn = data.LastOrDefault();
         // The range always includes zero: with returns 4 and 12, max is 12 and min is 0. An empty
         // list falls back to a single zero return so Max does not throw.
         var max = Math.Max(0, data.DefaultIfEmpty(new MonthlyReturn(DateOnly.FromDateTime(DateTime.Now), 0)).Max(x => x.ReturnPercent));
         var min = Math.Min(0, data.DefaultIfEmpty(new MonthlyReturn(DateOnly.FromDateTime(DateTime.Now), 0)).Min(x => x.ReturnPercent));
-        // The span between max and min, despite the name. The left axis adds 10% of it on each
+        // The span between max and min. The left axis adds 10% of it on each
         // side: for min -5 and max 15, the span is 20 and the axis runs from -7 to 17.
-        var avg = Math.Abs(max - min);
+        var span = Math.Abs(max - min);
         var series = new LineSeries
         {
             MarkerType = MarkerType.Circle,
@@ -44,12 +44,12 @@ public class MonthlyReturnsToModelConverter : IValueConverter
             PlotAreaBorderThickness = new OxyThickness(1, 0, 0, 1),
             Axes =
             {
-                new LinearAxis { Position = AxisPosition.Left, LabelFormatter = x => $"{x}%", Maximum = (double)max + (double)avg * 0.1, Minimum = (double)min + (double)avg * -0.1, MajorGridlineThickness = 0.5, MajorGridlineStyle = LineStyle.None, MinorGridlineStyle = LineStyle.None, AxislineThickness = 1, TextColor = OxyColor.Parse("#4E4E4E"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, TickStyle = TickStyle.None},
+                new LinearAxis { Position = AxisPosition.Left, LabelFormatter = x => $"{x}%", Maximum = (double)max + (double)span * 0.1, Minimum = (double)min + (double)span * -0.1, MajorGridlineThickness = 0.5, MajorGridlineStyle = LineStyle.None, MinorGridlineStyle = LineStyle.None, AxislineThickness = 1, TextColor = OxyColor.Parse("#4E4E4E"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, TickStyle = TickStyle.None},
                 new DateTimeAxis
                 {
                     Position = AxisPosition.Bottom,
-                    Minimum = DateTimeAxis.ToDouble(return0?.Month.ToDateTime(TimeOnly.MinValue).AddDays(-15) ?? DateTime.Now),
-                    Maximum = DateTimeAxis.ToDouble(return1?.Month.ToDateTime(TimeOnly.MinValue).AddDays(15) ?? DateTime.Now),
+                    Minimum = DateTimeAxis.ToDouble(firstReturn?.Month.ToDateTime(TimeOnly.MinValue).AddDays(-15) ?? DateTime.Now),
+                    Maximum = DateTimeAxis.ToDouble(lastReturn?.Month.ToDateTime(TimeOnly.MinValue).AddDays(15) ?? DateTime.Now),
                     IntervalType = DateTimeIntervalType.Months, MajorGridlineStyle = LineStyle.None, MinorGridlineStyle = LineStyle.None, MajorGridlineThickness = 0.25, MinorGridlineThickness = 0.25, AxislineThickness = 1, FontSize = 12, StringFormat = "MMM\nyy", MinorIntervalType = DateTimeIntervalType.Months, TextColor = OxyColor.Parse("#4B4B4B"), AxislineColor = OxyColor.Parse("#8E8E8E"), IsPanEnabled = false, IsZoomEnabled = false, IntervalLength = 10, Angle = 0, AxisTickToLabelDistance = 8, TickStyle = TickStyle.None
                 },
             },

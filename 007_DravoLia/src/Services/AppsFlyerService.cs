@@ -133,10 +133,10 @@ namespace DravoLia.Services
                         // Links made by CreateInviteLink carry "strategy" with the id in
                         // deep_link_sub1, so this case handles the app's own invite links.
                         var strDeeplinkSub1 = dl.ClickEventData.GetValueOrDefault("deep_link_sub1");
-                        var dlValue = int.TryParse(strDeeplinkSub1, out x) ? x : 0;
-                        if (dlValue != 0)
+                        var inviteStrategyId = int.TryParse(strDeeplinkSub1, out x) ? x : 0;
+                        if (inviteStrategyId != 0)
                         {
-                            await HandleDeepLinkAsync(new OpenStrategyDeepLink(dlValue));
+                            await HandleDeepLinkAsync(new OpenStrategyDeepLink(inviteStrategyId));
                         }
                         break;
                     default:
@@ -152,9 +152,9 @@ namespace DravoLia.Services
         /// <summary>
         /// Dispatches on the concrete link type; a type with no case is ignored silently.
         /// </summary>
-        private async Task HandleDeepLinkAsync(BaseDeepLink baseDeep)
+        private async Task HandleDeepLinkAsync(BaseDeepLink deepLink)
         {
-            switch (baseDeep)
+            switch (deepLink)
             {
                 case StrategyDeepLink strDl:
                     var strategyDetailsResponse =
@@ -191,9 +191,8 @@ namespace DravoLia.Services
                 case MyProfileDeepLink _:
                     await _navigateToMyProfilePageService.NavigateToMyProfilePage();
                     break;
-                case StrategiesByTraderTypeDeepLink strategyDeepLink:
-                    var _ = strategyDeepLink.CopyTraderType;
-                    await _navigateToStrategiesPageService.NavigateToStrategiesPage(strategyDeepLink.CopyTraderType);
+                case StrategiesByTraderTypeDeepLink traderTypeDeepLink:
+                    await _navigateToStrategiesPageService.NavigateToStrategiesPage(traderTypeDeepLink.CopyTraderType);
                     break;
             }
         }

@@ -11,10 +11,10 @@ public partial class LoginLandingPage : ContentPage, IViewFor<LoginLandingViewMo
 	/// <summary>
 	/// Only used to open the logged-in main page.
 	/// </summary>
-	INavigateToLoggedInMainPageService _requestOtpPageService;
-	public LoginLandingPage(INavigateToLoggedInMainPageService requestOtpPageService)
+	INavigateToLoggedInMainPageService _navigateToLoggedInMainPageService;
+	public LoginLandingPage(INavigateToLoggedInMainPageService navigateToLoggedInMainPageService)
 	{
-		_requestOtpPageService = requestOtpPageService;
+		_navigateToLoggedInMainPageService = navigateToLoggedInMainPageService;
 		InitializeComponent();
 		Loaded += LoginLandingPage_Loaded;
 	}
@@ -37,6 +37,6 @@ public partial class LoginLandingPage : ContentPage, IViewFor<LoginLandingViewMo
 			await Task.Delay(100);
 		}
 		// wait till lottie animation is complete to navigate to home screen
-		await _requestOtpPageService.NavigateToLoggedInMainPage();
+		await _navigateToLoggedInMainPageService.NavigateToLoggedInMainPage();
 	}
 }

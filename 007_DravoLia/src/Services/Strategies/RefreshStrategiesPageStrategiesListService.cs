@@ -12,10 +12,10 @@ public class RefreshStrategiesPageStrategiesListService : IRefreshStrategiesPage
     public async Task RefreshStrategiesList()
     {
         // Only the first window is checked, and its root page must be the AppShell.
-        var app = Application.Current?.Windows[0].Page as AppShell;
-        if (app == null) return;
+        var shell = Application.Current?.Windows[0].Page as AppShell;
+        if (shell == null) return;
 
-        var currentPage = app.CurrentPage as StrategiesPage;
+        var currentPage = shell.CurrentPage as StrategiesPage;
         if (currentPage == null) return;
 
         StrategiesViewModel viewModel = currentPage.ViewModel;
