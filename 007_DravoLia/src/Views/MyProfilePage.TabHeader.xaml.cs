@@ -21,10 +21,9 @@ public partial class MyProfilePage : ContentPage, IViewFor<MyProfileViewModel>
             // so any other property change leaves it unchanged.
             if (args.PropertyName == TabView.SelectedIndexProperty.PropertyName)
             {
-                var nonNullTabHeader = TabHeader;
                 // The header receives the open tab index together with the page's view model,
                 // which may be null.
-                nonNullTabHeader.BindingContext = new ValueTuple<int, MyProfileViewModel?>(
+                TabHeader.BindingContext = new ValueTuple<int, MyProfileViewModel?>(
                     PagerView.SelectedIndex,
                     ViewModel);
             }

@@ -596,7 +596,7 @@ namespace DravoLia.Views
         {
             // ProvideValue is called with no service provider. If it yields null, the label text
             // is null.
-            return ((IMarkupExtension)new LocalizeExtension { Key = key }).ProvideValue(null)?.ToString();
+            return new LocalizeExtension { Key = key }.ProvideValue(null);
         }
 
         private static T Resource<T>(string key)

@@ -11,7 +11,7 @@ public class NavigateToStrategiesPageService : INavigateToStrategiesPageService
     /// </summary>
     public Task NavigateToStrategiesPage(CopyTraderTypes copyTraderType = CopyTraderTypes.None)
     {
-        return MainThread.InvokeOnMainThreadAsync((System.Func<Task?>)(async () =>
+        return MainThread.InvokeOnMainThreadAsync(async () =>
         {
             // If None is passed, don't override the existing filter
             if (copyTraderType != CopyTraderTypes.None)
@@ -24,6 +24,6 @@ public class NavigateToStrategiesPageService : INavigateToStrategiesPageService
             {
                 await Shell.Current.GoToAsync(nameof(Views.Strategies.StrategiesPage), true);
             }
-        }));
+        });
     }
 }

@@ -129,7 +129,7 @@ public partial class MyProfilePage : ContentPage
         Span captionSpan = new Span();
         // The caption is resolved once when the label is built, with no service provider; it will
         // not follow a later language change the way the bound status text does.
-        captionSpan.SetValue(Span.TextProperty, ((IMarkupExtension)new LocalizeExtension { Key = captionKey }).ProvideValue(null));
+        captionSpan.SetValue(Span.TextProperty, new LocalizeExtension { Key = captionKey }.ProvideValue(null));
         formattedString.Spans.Add(captionSpan);
 
         Span amountSpan = new Span

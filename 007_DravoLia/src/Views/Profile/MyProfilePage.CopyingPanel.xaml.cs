@@ -59,7 +59,7 @@ namespace DravoLia.Views.Profile
                 TextTransform = TextTransform.Uppercase
             };
             autocopiedInLabel.SetValue(Label.TextProperty,
-                ((IMarkupExtension)new LocalizeExtension { Key = "AUTOCOPIED IN" }).ProvideValue(null));
+                new LocalizeExtension { Key = "AUTOCOPIED IN" }.ProvideValue(null));
             autocopiedInLabel.SetBinding(Label.TextColorProperty,
                 new Binding(connectionStatusPath, converter: new IsAccountConnectionStatusStringDisconnectedColorConverter()));
 
@@ -80,7 +80,7 @@ namespace DravoLia.Views.Profile
             disconnectedLabel.SetBinding(VisualElement.IsVisibleProperty,
                 new Binding(connectionStatusPath, converter: new IsAccountConnectionStatusStringDisconnectedConverter()));
             disconnectedLabel.SetValue(Label.TextProperty,
-                ((IMarkupExtension)new LocalizeExtension { Key = "[Disconnected]" }).ProvideValue(null));
+                new LocalizeExtension { Key = "[Disconnected]" }.ProvideValue(null));
             disconnectedLabel.SetBinding(Label.TextColorProperty,
                 new Binding(connectionStatusPath, converter: new IsAccountConnectionStatusStringDisconnectedColorConverter()));
 

@@ -164,6 +164,6 @@ public partial class MyProfilePage : ContentPage
     private static object Localize(string key)
     {
         // Calls the markup extension directly from code, with no service provider passed in.
-        return ((IMarkupExtension)new LocalizeExtension { Key = key }).ProvideValue(null);
+        return new LocalizeExtension { Key = key }.ProvideValue(null);
     }
 }
