@@ -15,7 +15,7 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// The activity feed with its likes and comments (job 7) and the positions tabs (job 8), against the
+/// The activity feed with its likes and comments and the positions tabs, against the
 /// mock client the app uses in developer mode. Navigation, alerts and the block popup need a screen,
 /// so they are recorded by a stand-in.
 /// </summary>

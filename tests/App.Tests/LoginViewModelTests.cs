@@ -18,7 +18,7 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Login by e-mail code and registration (jobs 2 and 3) through the login view models, against the
+/// Login by e-mail code and registration through the login view models, against the
 /// mock client the app uses in developer mode. Navigation and alerts need a screen, so they are
 /// recorded by stand-ins.
 /// </summary>

@@ -3,8 +3,9 @@ using Launcher;
 namespace App.Tests;
 
 /// <summary>
-/// Jobs driven through the phone stand-in as a user would: the app started on a fresh local file store
-/// (the mock client keeps its users under XDG_CONFIG_HOME), in developer mode where asked.
+/// Tests that drive the app through the phone stand-in as a user would: the app started on a fresh
+/// local file store (the mock client keeps its users under XDG_CONFIG_HOME), in developer mode where
+/// asked.
 /// </summary>
 public abstract class PhoneTest : LocalFileStoreTest
 {

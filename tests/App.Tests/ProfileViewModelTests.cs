@@ -19,7 +19,7 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// My profile and trading accounts (job 9) through their view models, against the
+/// My profile and trading accounts through their view models, against the
 /// mock client the app uses in developer mode. Navigation and alerts need a screen, so they are
 /// recorded by a stand-in.
 /// </summary>

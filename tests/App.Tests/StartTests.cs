@@ -9,7 +9,7 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Job 1: the app started as the phone stand-in starts it (MainApplication, MauiProgram, MainActivity),
+/// The app started as the phone stand-in starts it (MainApplication, MauiProgram, MainActivity),
 /// and every page and view model MauiProgram registers can be made from the app's services.
 /// </summary>
 [Collection("LocalFileStore")]

@@ -27,9 +27,9 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Strategies, a strategy's profile, auto-copy and linking a broker account (jobs 4, 5, 6 and 10)
-/// through their view models, against the mock client the app uses in developer mode. Navigation,
-/// alerts and popups need a screen, so they are recorded by a stand-in.
+/// Strategies, a strategy's profile, auto-copy and linking a broker account through their view
+/// models, against the mock client the app uses in developer mode. Navigation, alerts and popups need
+/// a screen, so they are recorded by a stand-in.
 /// </summary>
 public class StrategiesViewModelTests : LocalFileStoreTest
 {

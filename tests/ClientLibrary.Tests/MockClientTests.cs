@@ -4,7 +4,7 @@ using Xunit;
 namespace ClientLibrary.Tests;
 
 /// <summary>
-/// The jobs as the app reaches them in developer mode, through Client.GetMockClient().
+/// The mock client the app uses in developer mode, reached through Client.GetMockClient().
 /// </summary>
 public class MockClientTests : TempStore
 {

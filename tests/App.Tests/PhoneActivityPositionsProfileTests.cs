@@ -5,12 +5,13 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Jobs 7, 8 and 9 driven through the phone stand-in as a user would, in developer mode (the mock
-/// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
+/// The activity feed, the positions tabs, my profile and trading accounts driven through the phone
+/// stand-in as a user would, in developer mode (the mock client, which keeps its users under
+/// XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-public class JobsActivityPositionsProfileTests : PhoneTest
+public class PhoneActivityPositionsProfileTests : PhoneTest
 {
-    public JobsActivityPositionsProfileTests() : base("jobs-activity-")
+    public PhoneActivityPositionsProfileTests() : base("phone-activity-")
     {
     }
 

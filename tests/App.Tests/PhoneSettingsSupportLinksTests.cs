@@ -11,12 +11,13 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Jobs 11, 12 and 14 driven through the phone stand-in as a user would, in developer mode (the mock
-/// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
+/// Settings, support, becoming a provider, deep links and push registration driven through the phone
+/// stand-in as a user would, in developer mode (the mock client, which keeps its users under
+/// XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-public class JobsSettingsSupportLinksTests : PhoneTest
+public class PhoneSettingsSupportLinksTests : PhoneTest
 {
-    public JobsSettingsSupportLinksTests() : base("jobs-settings-", useMock: false)
+    public PhoneSettingsSupportLinksTests() : base("phone-settings-", useMock: false)
     {
     }
 

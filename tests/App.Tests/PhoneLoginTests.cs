@@ -5,12 +5,12 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Jobs 2, 3 and 13 driven through the phone stand-in as a user would, in developer mode (the mock
-/// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
+/// Logging in, registering and developer mode driven through the phone stand-in as a user would, in
+/// developer mode (the mock client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-public class JobsLoginTests : PhoneTest
+public class PhoneLoginTests : PhoneTest
 {
-    public JobsLoginTests() : base("jobs-login-")
+    public PhoneLoginTests() : base("phone-login-")
     {
     }
 

@@ -3,12 +3,13 @@ using Xunit;
 namespace App.Tests;
 
 /// <summary>
-/// Jobs 4, 5, 6 and 10 driven through the phone stand-in as a user would, in developer mode (the mock
-/// client, which keeps its users under XDG_CONFIG_HOME, here a fresh folder).
+/// Strategies, a strategy's profile, auto-copy and linking a broker account driven through the phone
+/// stand-in as a user would, in developer mode (the mock client, which keeps its users under
+/// XDG_CONFIG_HOME, here a fresh folder).
 /// </summary>
-public class JobsStrategiesAutoCopyLinkTests : PhoneTest
+public class PhoneStrategiesAutoCopyLinkTests : PhoneTest
 {
-    public JobsStrategiesAutoCopyLinkTests() : base("jobs-strategies-")
+    public PhoneStrategiesAutoCopyLinkTests() : base("phone-strategies-")
     {
     }
 
