@@ -7,6 +7,6 @@ public static class ElementHandlerAndroidExtensions
 	extension (ElementHandler handler)
 	{
 		public global::Android.Content.Context Context
-			=> (global::Android.Content.Context?) global::Android.App.Activity.Current ?? global::Android.App.Application.Context;
+			=> global::Android.App.Activity.Current ?? global::Android.App.Application.Context;
 	}
 }
