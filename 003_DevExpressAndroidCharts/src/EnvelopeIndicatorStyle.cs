@@ -6,8 +6,8 @@ using Java.Interop;
 
 namespace DevExpress.Android.Charts {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']"
-	[global::Android.Runtime.Register ("com/devexpress/braroria/EnvelopeIndicatorStyle", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']"
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/EnvelopeIndicatorStyle", DoNotGenerateAcw=true)]
 	public class EnvelopeIndicatorStyle : global::DevExpress.Android.Charts.StyleBase {
 
 		/// <summary>
@@ -60,7 +60,7 @@ namespace DevExpress.Android.Charts {
 		static Delegate cb_setUpperStroke_Ljava_lang_Integer_;
 		static Delegate cb_getUpperStrokeThickness;
 		static Delegate cb_setUpperStrokeThickness_Ljava_lang_Float_;
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/constructor[@name='EnvelopeIndicatorStyle' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/constructor[@name='EnvelopeIndicatorStyle' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe EnvelopeIndicatorStyle () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
@@ -123,7 +123,7 @@ namespace DevExpress.Android.Charts {
 			__this.Alpha = alpha;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/method[@name='getAlpha' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/method[@name='getAlpha' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Float Alpha {
 			[Register ("getAlpha", "()Ljava/lang/Float;", "GetGetAlphaHandler")]
 			get {
@@ -186,7 +186,7 @@ namespace DevExpress.Android.Charts {
 			__this.Fill = fill;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/method[@name='getFill' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/method[@name='getFill' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Integer Fill {
 			[Register ("getFill", "()Ljava/lang/Integer;", "GetGetFillHandler")]
 			get {
@@ -243,7 +243,7 @@ namespace DevExpress.Android.Charts {
 			__this.LowerStroke = lowerStroke;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/method[@name='getLowerStroke' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/method[@name='getLowerStroke' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Integer LowerStroke {
 			[Register ("getLowerStroke", "()Ljava/lang/Integer;", "GetGetLowerStrokeHandler")]
 			get {
@@ -296,7 +296,7 @@ namespace DevExpress.Android.Charts {
 			__this.LowerStrokeThickness = lowerStrokeThickness;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/method[@name='getLowerStrokeThickness' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/method[@name='getLowerStrokeThickness' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Float LowerStrokeThickness {
 			[Register ("getLowerStrokeThickness", "()Ljava/lang/Float;", "GetGetLowerStrokeThicknessHandler")]
 			get {
@@ -351,7 +351,7 @@ namespace DevExpress.Android.Charts {
 			__this.UpperStroke = upperStroke;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/method[@name='getUpperStroke' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/method[@name='getUpperStroke' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Integer UpperStroke {
 			[Register ("getUpperStroke", "()Ljava/lang/Integer;", "GetGetUpperStrokeHandler")]
 			get {
@@ -405,7 +405,7 @@ namespace DevExpress.Android.Charts {
 			__this.UpperStrokeThickness = upperStrokeThickness;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='EnvelopeIndicatorStyle']/method[@name='getUpperStrokeThickness' and count(parameter)=0]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='EnvelopeIndicatorStyle']/method[@name='getUpperStrokeThickness' and count(parameter)=0]"
 		public virtual unsafe global::Java.Lang.Float UpperStrokeThickness {
 			[Register ("getUpperStrokeThickness", "()Ljava/lang/Float;", "GetGetUpperStrokeThicknessHandler")]
 			get {
@@ -433,7 +433,7 @@ namespace DevExpress.Android.Charts {
 		/// The JNI type name here must match the name in the Register attribute on the class. Every
 		/// method lookup in this class resolves against it.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/braroria/EnvelopeIndicatorStyle", typeof (EnvelopeIndicatorStyle));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/devexpress/dxcharts/EnvelopeIndicatorStyle", typeof (EnvelopeIndicatorStyle));
 	}
 }
 

@@ -5,28 +5,28 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace DevExpress.Android.Charts {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='Legend']"
-	[global::Android.Runtime.Register ("com/devexpress/braroria/Legend", DoNotGenerateAcw=true)]
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='Legend']"
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/Legend", DoNotGenerateAcw=true)]
 	public class Legend : global::DevExpress.Android.Charts.StyledElement {
 		/// <summary>
 		/// Java.Interop resolves the peer type and its method IDs through this field, so it must
 		/// stay even though no line here reads it directly.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0051:Remove unused private members", Justification = "Field acts as target for Java.Interop.JniPeerMembersAttribute.")]
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/Legend", typeof (Legend));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/Legend", typeof (Legend));
 
 		/// <summary>
 		/// Each callback delegate is created on first use and then cached, so a subclass overriding
 		/// a property registers one delegate per member rather than one per call.
 		/// </summary>
 		static Delegate? cb_getHorizontalPosition;
-		static Delegate? cb_setHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_;
+		static Delegate? cb_setHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_;
 		static Delegate? cb_getOrientation;
-		static Delegate? cb_setOrientation_Lcom_devexpress_braroria_LegendOrientation_;
+		static Delegate? cb_setOrientation_Lcom_devexpress_dxcharts_LegendOrientation_;
 		static Delegate? cb_getStyle;
-		static Delegate? cb_setStyle_Lcom_devexpress_braroria_LegendStyle_;
+		static Delegate? cb_setStyle_Lcom_devexpress_dxcharts_LegendStyle_;
 		static Delegate? cb_getVerticalPosition;
-		static Delegate? cb_setVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_;
+		static Delegate? cb_setVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_;
 		static Delegate? cb_isVisible;
 		static Delegate? cb_setVisible_Z;
 
@@ -113,18 +113,18 @@ namespace DevExpress.Android.Charts {
 			return JNIEnv.ToLocalJniHandle (__this.HorizontalPosition);
 		}
 
-		static Delegate GetSetHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_Handler ()
+		static Delegate GetSetHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_Handler ()
 		{
-			if (cb_setHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_ == null)
-				cb_setHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_);
-			return cb_setHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_;
+			if (cb_setHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_ == null)
+				cb_setHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_);
+			return cb_setHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_;
 		}
 
 		/// <summary>
 		/// The incoming value reference stays owned by the JVM, so the wrapper looked up here must
 		/// not free it.
 		/// </summary>
-		static void n_SetHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
 			global::DevExpress.Android.Charts.Legend __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.Legend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Java may pass null, hence the nullable local, which is forwarded unchanged to the
@@ -134,12 +134,12 @@ namespace DevExpress.Android.Charts {
 		}
 
 		public virtual unsafe global::DevExpress.Android.Charts.LegendHorizontalPosition HorizontalPosition {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='Legend']/method[@name='getHorizontalPosition' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getHorizontalPosition", "()Lcom/devexpress/braroria/LegendHorizontalPosition;", "GetGetHorizontalPositionHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='Legend']/method[@name='getHorizontalPosition' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getHorizontalPosition", "()Lcom/devexpress/dxcharts/LegendHorizontalPosition;", "GetGetHorizontalPositionHandler")]
 			get {
 				// The id joins the Java method name and its JNI signature; both must match the
 				// Java class exactly or the lookup fails at run time.
-				const string __id = "getHorizontalPosition.()Lcom/devexpress/braroria/LegendHorizontalPosition;";
+				const string __id = "getHorizontalPosition.()Lcom/devexpress/dxcharts/LegendHorizontalPosition;";
 				try {
 					// Virtual dispatch, so a Java subclass override of getHorizontalPosition is
 					// honored.
@@ -150,9 +150,9 @@ namespace DevExpress.Android.Charts {
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setHorizontalPosition", "(Lcom/devexpress/braroria/LegendHorizontalPosition;)V", "GetSetHorizontalPosition_Lcom_devexpress_braroria_LegendHorizontalPosition_Handler")]
+			[global::Android.Runtime.Register ("setHorizontalPosition", "(Lcom/devexpress/dxcharts/LegendHorizontalPosition;)V", "GetSetHorizontalPosition_Lcom_devexpress_dxcharts_LegendHorizontalPosition_Handler")]
 			set {
-				const string __id = "setHorizontalPosition.(Lcom/devexpress/braroria/LegendHorizontalPosition;)V";
+				const string __id = "setHorizontalPosition.(Lcom/devexpress/dxcharts/LegendHorizontalPosition;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
 					// A null value is passed as a zero handle, that is, a Java null.
@@ -180,18 +180,18 @@ namespace DevExpress.Android.Charts {
 			return JNIEnv.ToLocalJniHandle (__this.Orientation);
 		}
 
-		static Delegate GetSetOrientation_Lcom_devexpress_braroria_LegendOrientation_Handler ()
+		static Delegate GetSetOrientation_Lcom_devexpress_dxcharts_LegendOrientation_Handler ()
 		{
-			if (cb_setOrientation_Lcom_devexpress_braroria_LegendOrientation_ == null)
-				cb_setOrientation_Lcom_devexpress_braroria_LegendOrientation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOrientation_Lcom_devexpress_braroria_LegendOrientation_);
-			return cb_setOrientation_Lcom_devexpress_braroria_LegendOrientation_;
+			if (cb_setOrientation_Lcom_devexpress_dxcharts_LegendOrientation_ == null)
+				cb_setOrientation_Lcom_devexpress_dxcharts_LegendOrientation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOrientation_Lcom_devexpress_dxcharts_LegendOrientation_);
+			return cb_setOrientation_Lcom_devexpress_dxcharts_LegendOrientation_;
 		}
 
 		/// <summary>
 		/// Same pattern as the horizontal setter: the JVM keeps ownership of both incoming
 		/// references.
 		/// </summary>
-		static void n_SetOrientation_Lcom_devexpress_braroria_LegendOrientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetOrientation_Lcom_devexpress_dxcharts_LegendOrientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
 			global::DevExpress.Android.Charts.Legend __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.Legend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::DevExpress.Android.Charts.LegendOrientation? value = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.LegendOrientation> (native_value, JniHandleOwnership.DoNotTransfer);
@@ -199,19 +199,19 @@ namespace DevExpress.Android.Charts {
 		}
 
 		public virtual unsafe global::DevExpress.Android.Charts.LegendOrientation Orientation {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='Legend']/method[@name='getOrientation' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getOrientation", "()Lcom/devexpress/braroria/LegendOrientation;", "GetGetOrientationHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='Legend']/method[@name='getOrientation' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getOrientation", "()Lcom/devexpress/dxcharts/LegendOrientation;", "GetGetOrientationHandler")]
 			get {
-				const string __id = "getOrientation.()Lcom/devexpress/braroria/LegendOrientation;";
+				const string __id = "getOrientation.()Lcom/devexpress/dxcharts/LegendOrientation;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.LegendOrientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setOrientation", "(Lcom/devexpress/braroria/LegendOrientation;)V", "GetSetOrientation_Lcom_devexpress_braroria_LegendOrientation_Handler")]
+			[global::Android.Runtime.Register ("setOrientation", "(Lcom/devexpress/dxcharts/LegendOrientation;)V", "GetSetOrientation_Lcom_devexpress_dxcharts_LegendOrientation_Handler")]
 			set {
-				const string __id = "setOrientation.(Lcom/devexpress/braroria/LegendOrientation;)V";
+				const string __id = "setOrientation.(Lcom/devexpress/dxcharts/LegendOrientation;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
 					// The cast to Java.Lang.Object reaches Handle for the enum wrapper; null again
@@ -238,18 +238,18 @@ namespace DevExpress.Android.Charts {
 			return JNIEnv.ToLocalJniHandle (__this.Style);
 		}
 
-		static Delegate GetSetStyle_Lcom_devexpress_braroria_LegendStyle_Handler ()
+		static Delegate GetSetStyle_Lcom_devexpress_dxcharts_LegendStyle_Handler ()
 		{
-			if (cb_setStyle_Lcom_devexpress_braroria_LegendStyle_ == null)
-				cb_setStyle_Lcom_devexpress_braroria_LegendStyle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetStyle_Lcom_devexpress_braroria_LegendStyle_);
-			return cb_setStyle_Lcom_devexpress_braroria_LegendStyle_;
+			if (cb_setStyle_Lcom_devexpress_dxcharts_LegendStyle_ == null)
+				cb_setStyle_Lcom_devexpress_dxcharts_LegendStyle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetStyle_Lcom_devexpress_dxcharts_LegendStyle_);
+			return cb_setStyle_Lcom_devexpress_dxcharts_LegendStyle_;
 		}
 
 		/// <summary>
 		/// Here the argument is named style, following the Java parameter name, unlike the value
 		/// name in the other setters.
 		/// </summary>
-		static void n_SetStyle_Lcom_devexpress_braroria_LegendStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)
+		static void n_SetStyle_Lcom_devexpress_dxcharts_LegendStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)
 		{
 			global::DevExpress.Android.Charts.Legend __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.Legend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::DevExpress.Android.Charts.LegendStyle? style = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.LegendStyle> (native_style, JniHandleOwnership.DoNotTransfer);
@@ -257,19 +257,19 @@ namespace DevExpress.Android.Charts {
 		}
 
 		public virtual unsafe global::DevExpress.Android.Charts.LegendStyle Style {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='Legend']/method[@name='getStyle' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/braroria/LegendStyle;", "GetGetStyleHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='Legend']/method[@name='getStyle' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/dxcharts/LegendStyle;", "GetGetStyleHandler")]
 			get {
-				const string __id = "getStyle.()Lcom/devexpress/braroria/LegendStyle;";
+				const string __id = "getStyle.()Lcom/devexpress/dxcharts/LegendStyle;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.LegendStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/braroria/LegendStyle;)V", "GetSetStyle_Lcom_devexpress_braroria_LegendStyle_Handler")]
+			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/dxcharts/LegendStyle;)V", "GetSetStyle_Lcom_devexpress_dxcharts_LegendStyle_Handler")]
 			set {
-				const string __id = "setStyle.(Lcom/devexpress/braroria/LegendStyle;)V";
+				const string __id = "setStyle.(Lcom/devexpress/dxcharts/LegendStyle;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
 					// LegendStyle is used through its own Handle without a cast, unlike the
@@ -296,14 +296,14 @@ namespace DevExpress.Android.Charts {
 			return JNIEnv.ToLocalJniHandle (__this.VerticalPosition);
 		}
 
-		static Delegate GetSetVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_Handler ()
+		static Delegate GetSetVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_Handler ()
 		{
-			if (cb_setVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_ == null)
-				cb_setVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_);
-			return cb_setVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_;
+			if (cb_setVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_ == null)
+				cb_setVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_);
+			return cb_setVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_;
 		}
 
-		static void n_SetVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
 			global::DevExpress.Android.Charts.Legend __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.Legend> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::DevExpress.Android.Charts.LegendVerticalPosition? value = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.LegendVerticalPosition> (native_value, JniHandleOwnership.DoNotTransfer);
@@ -311,19 +311,19 @@ namespace DevExpress.Android.Charts {
 		}
 
 		public virtual unsafe global::DevExpress.Android.Charts.LegendVerticalPosition VerticalPosition {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='Legend']/method[@name='getVerticalPosition' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getVerticalPosition", "()Lcom/devexpress/braroria/LegendVerticalPosition;", "GetGetVerticalPositionHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='Legend']/method[@name='getVerticalPosition' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getVerticalPosition", "()Lcom/devexpress/dxcharts/LegendVerticalPosition;", "GetGetVerticalPositionHandler")]
 			get {
-				const string __id = "getVerticalPosition.()Lcom/devexpress/braroria/LegendVerticalPosition;";
+				const string __id = "getVerticalPosition.()Lcom/devexpress/dxcharts/LegendVerticalPosition;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.LegendVerticalPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
-			[global::Android.Runtime.Register ("setVerticalPosition", "(Lcom/devexpress/braroria/LegendVerticalPosition;)V", "GetSetVerticalPosition_Lcom_devexpress_braroria_LegendVerticalPosition_Handler")]
+			[global::Android.Runtime.Register ("setVerticalPosition", "(Lcom/devexpress/dxcharts/LegendVerticalPosition;)V", "GetSetVerticalPosition_Lcom_devexpress_dxcharts_LegendVerticalPosition_Handler")]
 			set {
-				const string __id = "setVerticalPosition.(Lcom/devexpress/braroria/LegendVerticalPosition;)V";
+				const string __id = "setVerticalPosition.(Lcom/devexpress/dxcharts/LegendVerticalPosition;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
@@ -369,7 +369,7 @@ namespace DevExpress.Android.Charts {
 		/// prefix.
 		/// </summary>
 		public virtual unsafe bool Visible {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='Legend']/method[@name='isVisible' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='Legend']/method[@name='isVisible' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("isVisible", "()Z", "GetIsVisibleHandler")]
 			get {
 				const string __id = "isVisible.()Z";

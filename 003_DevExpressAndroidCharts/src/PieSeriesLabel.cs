@@ -7,14 +7,14 @@ namespace DevExpress.Android.Charts {
 	/// Managed peer for the Java class named in Register; DoNotGenerateAcw means no Java callable
 	/// wrapper is emitted, so the Java type must already exist in the bound library.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/devexpress/braroria/PieSeriesLabel", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/PieSeriesLabel", DoNotGenerateAcw=true)]
 	public class PieSeriesLabel : global::DevExpress.Android.Charts.SeriesLabel {
 		/// <summary>
 		/// Resolves and caches the Java class and method IDs for this type; every call below goes
 		/// through these members by JNI name and signature, so a signature string that drifts from
 		/// the Java method fails only at run time.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieSeriesLabel", typeof (PieSeriesLabel));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/PieSeriesLabel", typeof (PieSeriesLabel));
 
 		/// <summary>
 		/// Hides the base class_ref so callers get this type's Java class handle, not the parent's.
@@ -54,7 +54,7 @@ namespace DevExpress.Android.Charts {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabel']/constructor[@name='PieSeriesLabel' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabel']/constructor[@name='PieSeriesLabel' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe PieSeriesLabel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -77,7 +77,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		static Delegate cb_getPosition;
-		static Delegate cb_setPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_;
+		static Delegate cb_setPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Built lazily on the first call from Java and then cached, so one delegate stays rooted
@@ -102,18 +102,18 @@ namespace DevExpress.Android.Charts {
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Position);
 		}
 
-		static Delegate GetSetPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_Handler ()
+		static Delegate GetSetPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_Handler ()
 		{
-			if (cb_setPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_ == null)
-				cb_setPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_);
-			return cb_setPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_;
+			if (cb_setPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_ == null)
+				cb_setPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_);
+			return cb_setPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_;
 		}
 
 		/// <summary>
 		/// Java-to-managed path for the setter; a null Java argument arrives as a null position and
 		/// is passed through unchanged.
 		/// </summary>
-		static void n_SetPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_position)
+		static void n_SetPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_position)
 		{
 			global::DevExpress.Android.Charts.PieSeriesLabel __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::DevExpress.Android.Charts.PieSeriesLabelPosition? position = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabelPosition> (native_position, JniHandleOwnership.DoNotTransfer);
@@ -122,28 +122,28 @@ namespace DevExpress.Android.Charts {
 #pragma warning restore 0169
 
 		public virtual unsafe global::DevExpress.Android.Charts.PieSeriesLabelPosition? Position {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabel']/method[@name='getPosition' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getPosition", "()Lcom/devexpress/braroria/PieSeriesLabelPosition;", "GetGetPositionHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabel']/method[@name='getPosition' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getPosition", "()Lcom/devexpress/dxcharts/PieSeriesLabelPosition;", "GetGetPositionHandler")]
 			get {
 				try {
 					// Calls the Java getter virtually, so Java overrides of getPosition take
 					// effect; the returned local reference is released by GetObject through
 					// TransferLocalRef.
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getPosition.()Lcom/devexpress/braroria/PieSeriesLabelPosition;", this, null);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getPosition.()Lcom/devexpress/dxcharts/PieSeriesLabelPosition;", this, null);
 					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabel']/method[@name='setPosition' and count(parameter)=1 and parameter[1][@type='com.devexpress.braroria.PieSeriesLabelPosition']]"
-			[global::Android.Runtime.Register ("setPosition", "(Lcom/devexpress/braroria/PieSeriesLabelPosition;)V", "GetSetPosition_Lcom_devexpress_braroria_PieSeriesLabelPosition_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabel']/method[@name='setPosition' and count(parameter)=1 and parameter[1][@type='com.devexpress.dxcharts.PieSeriesLabelPosition']]"
+			[global::Android.Runtime.Register ("setPosition", "(Lcom/devexpress/dxcharts/PieSeriesLabelPosition;)V", "GetSetPosition_Lcom_devexpress_dxcharts_PieSeriesLabelPosition_Handler")]
 			set {
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// A null value is sent to Java as a null reference; the cast to
 					// Java.Lang.Object reads the JNI handle.
 					__args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-					_members.InstanceMethods.InvokeVirtualVoidMethod ("setPosition.(Lcom/devexpress/braroria/PieSeriesLabelPosition;)V", this, __args);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("setPosition.(Lcom/devexpress/dxcharts/PieSeriesLabelPosition;)V", this, __args);
 				} finally {
 					// Keeps value reachable until the Java call has returned, so its handle cannot
 					// be collected mid-call.
@@ -153,7 +153,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		static Delegate cb_getStyle;
-		static Delegate cb_setStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_;
+		static Delegate cb_setStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_;
 #pragma warning disable 0169
 		static Delegate GetGetStyleHandler ()
 		{
@@ -171,14 +171,14 @@ namespace DevExpress.Android.Charts {
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Style);
 		}
 
-		static Delegate GetSetStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_Handler ()
+		static Delegate GetSetStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_Handler ()
 		{
-			if (cb_setStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_ == null)
-				cb_setStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_);
-			return cb_setStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_;
+			if (cb_setStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_ == null)
+				cb_setStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_);
+			return cb_setStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_;
 		}
 
-		static void n_SetStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)
+		static void n_SetStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)
 		{
 			global::DevExpress.Android.Charts.PieSeriesLabel __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabel> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java style becomes a null managed Style and is passed through as-is.
@@ -188,24 +188,24 @@ namespace DevExpress.Android.Charts {
 #pragma warning restore 0169
 
 		public virtual unsafe global::DevExpress.Android.Charts.PieSeriesLabelStyle? Style {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabel']/method[@name='getStyle' and count(parameter)=0]"
-			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/braroria/PieSeriesLabelStyle;", "GetGetStyleHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabel']/method[@name='getStyle' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getStyle", "()Lcom/devexpress/dxcharts/PieSeriesLabelStyle;", "GetGetStyleHandler")]
 			get {
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getStyle.()Lcom/devexpress/braroria/PieSeriesLabelStyle;", this, null);
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getStyle.()Lcom/devexpress/dxcharts/PieSeriesLabelStyle;", this, null);
 					return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabelStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabel']/method[@name='setStyle' and count(parameter)=1 and parameter[1][@type='com.devexpress.braroria.PieSeriesLabelStyle']]"
-			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/braroria/PieSeriesLabelStyle;)V", "GetSetStyle_Lcom_devexpress_braroria_PieSeriesLabelStyle_Handler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabel']/method[@name='setStyle' and count(parameter)=1 and parameter[1][@type='com.devexpress.dxcharts.PieSeriesLabelStyle']]"
+			[global::Android.Runtime.Register ("setStyle", "(Lcom/devexpress/dxcharts/PieSeriesLabelStyle;)V", "GetSetStyle_Lcom_devexpress_dxcharts_PieSeriesLabelStyle_Handler")]
 			set {
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// Null is passed to Java as a null reference.
 					__args [0] = new global::Java.Interop.JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-					_members.InstanceMethods.InvokeVirtualVoidMethod ("setStyle.(Lcom/devexpress/braroria/PieSeriesLabelStyle;)V", this, __args);
+					_members.InstanceMethods.InvokeVirtualVoidMethod ("setStyle.(Lcom/devexpress/dxcharts/PieSeriesLabelStyle;)V", this, __args);
 				} finally {
 					// Holds the style wrapper alive until setStyle has returned.
 					GC.KeepAlive (value);

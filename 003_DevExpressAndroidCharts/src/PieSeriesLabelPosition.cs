@@ -6,12 +6,12 @@ namespace DevExpress.Android.Charts {
 	/// <summary>
 	/// Managed view of a Java enum; each constant is read from a Java static field on access.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/devexpress/braroria/PieSeriesLabelPosition", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/PieSeriesLabelPosition", DoNotGenerateAcw=true)]
 	public sealed class PieSeriesLabelPosition : global::Java.Lang.Enum {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieSeriesLabelPosition", typeof (PieSeriesLabelPosition));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/PieSeriesLabelPosition", typeof (PieSeriesLabelPosition));
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelPosition']"
-		[Register ("valueOf", "(Ljava/lang/String;)Lcom/devexpress/braroria/PieSeriesLabelPosition;", "")]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelPosition']"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/devexpress/dxcharts/PieSeriesLabelPosition;", "")]
 		public static unsafe global::DevExpress.Android.Charts.PieSeriesLabelPosition ValueOf (string name)
 		{
 			// Creates a Java string that has to be freed; the finally block below frees it whether
@@ -20,7 +20,7 @@ namespace DevExpress.Android.Charts {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/devexpress/braroria/PieSeriesLabelPosition;", __args);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/devexpress/dxcharts/PieSeriesLabelPosition;", __args);
 				// The trailing ! assumes Java returns a constant; for a name with no match, Java's
 				// valueOf throws rather than returning null.
 				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabelPosition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
@@ -29,11 +29,11 @@ namespace DevExpress.Android.Charts {
 			}
 		}
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelPosition']"
-		[Register ("values", "()[Lcom/devexpress/braroria/PieSeriesLabelPosition;", "")]
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelPosition']"
+		[Register ("values", "()[Lcom/devexpress/dxcharts/PieSeriesLabelPosition;", "")]
 		public static unsafe global::DevExpress.Android.Charts.PieSeriesLabelPosition[] Values ()
 		{
-			const string __id = "values.()[Lcom/devexpress/braroria/PieSeriesLabelPosition;";
+			const string __id = "values.()[Lcom/devexpress/dxcharts/PieSeriesLabelPosition;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Copies the Java array into a new managed array on every call, so callers may
@@ -46,7 +46,7 @@ namespace DevExpress.Android.Charts {
 		[global::Android.Runtime.Register ("INSIDE")]
 		public static global::DevExpress.Android.Charts.PieSeriesLabelPosition Inside {
 			get {
-				const string __id = "INSIDE.Lcom/devexpress/braroria/PieSeriesLabelPosition;";
+				const string __id = "INSIDE.Lcom/devexpress/dxcharts/PieSeriesLabelPosition;";
 				// Reads the Java static field on every access, so each read crosses JNI instead of
 				// returning a cached managed value.
 				var __v = _members.StaticFields.GetObjectValue (__id);
@@ -57,7 +57,7 @@ namespace DevExpress.Android.Charts {
 		[global::Android.Runtime.Register ("TWO_COLUMNS")]
 		public static global::DevExpress.Android.Charts.PieSeriesLabelPosition TwoColumns {
 			get {
-				const string __id = "TWO_COLUMNS.Lcom/devexpress/braroria/PieSeriesLabelPosition;";
+				const string __id = "TWO_COLUMNS.Lcom/devexpress/dxcharts/PieSeriesLabelPosition;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				return global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.PieSeriesLabelPosition> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}

@@ -6,9 +6,9 @@ namespace DevExpress.Android.Charts {
 	/// <summary>
 	/// Style holding the pie-specific connector settings on top of the shared label style.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/devexpress/braroria/PieSeriesLabelStyle", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/PieSeriesLabelStyle", DoNotGenerateAcw=true)]
 	public class PieSeriesLabelStyle : global::DevExpress.Android.Charts.SeriesLabelStyle {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieSeriesLabelStyle", typeof (PieSeriesLabelStyle));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/PieSeriesLabelStyle", typeof (PieSeriesLabelStyle));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -42,7 +42,7 @@ namespace DevExpress.Android.Charts {
 		{
 		}
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelStyle']/constructor[@name='PieSeriesLabelStyle' and count(parameter)=0]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelStyle']/constructor[@name='PieSeriesLabelStyle' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe PieSeriesLabelStyle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -100,7 +100,7 @@ namespace DevExpress.Android.Charts {
 		/// Nullable boxed Float mirrors the Java getter and setter signatures.
 		/// </summary>
 		public virtual unsafe global::Java.Lang.Float? ConnectorThickness {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelStyle']/method[@name='getConnectorThickness' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelStyle']/method[@name='getConnectorThickness' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getConnectorThickness", "()Ljava/lang/Float;", "GetGetConnectorThicknessHandler")]
 			get {
 				try {
@@ -110,7 +110,7 @@ namespace DevExpress.Android.Charts {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelStyle']/method[@name='setConnectorThickness' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelStyle']/method[@name='setConnectorThickness' and count(parameter)=1 and parameter[1][@type='java.lang.Float']]"
 			[global::Android.Runtime.Register ("setConnectorThickness", "(Ljava/lang/Float;)V", "GetSetConnectorThickness_Ljava_lang_Float_Handler")]
 			set {
 				try {

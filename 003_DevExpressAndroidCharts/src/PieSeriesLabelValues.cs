@@ -7,9 +7,9 @@ namespace DevExpress.Android.Charts {
 	/// Read-only view of one slice's label data as passed to label formatting: text, raw value and
 	/// share of the whole.
 	/// </summary>
-	[global::Android.Runtime.Register ("com/devexpress/braroria/PieSeriesLabelValues", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/devexpress/dxcharts/PieSeriesLabelValues", DoNotGenerateAcw=true)]
 	public class PieSeriesLabelValues : global::DevExpress.Android.Charts.SeriesLabelValuesBase {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/braroria/PieSeriesLabelValues", typeof (PieSeriesLabelValues));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxcharts/PieSeriesLabelValues", typeof (PieSeriesLabelValues));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -96,7 +96,7 @@ namespace DevExpress.Android.Charts {
 #pragma warning restore 0169
 
 		public virtual unsafe string Label {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelValues']/method[@name='getLabel' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelValues']/method[@name='getLabel' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getLabel", "()Ljava/lang/String;", "GetGetLabelHandler")]
 			get {
 				try {
@@ -110,7 +110,7 @@ namespace DevExpress.Android.Charts {
 		}
 
 		public virtual unsafe double Value {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelValues']/method[@name='getValue' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelValues']/method[@name='getValue' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValue", "()D", "GetGetValueHandler")]
 			get {
 				try {
@@ -127,7 +127,7 @@ namespace DevExpress.Android.Charts {
 		/// Returned as Java computes it; this wrapper does no scaling of its own.
 		/// </summary>
 		public virtual unsafe double ValueInPercent {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.braroria']/class[@name='PieSeriesLabelValues']/method[@name='getValueInPercent' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.dxcharts']/class[@name='PieSeriesLabelValues']/method[@name='getValueInPercent' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getValueInPercent", "()D", "GetGetValueInPercentHandler")]
 			get {
 				try {
