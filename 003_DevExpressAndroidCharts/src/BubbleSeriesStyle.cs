@@ -67,7 +67,7 @@ public class BubbleSeriesStyle : global::DevExpress.Android.Charts.StyleBase {
 		// registration keeps a live reference to it.
 		if (cb_getMarkerStyle == null)
 			cb_getMarkerStyle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetMarkerStyle);
-		return (global::System.Delegate) cb_getMarkerStyle;
+		return cb_getMarkerStyle;
 	}
 
 	static IntPtr n_GetMarkerStyle (IntPtr jnienv, IntPtr native__this)
@@ -86,7 +86,7 @@ public class BubbleSeriesStyle : global::DevExpress.Android.Charts.StyleBase {
 	{
 		if (cb_setMarkerStyle_Lcom_devexpress_dxcharts_MarkerStyle_ == null)
 			cb_setMarkerStyle_Lcom_devexpress_dxcharts_MarkerStyle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetMarkerStyle_Lcom_devexpress_dxcharts_MarkerStyle_);
-		return (global::System.Delegate) cb_setMarkerStyle_Lcom_devexpress_dxcharts_MarkerStyle_;
+		return cb_setMarkerStyle_Lcom_devexpress_dxcharts_MarkerStyle_;
 	}
 
 	static void n_SetMarkerStyle_Lcom_devexpress_dxcharts_MarkerStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_markerStyle)

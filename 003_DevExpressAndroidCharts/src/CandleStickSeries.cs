@@ -62,7 +62,7 @@ public class CandleStickSeries : global::DevExpress.Android.Charts.FinancialSeri
 		// Caches the marshalling delegate so it is built only once for all instances.
 		if (cb_getStyle == null)
 			cb_getStyle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetStyle);
-		return (global::System.Delegate) cb_getStyle;
+		return cb_getStyle;
 	}
 
 	static IntPtr n_GetStyle (IntPtr jnienv, IntPtr native__this)
@@ -80,7 +80,7 @@ public class CandleStickSeries : global::DevExpress.Android.Charts.FinancialSeri
 	{
 		if (cb_setStyle_Lcom_devexpress_dxcharts_CandleStickSeriesStyle_ == null)
 			cb_setStyle_Lcom_devexpress_dxcharts_CandleStickSeriesStyle_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetStyle_Lcom_devexpress_dxcharts_CandleStickSeriesStyle_);
-		return (global::System.Delegate) cb_setStyle_Lcom_devexpress_dxcharts_CandleStickSeriesStyle_;
+		return cb_setStyle_Lcom_devexpress_dxcharts_CandleStickSeriesStyle_;
 	}
 
 	static void n_SetStyle_Lcom_devexpress_dxcharts_CandleStickSeriesStyle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)

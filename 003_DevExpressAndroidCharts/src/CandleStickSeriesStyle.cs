@@ -63,7 +63,7 @@ public class CandleStickSeriesStyle : global::DevExpress.Android.Charts.StockSer
 		// Built on first registration and reused afterwards.
 		if (cb_getFallingFill == null)
 			cb_getFallingFill = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetFallingFill);
-		return (global::System.Delegate) cb_getFallingFill;
+		return cb_getFallingFill;
 	}
 
 	static IntPtr n_GetFallingFill (IntPtr jnienv, IntPtr native__this)
@@ -81,7 +81,7 @@ public class CandleStickSeriesStyle : global::DevExpress.Android.Charts.StockSer
 	{
 		if (cb_setFallingFill_Ljava_lang_Integer_ == null)
 			cb_setFallingFill_Ljava_lang_Integer_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetFallingFill_Ljava_lang_Integer_);
-		return (global::System.Delegate) cb_setFallingFill_Ljava_lang_Integer_;
+		return cb_setFallingFill_Ljava_lang_Integer_;
 	}
 
 	static void n_SetFallingFill_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fill)
@@ -126,7 +126,7 @@ public class CandleStickSeriesStyle : global::DevExpress.Android.Charts.StockSer
 		// Cached for the same reason as the falling-fill delegate.
 		if (cb_getRisingFill == null)
 			cb_getRisingFill = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetRisingFill);
-		return (global::System.Delegate) cb_getRisingFill;
+		return cb_getRisingFill;
 	}
 
 	static IntPtr n_GetRisingFill (IntPtr jnienv, IntPtr native__this)
@@ -143,7 +143,7 @@ public class CandleStickSeriesStyle : global::DevExpress.Android.Charts.StockSer
 	{
 		if (cb_setRisingFill_Ljava_lang_Integer_ == null)
 			cb_setRisingFill_Ljava_lang_Integer_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetRisingFill_Ljava_lang_Integer_);
-		return (global::System.Delegate) cb_setRisingFill_Ljava_lang_Integer_;
+		return cb_setRisingFill_Ljava_lang_Integer_;
 	}
 
 	static void n_SetRisingFill_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fill)

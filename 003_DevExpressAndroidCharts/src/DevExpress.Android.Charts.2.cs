@@ -228,11 +228,11 @@ namespace DevExpress.Android.Charts
 		{
 			// A Java string is created for the argument and must be released in the finally block
 			// whether or not the call throws.
-			IntPtr intPtr = JNIEnv.NewString(name);
+			IntPtr native_name = JNIEnv.NewString(name);
 			try
 			{
 				JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-				*ptr = new JniArgumentValue(intPtr);
+				*ptr = new JniArgumentValue(native_name);
 				JniObjectReference val = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/devexpress/dxcharts/AxisLabelPosition;", ptr);
 				return Java.Lang.Object.GetObject<AxisLabelPosition>(val.Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -240,7 +240,7 @@ namespace DevExpress.Android.Charts
 			{
 				// Deleting the local reference keeps repeated calls from filling the JNI local
 				// reference table.
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.DeleteLocalRef(native_name);
 			}
 		}
 
@@ -498,7 +498,7 @@ namespace DevExpress.Android.Charts
 				try
 				{
 					JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-					*ptr = new JniArgumentValue((value != null) ? ((Java.Lang.Object)(object)value).Handle : IntPtr.Zero);
+					*ptr = new JniArgumentValue((value != null) ? ((Java.Lang.Object)value).Handle : IntPtr.Zero);
 					_members.InstanceMethods.InvokeVirtualVoidMethod("setScientificNotation.(Lcom/devexpress/dxcharts/ScientificNotation;)V", this, ptr);
 				}
 				finally

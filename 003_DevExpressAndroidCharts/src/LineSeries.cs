@@ -405,11 +405,9 @@ namespace DevExpress.Android.Charts {
 				const string __id = "setPointColorizer.(Lcom/devexpress/dxcharts/PointColorizer;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					// Casting to object makes the null test a plain reference comparison on the
-					// interface value; a non-null value is cast to Java.Lang.Object to reach its
-					// Handle, so an implementation that is not a Java.Lang.Object throws
-					// InvalidCastException here.
-					__args [0] = new JniArgumentValue (((object)value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					// A non-null value is cast to Java.Lang.Object to reach its Handle, so an
+					// implementation that is not a Java.Lang.Object throws InvalidCastException here.
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (value);
@@ -470,7 +468,7 @@ namespace DevExpress.Android.Charts {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Null is sent to Java as a zero handle; a non-null value must derive from
 					// Java.Lang.Object or the cast throws.
-					__args [0] = new JniArgumentValue (((object)value) == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					GC.KeepAlive (value);

@@ -299,9 +299,7 @@ public class RangeAreaSeries : global::DevExpress.Android.Charts.Series {
 			const string __id = "setLabel.(Lcom/devexpress/dxcharts/RangeAreaSeriesLabel;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// The cast to object forces a plain reference null check, so any == operator
-				// defined on the label type plays no part in it.
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				System.GC.KeepAlive (value);
@@ -355,9 +353,8 @@ public class RangeAreaSeries : global::DevExpress.Android.Charts.Series {
 			const string __id = "setLegendItemsBehavior.(Lcom/devexpress/dxcharts/LegendItemsBehavior;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// Reference null check via object, as in the Label setter; null is sent to Java as
-				// a zero handle.
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				// Null is sent to Java as a zero handle.
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				System.GC.KeepAlive (value);
@@ -731,9 +728,8 @@ public class RangeAreaSeries : global::DevExpress.Android.Charts.Series {
 			const string __id = "setStyle.(Lcom/devexpress/dxcharts/RangeAreaSeriesStyle;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// Reference null check via object, as in the other class-typed setters. KeepAlive
-				// below guards the handle for the duration of the call.
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				// KeepAlive below guards the handle for the duration of the call.
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				System.GC.KeepAlive (value);

@@ -97,8 +97,7 @@ namespace DevExpress.Android.Charts {
 			global::DevExpress.Android.Charts.RateOfChangeIndicator __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.RateOfChangeIndicator> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Reads through the virtual property, so a managed override of PointsCount is what
 			// Java sees.
-			int __ret = __this.PointsCount;
-			return __ret;
+			return __this.PointsCount;
 		}
 #pragma warning restore 0169
 
@@ -221,7 +220,7 @@ namespace DevExpress.Android.Charts {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// A null style is sent as a null Java reference, not rejected. The cast to
 					// Java.Lang.Object is only to reach Handle.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument from being collected, and its Java peer from being
@@ -292,7 +291,7 @@ namespace DevExpress.Android.Charts {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// A null value is sent to Java as a null reference, so Java receives a null
 					// level.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument and its handle alive until the Java call has finished

@@ -136,7 +136,7 @@ namespace DevExpress.Android.Charts {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// Passes Handle directly, which has the same effect as the cast used
 					// elsewhere. A null value becomes a null reference.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((object) value == null ? IntPtr.Zero : value.Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument alive until the native call returns.
@@ -200,7 +200,7 @@ namespace DevExpress.Android.Charts {
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// Null becomes a null Java reference, so passing null is allowed.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument alive across the JNI call.

@@ -85,8 +85,7 @@ namespace DevExpress.Android.Charts {
 			// Borrows the caller's reference, and DoNotTransfer leaves ownership with JNI.
 			global::DevExpress.Android.Charts.RelativeStrengthIndexIndicator __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.Charts.RelativeStrengthIndexIndicator> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Virtual read, so a managed override decides what Java gets.
-			int __ret = __this.PointsCount;
-			return __ret;
+			return __this.PointsCount;
 		}
 #pragma warning restore 0169
 
@@ -199,7 +198,7 @@ namespace DevExpress.Android.Charts {
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// Null is sent as a null reference. Handle is read directly without a cast.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((object) value == null ? IntPtr.Zero : value.Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument alive until Java has used its handle.
@@ -263,7 +262,7 @@ namespace DevExpress.Android.Charts {
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 					// Null becomes a null Java reference, so clearing the level is allowed.
-					__args [0] = new global::Java.Interop.JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new global::Java.Interop.JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument alive across the JNI call.
