@@ -10,10 +10,9 @@ namespace DevExpress.Maui.Charts {
 		public static readonly BindableProperty AxisLogarithmicOptionsProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, AxisLogarithmicOptions>(o => o.LogarithmicOptions, null, BindingMode.OneWay, null, null, null, null, null);
 		public static readonly BindableProperty GridOffsetProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(o => o.GridOffset, 0, BindingMode.OneWay, null, null, null, null, null);
 		/// <summary>
-		/// GridAlignment starts at -1 while GridOffset starts at 0; code elsewhere reads these
-		/// values, and the sentinel meaning of -1 is not defined here.
+		/// GridAlignment starts at DefaultValues.DefaultDouble (not set) while GridOffset starts at 0.
 		/// </summary>
-		public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(o => o.GridAlignment, -1, BindingMode.OneWay, null, null, null, null, null);
+		public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(o => o.GridAlignment, DefaultValues.DefaultDouble, BindingMode.OneWay, null, null, null, null, null);
 		/// <summary>
 		/// ConstantLines and Strips are read-only bindable properties: only this class holds the
 		/// keys, so callers edit the collections but cannot replace them.

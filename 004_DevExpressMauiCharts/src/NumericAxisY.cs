@@ -20,9 +20,10 @@ namespace DevExpress.Maui.Charts {
 		public static readonly BindableProperty AxisLogarithmicOptionsProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, AxisLogarithmicOptions>(o => o.LogarithmicOptions, null, BindingMode.OneWay, null, null, null, null, null);
 		public static readonly BindableProperty GridOffsetProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(o => o.GridOffset, 0, BindingMode.OneWay, null, null, null, null, null);
 		/// <summary>
-		/// GridAlignment defaults to -1 and GridOffset to 0, matching NumericAxisX.
+		/// GridAlignment defaults to DefaultValues.DefaultDouble (not set) and GridOffset to 0, matching
+		/// NumericAxisX.
 		/// </summary>
-		public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(o => o.GridAlignment, -1, BindingMode.OneWay, null, null, null, null, null);
+		public static readonly BindableProperty GridAlignmentProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(o => o.GridAlignment, DefaultValues.DefaultDouble, BindingMode.OneWay, null, null, null, null, null);
 		public static readonly BindableProperty AutoRangeModeProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, AutoRangeMode>(o => o.AutoRangeMode, AutoRangeMode.Default, BindingMode.OneWay, null, null, null, null, null);
 		static readonly BindablePropertyKey ConstantLinesPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<NumericAxisY, NumericConstantLineCollection>(o => o.ConstantLines, null, BindingMode.OneWay, null, null, null);
 		static readonly BindablePropertyKey StripsPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<NumericAxisY, NumericStripCollection>(o => o.Strips, null, BindingMode.OneWay, null, null, null);
