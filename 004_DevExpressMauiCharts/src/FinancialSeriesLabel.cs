@@ -15,7 +15,7 @@ namespace DevExpress.Maui.Charts {
         /// <summary>
         /// A null default means no style is set on this label until one is assigned.
         /// </summary>
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<FinancialSeriesLabel, SeriesLabelStyle>(o => o.Style, (SeriesLabelStyle)null);
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<FinancialSeriesLabel, SeriesLabelStyle>(o => o.Style, null);
         public FinancialSeriesLabelPosition Position {
             get { return (FinancialSeriesLabelPosition)GetValue(PositionProperty); }
             set { SetValue(PositionProperty, value); }

@@ -12,7 +12,7 @@ namespace DevExpress.Maui.Charts {
         /// label.
         /// </summary>
         public static readonly BindableProperty AngleProperty =  ChartsBindingUtils.ChartsInstance.CreateBindableProperty<MarkerSeriesLabel, float>(o => o.Angle, -90f);
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<MarkerSeriesLabel, SeriesLabelStyle>(o => o.Style, (SeriesLabelStyle)null);
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<MarkerSeriesLabel, SeriesLabelStyle>(o => o.Style, null);
         public float Angle {
             get { return (float)GetValue(AngleProperty); }
             set { SetValue(AngleProperty, value); }

@@ -19,7 +19,7 @@ namespace DevExpress.Maui.Charts {
         /// Automatic text sizing is on by default.
         /// </summary>
         public static readonly BindableProperty AutoSizeTextProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieCenterTextLabel, bool>(o => o.AutoSizeText, true);
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieCenterTextLabel, PieCenterTextLabelStyle>(o => o.Style, (PieCenterTextLabelStyle)null);
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieCenterTextLabel, PieCenterTextLabelStyle>(o => o.Style, null);
         public string TextPattern {
             get { return (string)GetValue(TextPatternProperty); }
             set { SetValue(TextPatternProperty, value); }

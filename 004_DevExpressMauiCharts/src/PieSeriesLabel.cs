@@ -13,7 +13,7 @@ namespace DevExpress.Maui.Charts {
         /// <summary>
         /// A null default means no style is set until one is assigned.
         /// </summary>
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieSeriesLabel, PieSeriesLabelStyle>(o => o.Style, (PieSeriesLabelStyle)null);
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieSeriesLabel, PieSeriesLabelStyle>(o => o.Style, null);
         public PieSeriesLabelPosition Position {
             get { return (PieSeriesLabelPosition)GetValue(PositionProperty); }
             set { SetValue(PositionProperty, value); }

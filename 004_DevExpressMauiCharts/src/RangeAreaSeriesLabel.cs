@@ -21,7 +21,7 @@ namespace DevExpress.Maui.Charts {
         /// The default is 90 degrees, the opposite sign of HighValueAngle.
         /// </summary>
         public static readonly BindableProperty LowValueAngleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesLabel, float>(o => o.LowValueAngle, 90f);
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesLabel, SeriesLabelStyle>(o => o.Style, (SeriesLabelStyle)null);
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesLabel, SeriesLabelStyle>(o => o.Style, null);
         public float HighValueAngle {
             get { return (float)GetValue(HighValueAngleProperty); }
             set { SetValue(HighValueAngleProperty, value); }

@@ -6,7 +6,7 @@ namespace DevExpress.Maui.Charts {
 		/// DefaultValues.DefaultInt.
 		/// </summary>
 		public static readonly BindableProperty StackedGroupProperty =
-			ChartsBindingUtils.ChartsInstance.CreateBindableProperty<SideBySideStackedBarSeries, int>(o => o.StackedGroup, ((int)DefaultValues.DefaultInt));
+			ChartsBindingUtils.ChartsInstance.CreateBindableProperty<SideBySideStackedBarSeries, int>(o => o.StackedGroup, DefaultValues.DefaultInt);
 		public int StackedGroup {
 			get { return (int)GetValue(StackedGroupProperty); }
 			set { SetValue(StackedGroupProperty, value); }

@@ -42,7 +42,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
             {
                 case "Style":
                     // A style that is not a SeriesLabelStyle becomes null on the native label.
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.SeriesLabelStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.SeriesLabelStyle;
                     break;
                 case "Behavior":
                     NativeElement.Behavior = GetNativeLabelBehavior();

@@ -173,7 +173,7 @@ namespace DevExpress.Maui.Charts.Android.Internal;
         }
         protected override void UpdateNativeSeriesData(DevExpress.Android.Charts.IXYSeriesData nativeData)
         {
-            ((DevExpress.Android.Charts.Series)NativeElement).Data = nativeData;
+            NativeElement.Data = nativeData;
         }
 
         protected override void ElementPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -26,9 +26,9 @@ namespace DevExpress.Maui.Charts.Android.Internal
             switch (e.PropertyName)
             {
                 case "Style":
-                    // A style of a different type, or no style, yields null through the casts, and
+                    // A style of a different type, or no style, yields null through the cast, and
                     // null is then assigned to the native style.
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.CandleStickSeriesStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.CandleStickSeriesStyle;
                     break;
             }
         }

@@ -24,8 +24,8 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 					NativeElement.Thickness = Context.ToPixels(Element.Thickness).ToNative();
 					break;
 				case "Dashes":
-					// Dashes are cast to float per element after converting to pixels.
-					NativeElement.SetDashes(Element.Dashes.Select(x => (float)Context.ToPixels(x)).ToArray());
+					// Each dash is converted to pixels.
+					NativeElement.SetDashes(Element.Dashes.Select(x => Context.ToPixels(x)).ToArray());
 					break;
 			}
 		}

@@ -51,10 +51,10 @@ namespace DevExpress.Maui.Charts.Android.Internal {
                     NativeElement.MarkersVisible = Element.MarkersVisible;
                     break;
                 case "Label":
-                    NativeElement.Label = labelController.UpdateElement(Element.Label as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.MarkerSeriesLabel;
+                    NativeElement.Label = labelController.UpdateElement(Element.Label) as DevExpress.Android.Charts.MarkerSeriesLabel;
                     break;
                 case "Style":
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.LineSeriesStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.LineSeriesStyle;
                     break;
                 case "PointColorizer":
                     // The old colourizer controller is released before a new one replaces it, so

@@ -29,7 +29,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
                     break;
                 case "Style":
                     // A style of the wrong type, or no style, is passed on as null.
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.SeriesLabelStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.SeriesLabelStyle;
                     break;
             }
         }

@@ -25,7 +25,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
             else if (label is PieCenterImageLabel)
                 result = new PieCenterImageLabelController(context);
             if (result != null)
-                result.UpdateElement(label as DevExpress.Maui.Charts.Internal.IChartElement);
+                result.UpdateElement(label);
             return result;
         }
         public new PieCenterLabel Element => (PieCenterLabel)base.Element;

@@ -32,7 +32,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
                     break;
                 case "Style":
                     // A style that is not a PieCenterTextLabelStyle is set as null.
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.PieCenterTextLabelStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.PieCenterTextLabelStyle;
                     break;
             }
         }

@@ -31,7 +31,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
             else if (series is PieSeries)
                 result = new PieSeriesController(context);
             if (result != null)
-                result.UpdateElement(series as DevExpress.Maui.Charts.Internal.IChartElement);
+                result.UpdateElement(series);
             return result;
         }
         public PieSeriesController(Context context) : base(context)
@@ -80,7 +80,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
                 // Create returns null for an unknown label type, and the next line would then
                 // fail.
                 centerLabelController = PieCenterLabelController.Create(Element.CenterLabel, Context);
-                centerLabelController.UpdateElement(Element.CenterLabel as DevExpress.Maui.Charts.Internal.IChartElement);
+                centerLabelController.UpdateElement(Element.CenterLabel);
                 return centerLabelController.NativeElement;
             }
             return null;
@@ -117,13 +117,13 @@ namespace DevExpress.Maui.Charts.Android.Internal
                     NativeElement.CenterLabel = CreateNativePieCenterLabel();
                     break;
                 case "HintOptions":
-                    NativeElement.HintOptions = hintOptionsController.UpdateElement(Element.HintOptions as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.PieSeriesHintOptions;
+                    NativeElement.HintOptions = hintOptionsController.UpdateElement(Element.HintOptions) as DevExpress.Android.Charts.PieSeriesHintOptions;
                     break;
                 case "Label":
-                    NativeElement.Label = labelController.UpdateElement(Element.Label as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.PieSeriesLabel;
+                    NativeElement.Label = labelController.UpdateElement(Element.Label) as DevExpress.Android.Charts.PieSeriesLabel;
                     break;
                 case "Style":
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.PieSeriesStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.PieSeriesStyle;
                     break;
                 case "StartAngle":
                     NativeElement.StartAngle = Element.StartAngle;

@@ -45,7 +45,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
                     break;
                 case "Style":
                     // A style that is not a SeriesLabelStyle becomes null on the native label.
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.SeriesLabelStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.SeriesLabelStyle;
                     break;
                 case "HighValueAngle":
                     // The angles for the high and low values are set independently; each change

@@ -25,7 +25,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
             {
                 case "Style":
                     // A style of another type, or no style, reaches the native series as null.
-                    NativeElement.Style = styleController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.StockSeriesStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.StockSeriesStyle;
                     break;
             }
         }
