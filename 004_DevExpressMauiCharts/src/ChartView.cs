@@ -150,8 +150,7 @@ namespace DevExpress.Maui.Charts {
 					if(seriesOwner != null) {
 						var data = seriesOwner.Data;
 						foreach(var pointIndex in info.DataPointIndices) {
-							var point = data.GetKey(pointIndex);
-							result.Add(point);
+							result.Add(data.GetKey(pointIndex));
 						}
 					}
 				}
@@ -167,16 +166,16 @@ namespace DevExpress.Maui.Charts {
 				Series series = actualSeriesCollection[info.SeriesIndex];
 				// Unlike ConvertToDataItemsInfo, every input yields one entry here, even when the
 				// key list stays empty.
-				IList<object> dataPointIndices = new List<object>();
+				IList<object> keys = new List<object>();
 				if(info.DataPointIndices != null && info.DataPointIndices.Length > 0) {
 					IXYSeriesDataOwner seriesOwner = series as IXYSeriesDataOwner;
 					if(seriesOwner != null) {
 						IXYSeriesData data = seriesOwner.Data;
 						foreach(int pointIndex in info.DataPointIndices)
-							dataPointIndices.Add(data.GetKey(pointIndex));
+							keys.Add(data.GetKey(pointIndex));
 					}
 				}
-				result.Add(new SeriesPointData(series, dataPointIndices));
+				result.Add(new SeriesPointData(series, keys));
 			}
 			return result;
 		}

@@ -29,11 +29,11 @@ namespace DevExpress.Maui.Charts {
             BindableObject oldElement = oldValue as BindableObject;
             BindableObject newElement = newValue as BindableObject;
 
-            IWrappedElement old_element = null;
+            IWrappedElement oldWrappedElement = null;
             if (oldElement == null) {
-                old_element = oldValue as IWrappedElement;
-                if (old_element != null)
-                    oldElement = old_element.CreateWrapper();
+                oldWrappedElement = oldValue as IWrappedElement;
+                if (oldWrappedElement != null)
+                    oldElement = oldWrappedElement.CreateWrapper();
             }
 
             // A non-bindable value that is neither bindable nor wrapped leaves NewElement null.
@@ -53,11 +53,11 @@ namespace DevExpress.Maui.Charts {
             BindableObject oldElement = oldValue as BindableObject;
             BindableObject newElement = newValue as BindableObject;
 
-            IWrappedElement old_element = null;
+            IWrappedElement oldWrappedElement = null;
             if (oldElement == null) {
-                old_element = oldValue as IWrappedElement;
-                if (old_element != null)
-                    old_element.DestroyWrapper();
+                oldWrappedElement = oldValue as IWrappedElement;
+                if (oldWrappedElement != null)
+                    oldWrappedElement.DestroyWrapper();
             }
         }
     }

@@ -56,23 +56,23 @@ namespace DevExpress.Maui.Charts {
                 return DXColor.Transparent;
             else if (pointIndexes.Length == 1)
                 return GetColorByIndex(pointIndexes[0]);
-            double a = 0;
-            double r = 0;
-            double g = 0;
-            double b = 0;
+            double red = 0;
+            double green = 0;
+            double blue = 0;
+            double alpha = 0;
             foreach (int index in pointIndexes) {
                 Color color = GetColorByIndex(index);
-                a += color.Red;
-                r += color.Green;
-                g += color.Blue;
-                b += color.Alpha;
+                red += color.Red;
+                green += color.Green;
+                blue += color.Blue;
+                alpha += color.Alpha;
             }
             int count = pointIndexes.Length;
-            a /= count;
-            r /= count;
-            g /= count;
-            b /= count;
-            return Color.FromRgba(a, r, g, b);
+            red /= count;
+            green /= count;
+            blue /= count;
+            alpha /= count;
+            return Color.FromRgba(red, green, blue, alpha);
         }
         /// <summary>
         /// The row index is the fallback text when LegendTextDataMember is empty or its value is
@@ -111,8 +111,7 @@ namespace DevExpress.Maui.Charts {
             GenerateLegendItems();
         }
         Color ICustomPointColorizer.GetColor(ColoredPointInfo info) {
-            Color color = CalculateAverageColor(info.PointIndexes);
-            return color;
+            return CalculateAverageColor(info.PointIndexes);
         }
         ILegendItemProvider ICustomPointColorizer.GetLegendItemProvider() {
             return this;

@@ -31,10 +31,10 @@ namespace DevExpress.Maui.Charts {
         public override int GetHashCode() {
             // A null Text hashes as 0; the colours are hashed with no null check, so a null colour
             // throws here.
-            int num1 = Text == null ? 0 : Text.GetHashCode();
-            int num2 = Color1.GetHashCode();
-            int num3 = Color2.GetHashCode();
-            return num1 ^ num2 ^ num3;
+            int textHash = Text == null ? 0 : Text.GetHashCode();
+            int color1Hash = Color1.GetHashCode();
+            int color2Hash = Color2.GetHashCode();
+            return textHash ^ color1Hash ^ color2Hash;
         }
         bool Equals(CustomLegendItem item) {
             // Colours are compared by reference, not by value, so two equal but separate Color

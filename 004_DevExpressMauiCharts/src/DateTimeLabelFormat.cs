@@ -35,10 +35,10 @@ namespace DevExpress.Maui.Charts {
 		Dictionary<DateTimeMeasureUnit, string> LabelFormats {
 			get { return labelFormats; }
 		}
-		void RaiseValueTypeAlreadyExistException(DateTimeMeasureUnit measureUnit) {
+		void RaiseMeasureUnitAlreadyExistException(DateTimeMeasureUnit measureUnit) {
 			throw new Exception(string.Format("Item with measure unit {0} already exist", measureUnit));
 		}
-		DateTimeLabelFormat GetItemByType(DateTimeMeasureUnit measureUnit) {
+		DateTimeLabelFormat GetItemByMeasureUnit(DateTimeMeasureUnit measureUnit) {
 			return Items.FirstOrDefault(x => x.MeasureUnit == measureUnit);
 		}
 		void OnRemoveItems(IList items) {
@@ -77,8 +77,8 @@ namespace DevExpress.Maui.Charts {
 		/// A duplicate unit throws before insertion, leaving the collection and the map unchanged.
 		/// </summary>
 		protected override void InsertItem(int index, DateTimeLabelFormat item) {
-			if(GetItemByType(item.MeasureUnit) != null)
-				RaiseValueTypeAlreadyExistException(item.MeasureUnit);
+			if(GetItemByMeasureUnit(item.MeasureUnit) != null)
+				RaiseMeasureUnitAlreadyExistException(item.MeasureUnit);
 			base.InsertItem(index, item);
 		}
 		/// <summary>
@@ -86,9 +86,9 @@ namespace DevExpress.Maui.Charts {
 		/// any other match throws.
 		/// </summary>
 		protected override void SetItem(int index, DateTimeLabelFormat item) {
-			var itemByType = GetItemByType(item.MeasureUnit);
-			if(itemByType != null && IndexOf(itemByType) != index)
-				RaiseValueTypeAlreadyExistException(item.MeasureUnit);
+			var itemByMeasureUnit = GetItemByMeasureUnit(item.MeasureUnit);
+			if(itemByMeasureUnit != null && IndexOf(itemByMeasureUnit) != index)
+				RaiseMeasureUnitAlreadyExistException(item.MeasureUnit);
 			base.SetItem(index, item);
 		}
 	}

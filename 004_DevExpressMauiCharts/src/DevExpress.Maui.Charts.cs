@@ -147,16 +147,16 @@ namespace DevExpress.Maui.Charts {
         /// queued action receives the base interface.
         /// </summary>
         public void HideHint() {
-            ProvideControllerAction((controller) => { if(controller is IChartBaseController cnt) { cnt.HideHint(); } });
+            ProvideControllerAction((controller) => { if(controller is IChartBaseController chartController) { chartController.HideHint(); } });
         }
         public void ShowHint(Point screenPoint) {
-            ProvideControllerAction((controller) => { if(controller is IChartBaseController cnt) { cnt.ShowHint(screenPoint); } });
+            ProvideControllerAction((controller) => { if(controller is IChartBaseController chartController) { chartController.ShowHint(screenPoint); } });
         }
         public void ShowHint(int seriesIndex, int pointIndex) {
-            ProvideControllerAction((controller) => { if(controller is IChartBaseController cnt) { cnt.ShowHint(seriesIndex, pointIndex); } });
+            ProvideControllerAction((controller) => { if(controller is IChartBaseController chartController) { chartController.ShowHint(seriesIndex, pointIndex); } });
         }
         public void SetSelected(int seriesIndex, int pointIndex, bool isSelect) {
-            ProvideControllerAction((controller) => { if(controller is IChartBaseController cnt) { cnt.SetSelected(seriesIndex, pointIndex, isSelect); } });
+            ProvideControllerAction((controller) => { if(controller is IChartBaseController chartController) { chartController.SetSelected(seriesIndex, pointIndex, isSelect); } });
         }
         /// <summary>
         /// Unlike the hint and selection methods, render suspend and resume are not queued; with no

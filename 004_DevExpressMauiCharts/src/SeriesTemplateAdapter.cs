@@ -171,8 +171,8 @@ namespace DevExpress.Maui.Charts {
         Series GetSeriesTemplate(Microsoft.Maui.Controls.DataTemplate template, SeriesTemplateData seriesTemplateData) {
             if(template is DataTemplateSelector selector)
                 return GetSeriesTemplate(selector.SelectTemplate(seriesTemplateData, this), seriesTemplateData);
-            // A null template makes the cast null, so no series is produced.
-            var series = ((ElementTemplate) template)?.CreateContent() as Series;
+            // A null template gives no content, so no series is produced.
+            var series = template?.CreateContent() as Series;
             if (series != null)
                 series.BindingContext = seriesTemplateData;
             return series;
@@ -262,13 +262,13 @@ namespace DevExpress.Maui.Charts {
         readonly ValueType seriesValueTypes;
         event DataChangedEventHandler DataChanged;
 
-        public TemplateSeriesDataAdapter(DevExpress.Maui.Charts.Internal.DataSourceHolder dataSourceHolder, bool allowDataUpdates, object seriesDataMember, string argumentDataMember, DevExpress.Maui.Charts.ValueDataMemberCollection valueDataMembers, ValueType seriesValueTypes) {
+        public TemplateSeriesDataAdapter(DevExpress.Maui.Charts.Internal.DataSourceHolder dataSourceHolder, bool allowDataUpdates, object seriesDataMemberValue, string argumentDataMember, DevExpress.Maui.Charts.ValueDataMemberCollection valueDataMembers, ValueType seriesValueTypes) {
             this.dataSourceHolder = dataSourceHolder;
             this.dataSource = new List<object>();
             // Replaces the holder passed in with one over this adapter's own row list, so values
             // are read from the group's rows.
             this.dataSourceHolder = new DevExpress.Maui.Charts.Internal.DataSourceHolder(this.dataSource, allowDataUpdates);
-            this.seriesDataMemberValue = seriesDataMember;
+            this.seriesDataMemberValue = seriesDataMemberValue;
             this.argumentDataMember = argumentDataMember;
             this.valueDataMembers = valueDataMembers;
             this.seriesValueTypes = seriesValueTypes;
@@ -306,9 +306,8 @@ namespace DevExpress.Maui.Charts {
             return dataSource.Count;
         }
         SeriesDataType IXYSeriesData.GetDataType() {
-            var useDateTime = DevExpress.Maui.Charts.Internal.TypeDetectHelper.DetectArgumentDataType(dataSourceHolder, argumentDataMember);
-            var seriesType = DevExpress.Maui.Charts.Internal.TypeDetectHelper.GetSeriesType(seriesValueTypes, useDateTime);
-            return seriesType;
+            var scaleType = DevExpress.Maui.Charts.Internal.TypeDetectHelper.DetectArgumentDataType(dataSourceHolder, argumentDataMember);
+            return DevExpress.Maui.Charts.Internal.TypeDetectHelper.GetSeriesType(seriesValueTypes, scaleType);
         }
         /// <summary>
         /// The key pairs the position inside this series with the row object, not the source row
@@ -365,23 +364,23 @@ namespace DevExpress.Maui.Charts {
     /// index rely on that.
     /// </summary>
     class SeriesIndexMapper {
-        readonly List<SeriesMapper> indexComparator;
+        readonly List<SeriesMapper> seriesMappers;
         readonly Dictionary<Series, int> seriesCount;
         SortType currentSorting;
         public SeriesIndexMapper() {
-            indexComparator = new List<SeriesMapper>();
+            seriesMappers = new List<SeriesMapper>();
             seriesCount = new Dictionary<Series, int>();
             currentSorting = SortType.None;
         }
         public void ClearMapper() {
-            indexComparator.Clear();
+            seriesMappers.Clear();
             seriesCount.Clear();
             currentSorting = SortType.None;
         }
         public void SortByInitialIndex() {
             // The comparer never returns 0, which is acceptable only while InitialIndex values are
             // distinct.
-            indexComparator.Sort((a, b) => a.InitialIndex > b.InitialIndex ? 1 : -1);
+            seriesMappers.Sort((a, b) => a.InitialIndex > b.InitialIndex ? 1 : -1);
             currentSorting = SortType.ByInitialIndex;
         }
         /// <summary>
@@ -389,21 +388,21 @@ namespace DevExpress.Maui.Charts {
         /// Three earlier rows give IndexInSeries 3.
         /// </summary>
         public void Add(Series series, int initialIndex) {
-            int count = indexComparator.Count(s => s.Series == series);
+            int count = seriesMappers.Count(s => s.Series == series);
             if(series != null)
                 seriesCount[series] = count + 1;
-            indexComparator.Add(new SeriesMapper(initialIndex, series, count));
+            seriesMappers.Add(new SeriesMapper(initialIndex, series, count));
         }
         /// <summary>
         /// Returns the new row's position within its series, or -1 when initialIndex lies outside
         /// 0..Count.
         /// </summary>
         public int Insert(Series series, int initialIndex) {
-            if(initialIndex < 0 || initialIndex > indexComparator.Count)
+            if(initialIndex < 0 || initialIndex > seriesMappers.Count)
                 return -1;
             if(currentSorting != SortType.ByInitialIndex)
                 SortByInitialIndex();
-            var seriesMapperByIndexes = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
+            var seriesMapperByIndexes = seriesMappers.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             int resIndexInSeries = 0;
             // Walking the series' rows from highest index down, rows at or after the insert point
             // move up by one; the first row before it fixes the new position right after it.
@@ -414,15 +413,15 @@ namespace DevExpress.Maui.Charts {
                 }
                 sm.IndexInSeries++;
             }
-            indexComparator.Insert(initialIndex, new SeriesMapper(initialIndex, series, resIndexInSeries));
+            seriesMappers.Insert(initialIndex, new SeriesMapper(initialIndex, series, resIndexInSeries));
             currentSorting = SortType.None;
             return resIndexInSeries;
         }
         public SeriesMapper Remove(int initialIndex) {
             if(currentSorting != SortType.ByInitialIndex)
                 SortByInitialIndex();
-            Series series = indexComparator[initialIndex].Series;
-            var seriesMapperByIndexes = indexComparator.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
+            Series series = seriesMappers[initialIndex].Series;
+            var seriesMapperByIndexes = seriesMappers.Where(s => s.Series == series).OrderByDescending(s => s.InitialIndex);
             SeriesMapper removeMapper = new SeriesMapper();
             // Rows of the same series after the removed one move down by one position within the
             // series.
@@ -433,9 +432,9 @@ namespace DevExpress.Maui.Charts {
                 }
                 sm.IndexInSeries--;
             }
-            if (removeMapper.InitialIndex < 0 || removeMapper.InitialIndex > indexComparator.Count)
+            if (removeMapper.InitialIndex < 0 || removeMapper.InitialIndex > seriesMappers.Count)
                 return new SeriesMapper();
-            indexComparator.RemoveAt(removeMapper.InitialIndex);
+            seriesMappers.RemoveAt(removeMapper.InitialIndex);
             currentSorting = SortType.None;
             return removeMapper;
         }
@@ -443,7 +442,7 @@ namespace DevExpress.Maui.Charts {
         public SeriesMapper GetSeriesMapperByIndex(int initialIndex) {
             if (currentSorting != SortType.ByInitialIndex)
                 SortByInitialIndex();
-            return indexComparator[initialIndex];
+            return seriesMappers[initialIndex];
         }
 
         /// <summary>
@@ -453,8 +452,8 @@ namespace DevExpress.Maui.Charts {
         public void UpdateInitialIndexes(int startWith, int count) {
             if(currentSorting != SortType.ByInitialIndex)
                 SortByInitialIndex();
-            for (int i = startWith; i < indexComparator.Count; i++) {
-                indexComparator[i].InitialIndex += count;
+            for (int i = startWith; i < seriesMappers.Count; i++) {
+                seriesMappers[i].InitialIndex += count;
             }
         }
     }

@@ -85,8 +85,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
         public static double ToSecondsSince1970(this DateTime date) {
             // Follows the same Local-to-UTC rule, but keeps fractional seconds. 00:00:01.5 UTC
             // gives 1.5.
-            double time = (date.Kind == DateTimeKind.Local ? date.ToUniversalTime() : date).Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
-            return time;
+            return (date.Kind == DateTimeKind.Local ? date.ToUniversalTime() : date).Subtract(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
         }
         public static global::Android.Graphics.Point ToNative(this Microsoft.Maui.Graphics.Point point) {
             // The casts truncate toward zero, so (10.7, -0.5) becomes (10, 0).

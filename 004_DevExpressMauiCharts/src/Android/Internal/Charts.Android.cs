@@ -669,9 +669,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 		DevExpress.Maui.Charts.Internal.SeriesPointInfo[] DevExpress.Maui.Charts.Internal.IChartBaseController.SelectedItems {
 			get {
 				DevExpress.Android.Charts.SeriesPointInfo[] platformSelectedItems = NativeElement.GetSelectedItems();
-				DevExpress.Maui.Charts.Internal.SeriesPointInfo[] crossPlatformSelectedItems =
-					System.Array.ConvertAll(platformSelectedItems, (x) => x.ToPlatform());
-				return crossPlatformSelectedItems;
+				return System.Array.ConvertAll(platformSelectedItems, (x) => x.ToPlatform());
 			}
 		}
 		/// <summary>

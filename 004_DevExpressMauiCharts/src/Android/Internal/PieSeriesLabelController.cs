@@ -4,16 +4,16 @@ using Android.Content;
 namespace DevExpress.Maui.Charts.Android.Internal
 {
     /// <summary>
-    /// Pie label controller; the style controller is stored in a field named labelController.
+    /// Pie label controller with its style controller.
     /// </summary>
     internal class PieSeriesLabelController : SeriesLabelController
     {
-        readonly PieSeriesLabelStyleController labelController;
+        readonly PieSeriesLabelStyleController styleController;
         public new PieSeriesLabel Element => (PieSeriesLabel)base.Element;
         public new DevExpress.Android.Charts.PieSeriesLabel NativeElement => (DevExpress.Android.Charts.PieSeriesLabel)base.NativeElement;
         public PieSeriesLabelController(Context context) : base(context)
         {
-            labelController = new PieSeriesLabelStyleController(context);
+            styleController = new PieSeriesLabelStyleController(context);
         }
         /// <summary>
         /// Any value other than TwoColumns maps to Inside.
@@ -36,7 +36,7 @@ namespace DevExpress.Maui.Charts.Android.Internal
             {
                 case "Style":
                     // A style that is not a PieSeriesLabelStyle becomes null on the native label.
-                    NativeElement.Style = labelController.UpdateElement(Element.Style as DevExpress.Maui.Charts.Internal.IChartElement) as DevExpress.Android.Charts.PieSeriesLabelStyle;
+                    NativeElement.Style = styleController.UpdateElement(Element.Style) as DevExpress.Android.Charts.PieSeriesLabelStyle;
                     break;
                 case "Position":
                     NativeElement.Position = GetPieSeriesLabelPosition();
@@ -50,8 +50,8 @@ namespace DevExpress.Maui.Charts.Android.Internal
         public override void Dispose()
         {
             // The guard lets Dispose be repeated safely.
-            if (!labelController.IsDisposed)
-                labelController.Dispose();
+            if (!styleController.IsDisposed)
+                styleController.Dispose();
             base.Dispose();
         }
     }

@@ -22,24 +22,24 @@ namespace DevExpress.Maui.Charts.Android.Internal {
 		public string GetText(DevExpress.Android.Charts.SeriesPointInfo seriesPointInfo) {
 			// Stays empty when the point carries no indices or the series is neither XY nor pie;
 			// the provider is still called.
-			IList<object> arguments = new List<object>();
+			IList<object> keys = new List<object>();
 			if(seriesPointInfo.GetDataPointIndices() != null && seriesPointInfo.GetDataPointIndices().Length > 0) {
 				IXYSeriesDataOwner dataOwner = series as IXYSeriesDataOwner;
 				if(dataOwner != null) {
 					var data = dataOwner.Data;
 					// One key per index, in the native order, so several indices give several
-					// arguments.
+					// keys.
 					foreach(int index in seriesPointInfo.GetDataPointIndices()) {
-						arguments.Add(data.GetKey(index));
+						keys.Add(data.GetKey(index));
 					}
 				} else if (series is PieSeries pie) {
 					var data = pie.Data;
 					foreach(int index in seriesPointInfo.GetDataPointIndices()) {
-						arguments.Add(data.GetKey(index));
+						keys.Add(data.GetKey(index));
 					}
 				}
 			}
-			return formsProvider.GetText(new SeriesPointData(series, arguments));
+			return formsProvider.GetText(new SeriesPointData(series, keys));
 		}
 	}
 }
