@@ -190,12 +190,12 @@ public class StrategiesViewModelTests : LocalFileStoreTest
         IRalteroLinksService, IBrowser, IHapticFeedback, IShellNavigationService, INavigateToAddNewStrategyPageService,
         INavigateToConfirmEditAutoCopyingStrategyPageService
     {
-        Action<ConfirmXXXAutoCopyViewModelBase> _confirmQuery;
+        Action<ConfirmAutoCopyViewModelBase> _confirmQuery;
 
         /// <summary>
         /// Hands the confirm page's query to its view model, as Shell does.
         /// </summary>
-        public void FillConfirm(ConfirmXXXAutoCopyViewModelBase viewModel) => _confirmQuery(viewModel);
+        public void FillConfirm(ConfirmAutoCopyViewModelBase viewModel) => _confirmQuery(viewModel);
 
         public Task NavigateToStartAutoCopyingStrategyPage(Strategy strategy, Guid copierAccountGuid) => Visit($"start {strategy.Id} {copierAccountGuid}");
         public Task NavigateToEditAutoCopyingStrategyPage(Strategy strategy, Guid copierAccountGuid) => Visit($"edit {strategy.Id}");

@@ -19,7 +19,7 @@ public class AccountSelectionPopUpViewModel
         AccountDetails = new List<CopierAccountCopyingDetails>(copierAccounts.Count);
         foreach (var account in copierAccounts)
         {
-            ((List<CopierAccountCopyingDetails>)(object)AccountDetails)
+            ((List<CopierAccountCopyingDetails>)AccountDetails)
                 .Add(new CopierAccountCopyingDetails(this, account)
                 {
                     IsEditCopy = existingAutoCopyDetails.Any(acd => acd.CopierAccount.Id == account.Id)

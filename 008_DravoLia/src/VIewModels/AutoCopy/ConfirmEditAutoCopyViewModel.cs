@@ -26,7 +26,7 @@ namespace DravoLia.ViewModels.AutoCopy;
 [QueryProperty("PerformanceFeePercent", nameof(PerformanceFeePercent))]
 [QueryProperty("CopierAccountID", nameof(CopierAccountID))]
 
-public class ConfirmEditAutoCopyViewModel : ConfirmXXXAutoCopyViewModelBase
+public class ConfirmEditAutoCopyViewModel : ConfirmAutoCopyViewModelBase
 {
     private readonly IClient _client;
 

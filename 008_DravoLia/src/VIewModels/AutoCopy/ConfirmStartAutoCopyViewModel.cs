@@ -27,7 +27,7 @@ namespace DravoLia.ViewModels.AutoCopy
     [QueryProperty(nameof(Proportion), nameof(Proportion))]
     [QueryProperty(nameof(PerformanceFeePercent), nameof(PerformanceFeePercent))]
     [QueryProperty(nameof(CopierAccountID), nameof(CopierAccountID))]
-    public class ConfirmStartAutoCopyViewModel : ConfirmXXXAutoCopyViewModelBase
+    public class ConfirmStartAutoCopyViewModel : ConfirmAutoCopyViewModelBase
     {
         readonly IClient _client;
 

@@ -19,7 +19,7 @@ namespace DravoLia.ViewModels.AutoCopy;
 /// previous page (filled from the query) and sends them when the user agrees to the fee terms.
 /// Derived classes decide which client call applies them.
 /// </summary>
-public abstract partial class ConfirmXXXAutoCopyViewModelBase : BaseViewModel
+public abstract partial class ConfirmAutoCopyViewModelBase : BaseViewModel
 {
     private readonly ILogger _logger;
     private readonly IAlertService _alertService;
@@ -46,7 +46,7 @@ public abstract partial class ConfirmXXXAutoCopyViewModelBase : BaseViewModel
     public List<string> TradeSizeTypes { get; }
     public string FaqLink { get; }
 
-    protected ConfirmXXXAutoCopyViewModelBase(ILogger logger, IAlertService alertService,
+    protected ConfirmAutoCopyViewModelBase(ILogger logger, IAlertService alertService,
         INavigateToStrategiesPageService navigateToStrategiesPageService, IRalteroLinksService ralteroLinksService,
         IStringLocalizer<AppResources> stringLocalizer, LocalizeThenReplace localizeThenReplace,
         EnumToLocalizedList enumToLocalizedList, IHapticFeedback hapticFeedback, ISoundService soundService, IBrowser browser)
