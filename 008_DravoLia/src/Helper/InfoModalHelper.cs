@@ -8,12 +8,12 @@ public static class InfoModalHelper
     /// Opens the strategy's full description as a modal page over the current one; the activity
     /// graph tab is added only when asked for and this build has none.
     /// </summary>
-    public static void ShowWithTabs(StrategyDetail withTab, bool withActivityGraph)
+    public static void ShowWithTabs(StrategyDetail strategyDetail, bool withActivityGraph)
     {
         var page = new ContentPage
         {
-            Title = withTab.Name,
-            Content = new ScrollView { Content = new Label { Text = withTab.Description, Padding = 20 } }
+            Title = strategyDetail.Name,
+            Content = new ScrollView { Content = new Label { Text = strategyDetail.Description, Padding = 20 } }
         };
         page.ToolbarItems.Add(new ToolbarItem { Text = "Close", Command = new Command(() => page.Navigation.PopModalAsync()) });
 

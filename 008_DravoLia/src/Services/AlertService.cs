@@ -37,7 +37,7 @@ namespace DravoLia.Services
             {
                 // Splits the enum name at lower-to-upper boundaries, e.g. "NotFoundError" becomes
                 // "Not Found Error", which is then used as a localizer key.
-                var title = MyRegex().Replace(error.AppExceptionType.ToString(), "$1 $2");
+                var title = CamelCaseBoundaryRegex().Replace(error.AppExceptionType.ToString(), "$1 $2");
                 
                 await ShowErrorMessage(title, error.Message);
             }
@@ -86,6 +86,6 @@ namespace DravoLia.Services
         }
 
         [GeneratedRegex("([a-z])([A-Z])")]
-        private static partial Regex MyRegex();
+        private static partial Regex CamelCaseBoundaryRegex();
     }
 }

@@ -69,17 +69,16 @@ public partial class LinkBrokerageAccountViewModel : BaseViewModel
     /// </summary>
     public async Task LoadDataAsync()
     {
-        var servers = await _client.GetBrokerServers();
-        if (!servers.Success)
+        var serversResponse = await _client.GetBrokerServers();
+        if (!serversResponse.Success)
         {
-            servers.TrackError(_logger);
-            await _alertService.ShowErrorMessage(servers);
+            serversResponse.TrackError(_logger);
+            await _alertService.ShowErrorMessage(serversResponse);
             return;
         }
         // On failure the method returns early, so Servers keeps its previous contents. An empty
         // list is used before the first load.
-        var serverList = servers.Data.OrderBy(server => server);
-        Servers = serverList.ToObservableCollection();
+        Servers = serversResponse.Data.OrderBy(server => server).ToObservableCollection();
     }
 
     #endregion
@@ -112,14 +111,14 @@ public partial class LinkBrokerageAccountViewModel : BaseViewModel
                 await _shellNavigationService.PopAsync(true);
                 return;
             }
-            var strategy = await _client.ConfirmStrategyAccount(Server, AccountNumber.Value, Password, Suffix);
-            if (!strategy.Success)
+            var strategyResponse = await _client.ConfirmStrategyAccount(Server, AccountNumber.Value, Password, Suffix);
+            if (!strategyResponse.Success)
             {
-                strategy.TrackError(_logger);
-                await _alertService.ShowErrorMessage("Unable to confirm strategy", strategy);
+                strategyResponse.TrackError(_logger);
+                await _alertService.ShowErrorMessage("Unable to confirm strategy", strategyResponse);
                 return;
             }
-            await _navigateToNewStrategyPageService.NavigateToAddNewStrategyPage(strategy.Data);
+            await _navigateToNewStrategyPageService.NavigateToAddNewStrategyPage(strategyResponse.Data);
         }
         catch (Exception ex)
         {

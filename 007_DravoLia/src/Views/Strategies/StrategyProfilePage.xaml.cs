@@ -75,6 +75,6 @@ public partial class StrategyProfilePage : ContentPage
     private void OpenMoreDescription(object sender, TappedEventArgs e)
     {
         // Full description opens in a tabbed popup without the activity graph.
-        InfoModalHelper.ShowWithTabs(withTab: ((StrategyProfileViewModel)BindingContext).Detail, withActivityGraph: false);
+        InfoModalHelper.ShowWithTabs(strategyDetail: ((StrategyProfileViewModel)BindingContext).Detail, withActivityGraph: false);
     }
 }

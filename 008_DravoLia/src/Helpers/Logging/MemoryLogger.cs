@@ -52,13 +52,13 @@ public static class MemoryLoggerExtensions
 /// </summary>
 public class MemoryLogger : ILogger
 {
-    private Func<MemoryLoggerConfiguration> mp;
+    private Func<MemoryLoggerConfiguration> _getCurrentConfig;
     public static string Text { get; private set; } = String.Empty;
     public static event EventHandler<string> TextChanged;
 
     public MemoryLogger(Func<MemoryLoggerConfiguration> getCurrentConfig)
     {
-        mp = getCurrentConfig;
+        _getCurrentConfig = getCurrentConfig;
     }
 
     /// <summary>
@@ -80,10 +80,10 @@ public class MemoryLogger : ILogger
     {
         if (!IsEnabled(logLevel)) return;
 
-        var c = mp.Invoke();
+        var config = _getCurrentConfig.Invoke();
 
         // EventId 0 means no filter; any other value keeps only messages with that exact event id.
-        if (c.EventId is not 0 && c.EventId != eventId.Id)
+        if (config.EventId is not 0 && config.EventId != eventId.Id)
         {
             return;
         }

@@ -57,7 +57,7 @@ public static class CountryCodeUtils
   /// DisplayName. Several regions share code 1 or 7 in reality, but here each code appears at most
   /// once.
   /// </summary>
-  private static readonly List<(int CountryCode, string ThreeLetterIsoRegionName)> List = new(199)
+  private static readonly List<(int CountryCode, string ThreeLetterIsoRegionName)> CallingCodes = new(199)
   {
         (1, "USA"),
         (20, "EGY"),
@@ -270,7 +270,7 @@ public static class CountryCodeUtils
       return _allCountryCodes;
     // Sorting is by the display string, not the number, so order is textual: " +1" < " +20" < "
     // +212" < " +213" < " +216" < " +218" < " +22"… and " +7" would come after " +692".
-    _allCountryCodes = List.Select(x => new CountryIconCode
+    _allCountryCodes = CallingCodes.Select(x => new CountryIconCode
     {
       CountryCode = x.CountryCode,
       ThreeLetterIsoRegionName = x.ThreeLetterIsoRegionName,

@@ -169,10 +169,10 @@ public partial class EditProfileViewModel : BaseProfileViewModel
             case PhotoLibrary:
                 try
                 {
-                    var status2 = await CheckAndRequestPhotosPermission();
+                    var status = await CheckAndRequestPhotosPermission();
                     // Limited access counts as permission, because the picker can still return the
                     // photos the user allowed.
-                    var hasPermission = status2 is PermissionStatus.Granted or PermissionStatus.Limited;
+                    var hasPermission = status is PermissionStatus.Granted or PermissionStatus.Limited;
 
                     if (hasPermission)
                     {
@@ -242,28 +242,28 @@ public partial class EditProfileViewModel : BaseProfileViewModel
             // Compress leaves the stream positioned at its end, so it is rewound here; otherwise
             // StreamContent would send zero bytes while ContentLength still claims the full size.
             outputStream.Position = 0;
-            var resp = new HttpRequestMessage(HttpMethod.Put, uploadTicket.UploadUri)
+            var request = new HttpRequestMessage(HttpMethod.Put, uploadTicket.UploadUri)
             {
                 Content = new StreamContent(outputStream)
             };
-            resp.Content.Headers.ContentType = new MediaTypeHeaderValue("image/jpg");
+            request.Content.Headers.ContentType = new MediaTypeHeaderValue("image/jpg");
             // The length is set explicitly from the buffered stream so the PUT is sent with a
             // fixed Content-Length rather than chunked.
-            resp.Content.Headers.ContentLength = outputStream.Length; 
+            request.Content.Headers.ContentLength = outputStream.Length; 
 
-            using var response = await httpClient.SendAsync(resp, HttpCompletionOption.ResponseContentRead);
+            using var response = await httpClient.SendAsync(request, HttpCompletionOption.ResponseContentRead);
             // Any status other than 200 is turned into an exception so that the catch below logs
             // it and the caller receives null. This includes other 2xx codes.
             if (response.StatusCode != HttpStatusCode.OK) throw new Exception(response.StatusCode.ToString());
             
             // The upload is only confirmed after the PUT returned 200. The value returned by the
             // confirmation becomes the new image URL for the camera path.
-            var response2 = await _client.ConfirmUpload(uploadTicket.Id);
-            if (response2.Success)
+            var confirmResponse = await _client.ConfirmUpload(uploadTicket.Id);
+            if (confirmResponse.Success)
             {
-                return response2.Data;
+                return confirmResponse.Data;
             }
-            await _alertService.ShowErrorMessage(response2);
+            await _alertService.ShowErrorMessage(confirmResponse);
             return null;
         }
         catch (Exception e)
