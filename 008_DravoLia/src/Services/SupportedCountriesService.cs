@@ -17,10 +17,8 @@ public class SupportedCountriesService
         
         // Zip pairs each code with its name by position; enum names are unique, so ToDictionary
         // never meets a duplicate key.
-        var countryDictionary = CountryCodeList
+        return CountryCodeList
             .Zip(countryNames, (k, v) => new { k, v })
             .ToDictionary(x => x.k, x => x.v);
-
-        return countryDictionary;
     }
 }

@@ -146,7 +146,7 @@ namespace DravoLia.ViewModels
         [RelayCommand]
         public async Task ChangePhoto(string? result = null )
         {  
-            result ??= await ((Page)Shell.Current).DisplayActionSheet(CHOOSE_AN_OPTION, CANCEL, null, CAMERA, PHOTO_LIBRARY);
+            result ??= await Shell.Current.DisplayActionSheet(CHOOSE_AN_OPTION, CANCEL, null, CAMERA, PHOTO_LIBRARY);
             
             if (result == CAMERA)            
             {
@@ -157,20 +157,20 @@ namespace DravoLia.ViewModels
                     try
                     {                       
 
-                        var status = await CheckAndRequestCameraPermission();
+                        await CheckAndRequestCameraPermission();
                         // take a photo
                         var photo = await _takePhotoService.TakePhoto();                    
 
                         if (photo != null)
                         {
-                           var isUploaded = await UploadPhoto(photo);
+                           var uploadedImageUrl = await UploadPhoto(photo);
 
-                            if (isUploaded != null)
+                            if (uploadedImageUrl != null)
                             {
                                 // On the camera path the image is set from the value returned by
                                 // the upload confirmation, while the library path shows the local
                                 // file.
-                                ImageUrl = isUploaded;
+                                ImageUrl = uploadedImageUrl;
                             }
                             else
                             {
@@ -206,9 +206,9 @@ namespace DravoLia.ViewModels
                             // The spinner is set before the upload so it also covers this path,
                             // and the finally below clears it even if picking or uploading throws.
                             ShowSpinner = true;
-                            var isUploaded = await UploadPhoto(photo);
+                            var uploadedImageUrl = await UploadPhoto(photo);
 
-                            if (isUploaded != null)
+                            if (uploadedImageUrl != null)
                             {
                                 ImageUrl = ImageSource.FromFile(photo?.FullPath);
                             }
@@ -276,9 +276,9 @@ namespace DravoLia.ViewModels
                 var fileNameWithoutExtension = Path.GetFileNameWithoutExtension(sourceFile);
 
                 // AppendString to the filename
-                var fn = fileNameWithoutExtension + ".jpg";
+                var fileName = fileNameWithoutExtension + ".jpg";
 
-                var response = await _client.RequestUpload(fn);
+                var response = await _client.RequestUpload(fileName);
 
                 if (!response.Success)
                 {
@@ -309,9 +309,8 @@ namespace DravoLia.ViewModels
                             };
 
                        
-                            var contentType = "image/jpg";
 
-                            request.Content.Headers.ContentType = new MediaTypeHeaderValue(contentType);
+                            request.Content.Headers.ContentType = new MediaTypeHeaderValue("image/jpg");
                             // The length is set from the compressed buffer, not the source stream,
                             // because the body is the compressed bytes.
                             request.Content.Headers.ContentLength = outputStream.Length;
@@ -385,8 +384,8 @@ namespace DravoLia.ViewModels
                 if (!result.Success)
                 {
                     // First throws if the result reports failure with an empty error list.
-                    var msg = result.Errors.First();
-                    throw new Exception(msg.Message ?? "");
+                    var firstError = result.Errors.First();
+                    throw new Exception(firstError.Message ?? "");
                 }           
                 await _shellNavigationService.PopModalAsync(true);
             }

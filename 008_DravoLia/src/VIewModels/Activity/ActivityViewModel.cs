@@ -72,14 +72,12 @@ public partial class ActivityViewModel : BaseViewModel
             return;
         }
 
-        var activities = new ObservableCollection<FeedCardWithCommentsViewModel>(
+        // Replacing the whole collection through the generated property notifies the view once,
+        // and a refresh drops the old cards.
+        Activities = new ObservableCollection<FeedCardWithCommentsViewModel>(
             apiResponse.Data.Select(feedCard => 
                 new FeedCardWithCommentsViewModel(feedCard, _client, _alertService, 
                     _navigateToUserPublicProfileService, _navigateToActivityCommentsModalService, _navigateToActivityLikesModalService)));
-
-        // Replacing the whole collection through the generated property notifies the view once,
-        // and a refresh drops the old cards.
-        Activities = activities;
         
         ModelState = Activities.Count == 0
             ? ActivityModelState.NoData

@@ -194,12 +194,10 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 				ShowSpinner = true;
 				// Reverse lookup from the chosen display name. The key must be a member name of
 				// Shared.SupportedCountries, or Enum.Parse throws and Next shows the error.
-				var countryKvp = SupportedCountries.FirstOrDefault(x => x.Value == this.CountryName);
-				string countryCode = countryKvp.Key;
+				string countryCode = SupportedCountries.FirstOrDefault(x => x.Value == this.CountryName).Key;
 				var country = (Shared.SupportedCountries)Enum.Parse(typeof(Shared.SupportedCountries), countryCode);
 
-				int phoneCode = ActiveCountry.CountryCode;
-				var phoneNumber = PhoneNumberHelper.FromStrings(phoneCode.ToString(), this.PhoneNumberPhone);
+				var phoneNumber = PhoneNumberHelper.FromStrings(ActiveCountry.CountryCode.ToString(), this.PhoneNumberPhone);
 
 				// Install-campaign data is optional. With nothing stored, every campaign field
 				// below is sent as null.

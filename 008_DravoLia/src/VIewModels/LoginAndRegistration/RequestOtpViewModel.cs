@@ -100,12 +100,10 @@ namespace DravoLia.ViewModels.LoginAndRegistration
             // FirstOrDefault gives null when no entry has this code. The ! only silences the
             // nullable warning, so ActiveCountry can still be null.
             ActiveCountry = CountryIconCode.All.FirstOrDefault(cic => cic.CountryCode == countryCode)!;
-            string phoneNumber = _preferences.Get("Digits", string.Empty);
-            PhoneNumber = phoneNumber;
-            string emailAddress = _preferences.Get("Email", string.Empty);
+            PhoneNumber = _preferences.Get("Digits", string.Empty);
             // This goes through the handler above, so a saved valid address enables login as soon
             // as the page opens.
-            EmailAddress = emailAddress;
+            EmailAddress = _preferences.Get("Email", string.Empty);
         }
 
 		public bool CanLogin =>
@@ -232,12 +230,12 @@ namespace DravoLia.ViewModels.LoginAndRegistration
 				// ConfigureAwait(true) resumes on the captured context, so ShowSpinner and
 				// navigation change on the same thread as the bindings. Data is read below as
 				// "this address is registered".
-				var phoneNumberExistsInResponse = await client.RequestOtp(EmailAddress, preferredLanguage).ConfigureAwait(true);
+				var emailRegisteredResponse = await client.RequestOtp(EmailAddress, preferredLanguage).ConfigureAwait(true);
 				// If this throws, the catch below shows the exception text in the "Failed to
 				// login" alert.
-				phoneNumberExistsInResponse.EnsureSuccess();
+				emailRegisteredResponse.EnsureSuccess();
 				// A false Data only shows a prompt to register. The user stays on this page.
-				if (!phoneNumberExistsInResponse.Data)
+				if (!emailRegisteredResponse.Data)
 				{
 					await _alertService.ShowErrorMessage("First time here?", "That email address is not registered in our system. Please check and resubmit, or if you haven't registered yet, then please tap 'Create your profile now' below.").ConfigureAwait(true);
 				}
