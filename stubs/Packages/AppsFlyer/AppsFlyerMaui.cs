@@ -1,5 +1,5 @@
 // Stand-in for AppsFlyer's MAUI SDK: UseAppsFlyer and the SDK's IAppsFlyer implementation (the interface is
-// 001_AppsFlyer). An attribution service, so plain: the launcher activity's OnCreate starts it (Initialized,
+// in the AppsFlyer project). An attribution service, so plain: the launcher activity's OnCreate starts it (Initialized,
 // then Started); it gives no attribution (no conversion data) and resolves only long OneLinks that open the
 // activity (their query carries the deep link); short links would need AppsFlyer's servers. Invite links are
 // built locally on the app's OneLink template.
