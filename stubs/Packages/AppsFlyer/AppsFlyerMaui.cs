@@ -1,8 +1,8 @@
 // Stand-in for AppsFlyer's MAUI SDK: UseAppsFlyer and the SDK's IAppsFlyer implementation (the interface is
-// in the AppsFlyer project). An attribution service, so plain: the launcher activity's OnCreate starts it (Initialized,
-// then Started); it gives no attribution (no conversion data) and resolves only long OneLinks that open the
-// activity (their query carries the deep link); short links would need AppsFlyer's servers. Invite links are
-// built locally on the app's OneLink template.
+// in the AppsFlyer project). An attribution service, so plain: the launcher activity's OnCreate starts it
+// (Initialized, then Started); it gives no attribution (no conversion data) and resolves only long OneLinks
+// that open the activity (their query carries the deep link); short links would need AppsFlyer's servers.
+// Invite links are built locally on the app's OneLink template.
 using AppsFlyer.DeepLinks;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
