@@ -389,8 +389,6 @@ namespace DevExpress.Maui.Charts {
         /// </summary>
         public void Add(Series series, int initialIndex) {
             int count = seriesMappers.Count(s => s.Series == series);
-            if(series != null)
-                seriesCount[series] = count + 1;
             seriesMappers.Add(new SeriesMapper(initialIndex, series, count));
         }
         /// <summary>
