@@ -36,5 +36,15 @@ public class ChartAndroidTests {
         Assert.Equal(3, data.DataCount);
         Assert.Equal(new[] { 10, 12.5, 7 }, Enumerable.Range(0, 3).Select(data.GetValue));
         Assert.Equal(new DateTimeOffset(rows[1].Date).ToUnixTimeSeconds(), data.GetArgument(1));
+
+        // An indicator computed from the line: once its data is taken away, its old adapter no longer rebuilds it.
+        var source = new CalculatedSeriesDataAdapter { Series = chart.Series[0] };
+        var indicator = new EnvelopeIndicator { Data = source };
+        chart.Series.Add(indicator);
+        var nativeIndicator = (DXC.CalculatedSeries)ObjectTable.Calls(native).Last(c => c.Name == "addSeries").Arguments[0];
+        Assert.NotNull(nativeIndicator.Data);
+        indicator.Data = null;
+        source.Series = new LineSeries { Data = adapter };
+        Assert.Null(nativeIndicator.Data);
     }
 }

@@ -117,19 +117,19 @@ namespace DevExpress.Maui.Charts.Android.Internal;
         }
 
         /// <summary>
-        /// Only a CalculatedSeriesDataAdapter can raise SeriesChanged; any other data leaves the
-        /// current subscription untouched. The old adapter is unsubscribed first so a replaced
-        /// adapter never triggers a rebuild.
+        /// Only a CalculatedSeriesDataAdapter can raise SeriesChanged; any other data leaves no
+        /// adapter subscribed. The old adapter is unsubscribed first so a replaced adapter never
+        /// triggers a rebuild.
         /// </summary>
         void UpdateCalculatedChartDataAdapter(Charts.ICalculatedSeriesData data)
         {
             var adapter = data as DevExpress.Maui.Charts.CalculatedSeriesDataAdapter;
-            if (adapter == null)
-                return;
             if (calculatedSeriesDataAdapter != null)
                 calculatedSeriesDataAdapter.SeriesChanged -= DataSourceAdapterSeriesChanged;
 
             calculatedSeriesDataAdapter = adapter;
+            if (adapter == null)
+                return;
             calculatedSeriesDataAdapter.SeriesChanged += DataSourceAdapterSeriesChanged;
         }
 
