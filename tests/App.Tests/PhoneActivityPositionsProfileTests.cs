@@ -69,7 +69,10 @@ public class PhoneActivityPositionsProfileTests : PhoneTest
         Assert.True(client.AddCopierAccount("server1.broker.com", 654321, "secret", true, 0, 0, 0, "").Result.Success);
         Run("type Email carl@example.com", "tap LOGIN", "type OtpCode1 123456", "tap My Profile");
 
-        Run("tap 654321", "type #1 5", "type #2 10.555", "type #3 150");
+        Run("tap 654321");
+        // The suffix picker closed with nothing picked: no prompt, no error.
+        Assert.True(((DravoLia.Views.TradingAccountPage)_phone.CurrentPage!).CheckSelectionAfterUnfocused().IsCompletedSuccessfully);
+        Run("type #1 5", "type #2 10.555", "type #3 150");
         var saved = Run("tap SAVE");
 
         Assert.Contains("alert: Success", saved);

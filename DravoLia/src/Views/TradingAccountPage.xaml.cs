@@ -61,9 +61,9 @@ namespace DravoLia.Views
             // The picker's items may lack the newline that the stored suffix can carry, so the
             // selection counts as changed only if it differs from the stored suffix both as stored
             // and with "\n" removed. Otherwise the same suffix, written with or without a newline,
-            // would raise the confirmation prompt.
-            if (SuffixPicker.SelectedItem.ToString() != ViewModel.CopierAccount.SymbolPlusSuffix && SuffixPicker.SelectedItem.ToString() !=
-            ViewModel.CopierAccount.SymbolPlusSuffix.Replace("\n",""))
+            // would raise the confirmation prompt. A picker closed with nothing selected changes nothing.
+            if (SuffixPicker.SelectedItem != null && SuffixPicker.SelectedItem.ToString() != ViewModel.CopierAccount.SymbolPlusSuffix && SuffixPicker.SelectedItem.ToString() !=
+            ViewModel.CopierAccount.SymbolPlusSuffix?.Replace("\n",""))
             {
                 //the user select another suffix...
                 await UserResponseWhenChangingSuffix();
@@ -89,7 +89,7 @@ namespace DravoLia.Views
                 await Task.Delay(200);
                 // The stored suffix is restored with "\n" removed so that it matches an entry in
                 // the picker's item list.
-                SuffixPicker.SelectedItem = this.ViewModel.CopierAccount.SymbolPlusSuffix.Replace("\n", "");
+                SuffixPicker.SelectedItem = this.ViewModel.CopierAccount.SymbolPlusSuffix?.Replace("\n", "");
 
 
 
