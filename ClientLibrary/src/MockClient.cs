@@ -648,7 +648,7 @@ namespace ClientLibrary
             // This runs outside any try, so a missing token throws to the caller rather than
             // giving a failure response.
             CheckAccessToken();
-            // The fixed seed makes the same 13 cards come back on every call.
+            // The fixed seed makes the same 13 cards on every call; skip and take pick the page.
             var random = new Random(20023234);
             const string CONST_USERNAME = "Jimmy Smith";
             const string CONST_USERIMAGEURL = "https://randomuser.me/api/portraits/lego/3.jpg";
@@ -681,14 +681,14 @@ namespace ClientLibrary
                                                     StrategyName: "Strategy 1",
                                                     CopierAccount: DummyCopierAccount,
                                                     MasterTradeIdentifier: "1001"));
-            return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData));
+            return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData).Skip(skip).Take(take).ToList());
         }
 
         public async Task<ResponseViewModel<List<FeedCard>>> ClosedPositions(int skip, int take, int strategyId = 0)
         {
             CheckAccessToken();
-            // The fixed seed gives the same 86 cards each call. Minutes and seconds wrap at 60
-            // through the modulo.
+            // The fixed seed gives the same 86 cards each call, paged by skip and take. Minutes and
+            // seconds wrap at 60 through the modulo.
             var random = new Random(34210261);
             const string CONST_USERNAME = "Jimmy Smith";
             const string CONST_USERIMAGEURL = "https://randomuser.me/api/portraits/lego/3.jpg";
@@ -720,7 +720,7 @@ namespace ClientLibrary
                                                     StrategyName: "Strategy 1",
                                                     CopierAccount: DummyCopierAccount,
                                                     MasterTradeIdentifier: "1001"));
-            return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData));
+            return ResponseViewModel<List<FeedCard>>.SuccessResponse(AddLikesAndCommentsInformation(rawData).Skip(skip).Take(take).ToList());
         }
 
         public async Task<ResponseViewModel<List<FeedCard>>> GetPendingOrders(int skip, int take, int strategyId = 0)

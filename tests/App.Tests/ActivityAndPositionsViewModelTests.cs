@@ -119,9 +119,9 @@ public class ActivityAndPositionsViewModelTests : LocalFileStoreTest
     }
 
     [Theory]
-    [InlineData(PositionType.Open, 13, true)]
+    [InlineData(PositionType.Open, 10, true)]
     [InlineData(PositionType.Pending, 4, false)]
-    [InlineData(PositionType.Closed, 86, true)]
+    [InlineData(PositionType.Closed, 10, true)]
     public async Task The_tab_opened_on_loads_and_offers_more_only_after_a_full_page(PositionType tab, int count, bool more)
     {
         var positions = Positions(await LoggedIn());

@@ -40,7 +40,7 @@ public class PhoneActivityPositionsProfileTests : PhoneTest
 
         var open = Run("tap Positions");
         Assert.Contains("| Open", open);
-        Assert.Equal(2 * Rows(open), Rows(Run("tap LOAD MORE")));
+        Assert.Equal(13, Rows(Run("tap LOAD MORE"))); // a page of 10, then the other 3 of the 13
         Assert.Equal(Rows(open), Rows(Run("tap Refresh")));
         Assert.Contains("| Pending", Run("tap Pending"));
         Assert.Contains("| Closed", Run("tap Closed"));
